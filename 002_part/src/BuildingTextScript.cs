@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Sets the same text on every tk2d text mesh under this object.
+/// </summary>
+public class BuildingTextScript : MonoBehaviour {
+	public string Text { 
+		set {
+			tk2dTextMesh[] tkSprites = GetComponentsInChildren<tk2dTextMesh> ();
+			foreach (tk2dTextMesh tk2dButton in tkSprites) {
+				tk2dTextMesh tk = (tk2dTextMesh)tk2dButton as tk2dTextMesh;
+				tk.Text = value;
+			}
+	} }
+}

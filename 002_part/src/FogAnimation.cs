@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class FogAnimation : MonoBehaviour
+{
+
+		public FogAnimation ()
+		{
+		}
+}
