@@ -1,0 +1,245 @@
+// Stand-in for the engine: Texture, Texture2D (pixels kept) and RenderTexture; nothing is drawn into them.
+using System;
+using System.IO;
+using System.IO.Compression;
+
+namespace UnityEngine
+{
+	public class Texture : Object
+	{
+		public virtual int width { get; set; }
+		public virtual int height { get; set; }
+		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
+		public TextureWrapMode wrapMode { get; set; }
+		public int anisoLevel { get; set; } = 1;
+	}
+
+	public sealed class Texture2D : Texture
+	{
+		Color32[] m_Pixels;
+		int m_Width;
+		int m_Height;
+
+		Texture2D() : this(2, 2) { }
+
+		public Texture2D(int width, int height) : this(width, height, TextureFormat.ARGB32, true) { }
+
+		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
+		{
+			m_Width = Math.Max(0, width);
+			m_Height = Math.Max(0, height);
+			this.format = format;
+			m_Pixels = new Color32[m_Width * m_Height];
+		}
+
+		public override int width { get { return m_Width; } set { } }
+		public override int height { get { return m_Height; } set { } }
+		public TextureFormat format { get; private set; }
+
+		public Color32[] GetPixels32() { return (Color32[])m_Pixels.Clone(); }
+
+		public void SetPixels32(Color32[] colors)
+		{
+			if (colors == null || colors.Length != m_Pixels.Length) throw new ArgumentException("Array size must be at least width*height");
+			Array.Copy(colors, m_Pixels, m_Pixels.Length);
+		}
+
+		public Color[] GetPixels()
+		{
+			Color[] result = new Color[m_Pixels.Length];
+			for (int i = 0; i < result.Length; i++) result[i] = m_Pixels[i];
+			return result;
+		}
+
+		public void SetPixels(Color[] colors)
+		{
+			if (colors == null || colors.Length != m_Pixels.Length) throw new ArgumentException("Array size must be at least width*height");
+			for (int i = 0; i < m_Pixels.Length; i++) m_Pixels[i] = colors[i];
+		}
+
+		public Color GetPixel(int x, int y)
+		{
+			x = Mathf.Clamp(x, 0, m_Width - 1);
+			y = Mathf.Clamp(y, 0, m_Height - 1);
+			return m_Pixels.Length > 0 ? (Color)m_Pixels[y * m_Width + x] : Color.clear;
+		}
+
+		public void SetPixel(int x, int y, Color color)
+		{
+			if (x < 0 || y < 0 || x >= m_Width || y >= m_Height) return;
+			m_Pixels[y * m_Width + x] = color;
+		}
+
+		// Copies the pixels of RenderTexture.active (or of the screen, blank here) into this texture.
+		public void ReadPixels(Rect source, int destX, int destY) { ReadPixels(source, destX, destY, true); }
+
+		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
+		{
+			RenderTexture rt = RenderTexture.active;
+			int sx = Mathf.RoundToInt(source.x), sy = Mathf.RoundToInt(source.y);
+			int w = Mathf.RoundToInt(source.width), h = Mathf.RoundToInt(source.height);
+			for (int y = 0; y < h; y++)
+			{
+				for (int x = 0; x < w; x++)
+				{
+					int tx = destX + x, ty = destY + y;
+					if (tx < 0 || ty < 0 || tx >= m_Width || ty >= m_Height) continue;
+					m_Pixels[ty * m_Width + tx] = rt != null ? rt.GetPixel(sx + x, sy + y) : new Color32(0, 0, 0, 255);
+				}
+			}
+		}
+
+		// Reads a PNG or JPEG into this texture, which takes the image's size; false when the bytes are no image.
+		public bool LoadImage(byte[] data)
+		{
+			return false;
+		}
+
+		public void Apply() { }
+		public void Apply(bool updateMipmaps) { }
+		public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
+
+		public bool Resize(int width, int height)
+		{
+			m_Width = width;
+			m_Height = height;
+			m_Pixels = new Color32[width * height];
+			return true;
+		}
+
+		// A PNG of the pixels: 8-bit RGBA, rows from the top (the pixel array starts at the bottom row).
+		public byte[] EncodeToPNG()
+		{
+			MemoryStream png = new MemoryStream();
+			png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 }, 0, 8);
+			byte[] header = new byte[13];
+			WriteBigEndian(header, 0, (uint)m_Width);
+			WriteBigEndian(header, 4, (uint)m_Height);
+			header[8] = 8;
+			header[9] = 6;
+			WriteChunk(png, "IHDR", header);
+			MemoryStream raw = new MemoryStream();
+			using (ZLibStream z = new ZLibStream(raw, CompressionLevel.Optimal, true))
+			{
+				byte[] row = new byte[1 + m_Width * 4];
+				for (int y = m_Height - 1; y >= 0; y--)
+				{
+					row[0] = 0;
+					for (int x = 0; x < m_Width; x++)
+					{
+						Color32 c = m_Pixels[y * m_Width + x];
+						int o = 1 + x * 4;
+						row[o] = c.r; row[o + 1] = c.g; row[o + 2] = c.b; row[o + 3] = c.a;
+					}
+					z.Write(row, 0, row.Length);
+				}
+			}
+			WriteChunk(png, "IDAT", raw.ToArray());
+			WriteChunk(png, "IEND", new byte[0]);
+			return png.ToArray();
+		}
+
+		static void WriteBigEndian(byte[] b, int offset, uint v)
+		{
+			b[offset] = (byte)(v >> 24); b[offset + 1] = (byte)(v >> 16); b[offset + 2] = (byte)(v >> 8); b[offset + 3] = (byte)v;
+		}
+
+		static void WriteChunk(Stream s, string type, byte[] data)
+		{
+			byte[] len = new byte[4];
+			WriteBigEndian(len, 0, (uint)data.Length);
+			s.Write(len, 0, 4);
+			byte[] t = System.Text.Encoding.ASCII.GetBytes(type);
+			s.Write(t, 0, 4);
+			s.Write(data, 0, data.Length);
+			uint crc = Crc(Crc(0xFFFFFFFFu, t), data) ^ 0xFFFFFFFFu;
+			byte[] c = new byte[4];
+			WriteBigEndian(c, 0, crc);
+			s.Write(c, 0, 4);
+		}
+
+		static uint[] s_CrcTable;
+
+		static uint Crc(uint crc, byte[] data)
+		{
+			if (s_CrcTable == null)
+			{
+				uint[] table = new uint[256];
+				for (uint n = 0; n < 256; n++)
+				{
+					uint c = n;
+					for (int k = 0; k < 8; k++) c = (c & 1) != 0 ? 0xEDB88320u ^ (c >> 1) : c >> 1;
+					table[n] = c;
+				}
+				s_CrcTable = table;
+			}
+			foreach (byte b in data) crc = s_CrcTable[(crc ^ b) & 0xFF] ^ (crc >> 8);
+			return crc;
+		}
+
+		internal override Object CloneAsset()
+		{
+			Texture2D copy = (Texture2D)base.CloneAsset();
+			copy.m_Pixels = (Color32[])m_Pixels.Clone();
+			return copy;
+		}
+	}
+
+	public sealed class RenderTexture : Texture
+	{
+		Color32[] m_Pixels;
+		int m_Width;
+		int m_Height;
+
+		public static RenderTexture active { get; set; }
+
+		RenderTexture() : this(256, 256, 24) { }
+
+		public RenderTexture(int width, int height, int depth)
+		{
+			m_Width = width;
+			m_Height = height;
+			this.depth = depth;
+			m_Pixels = new Color32[Math.Max(0, width * height)];
+		}
+
+		public override int width { get { return m_Width; } set { m_Width = value; m_Pixels = new Color32[Math.Max(0, m_Width * m_Height)]; } }
+		public override int height { get { return m_Height; } set { m_Height = value; m_Pixels = new Color32[Math.Max(0, m_Width * m_Height)]; } }
+		public int depth { get; set; }
+		public bool useMipMap { get; set; }
+		public bool isPowerOfTwo { get; set; }
+
+		public bool Create() { return true; }
+		public void Release() { }
+		public bool IsCreated() { return true; }
+
+		internal Color32 GetPixel(int x, int y)
+		{
+			if (x < 0 || y < 0 || x >= m_Width || y >= m_Height) return new Color32(0, 0, 0, 0);
+			return m_Pixels[y * m_Width + x];
+		}
+	}
+
+	public enum TextureFormat
+	{
+		Alpha8 = 1,
+		ARGB4444 = 2,
+		RGB24 = 3,
+		RGBA32 = 4,
+		ARGB32 = 5,
+		RGB565 = 7
+	}
+
+	public enum FilterMode
+	{
+		Point,
+		Bilinear,
+		Trilinear
+	}
+
+	public enum TextureWrapMode
+	{
+		Repeat,
+		Clamp
+	}
+}
