@@ -8,8 +8,8 @@ public partial class Achievements
         {
             System.Collections.Generic.Dictionary<int, CAchievement> dict = new System.Collections.Generic.Dictionary<int, CAchievement>();
 
-            var10(dict);
-            var11(dict);
+            AddAchievementsPart10(dict);
+            AddAchievements75To133(dict);
             var12(dict);
 
             // Field is set only after all three fillers finish, so callers never see a half-filled

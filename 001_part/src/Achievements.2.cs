@@ -5,7 +5,7 @@ using UnityEngine;
 /// Every value here is a public static field rather than a const, so it is read when used and can
 /// be reassigned while the game runs.
 /// </summary>
-public class Achievements
+public partial class Achievements
 {
 	public static int VERSION = 67; // not editable!	
 	public static int VERSION_FLASH = 16; // not editable!

@@ -12,9 +12,9 @@ public partial class Achievements
         if (ACHIEVEMENTS11 == null)
         {
             Dictionary<int, CAchievement> dict = new Dictionary<int, CAchievement>();
-            InitializeDict_01(dict);
-            InitializeDict_02(dict);
-            InitializeDict_03(dict);
+            AddAchievementDefinitions(dict);
+            var3(dict);
+            AddAchievementSetSix(dict);
             // Assigned only after all three groups are added, so later calls never see a partly
             // filled table.
             ACHIEVEMENTS11 = dict;

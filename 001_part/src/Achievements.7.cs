@@ -11,9 +11,9 @@ public partial class Achievements
 		{
 			var a12 = new Dictionary<int, CAchievement>();
 
-			addAll_A12_AsteroidsSurveyed(a12);
-			addAll_A12_ShipCrafted(a12);
-			addAll_A12_ColonyBuildings(a12);
+			RegisterCoreAchievements(a12);
+			AddAchievements75To133(a12);
+			AddAchievements134To197(a12);
 
 			// Publish the dictionary only after all three helpers have filled it, so a later call
 			// never sees a half-built set.

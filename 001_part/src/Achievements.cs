@@ -31,21 +31,15 @@ public partial class Achievements
 	public static int REWARD_NONE;
 
 	/// <summary>
-	/// Each release keeps a keyed dictionary and a list side by side. Both start empty, and nothing
-	/// here keeps them in step, so adding to one leaves the other unchanged.
+	/// Each release keeps a keyed dictionary and a list side by side. Both stay null until the
+	/// release's init method fills them.
 	/// </summary>
-	private static Dictionary<int, CAchievement> ACHIEVEMENTS11 = new Dictionary<int, CAchievement>();
-	private static List<CAchievement> ACHIEVEMENTS11List = new List<CAchievement>();
+	private static Dictionary<int, CAchievement> ACHIEVEMENTS11;
+	private static List<CAchievement> ACHIEVEMENTS11List;
 
-	private static Dictionary<int, CAchievement> ACHIEVEMENTS12 = new Dictionary<int, CAchievement>();
-	private static List<CAchievement> ACHIEVEMENTS12List = new List<CAchievement>();
+	private static Dictionary<int, CAchievement> ACHIEVEMENTS12;
+	private static List<CAchievement> ACHIEVEMENTS12List;
 
-	private static Dictionary<int, CAchievement> ACHIEVEMENTS13 = new Dictionary<int, CAchievement>();
-	private static List<CAchievement> ACHIEVEMENTS13List = new List<CAchievement>();
-
-	/// <summary>
-	/// Icons follow the same dictionary-plus-list pairing as the release tables.
-	/// </summary>
-	private static Dictionary<int, CAchievementIcon> ACHIEVEMENT_ICONS = new Dictionary<int, CAchievementIcon>();
-	private static List<CAchievementIcon> ACHIEVEMENT_ICONSList = new List<CAchievementIcon>();
+	private static Dictionary<int, CAchievement> ACHIEVEMENTS13;
+	private static List<CAchievement> ACHIEVEMENTS13List;
 }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// present is replaced instead of raising an error, so the order in which the blocks run decides
 /// which entry wins for a repeated number.
 /// </summary>
-public class Dinos
+public partial class Dinos
 {
 	/// <summary>
 	/// Fills numbers 2837 to 2940. The key always equals the first constructor argument, so edit

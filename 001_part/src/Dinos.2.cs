@@ -614,7 +614,6 @@ builder.Add(5, new CRarity(5, 0.005f, 10f, 1.9f, 3f, "Legendary", 139, 7, "fd820
     private static void initKINDS11() {
 if (KINDS11 == null) {
 System.Collections.Generic.Dictionary<int, CKind> thing = new System.Collections.Generic.Dictionary<int, CKind>();
-var4(thing);
 var5(thing);
 var6(thing);
 KINDS11 = thing;

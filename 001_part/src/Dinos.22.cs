@@ -236,9 +236,9 @@ public partial class Dinos
             // the static field unset.
             var52(lookup);
             var53(lookup);
-            var54(lookup);
-            var55(lookup);
-            var56(lookup);
+            Init54(lookup);
+            AddLookups55(lookup);
+            AddDinoLookups56(lookup);
             var57(lookup);
             // The dictionary is assigned before the list. Between these two lines the dictionary
             // is already visible while the list is still null. There is no lock, so two threads

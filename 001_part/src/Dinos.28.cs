@@ -162,9 +162,7 @@ public partial class Dinos {
             
             // These helpers write into the same table in this order, so an identifier added by a
             // later helper replaces one added by an earlier helper.
-            var59(dict);
-            var60(dict);
-            var61(dict);
+            AddTrice(dict);
 
             KINDS12 = dict;
             // The list is a separate copy of the values taken at this moment. Entries later added

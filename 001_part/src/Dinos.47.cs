@@ -247,10 +247,10 @@ public partial class Dinos
 			Dictionary<string, CDinoLookup> builder = new Dictionary<string, CDinoLookup>();
 			// The fill methods run in this order. If two of them wrote the same key, the later one
 			// would win. That makes the order significant whenever keys repeat.
-			var109 (builder);
-			var110 (builder);
-			var111 (builder);
-			var112 (builder);
+			AddDinoLookups109 (builder);
+			AddLookups831To1564 (builder);
+			AddLookups111 (builder);
+			AddLookups2279To2992 (builder);
 			var113 (builder);
 			var114 (builder);
 			// The field is assigned before the list is built. If the list constructor failed, the

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 public partial class Dinos 
 {
-    private static Dictionary<string, CDinoLookup> DINO_LOOKUP13;
-    private static List<CDinoLookup> DINO_LOOKUP13List;
 
     /// <summary>
     /// Fills the caller's table with the enemies of chapter 38, keyed by ID. Indexer assignment is
@@ -1329,12 +1327,12 @@ public partial class Dinos
             // Each of these helpers fills the shared builder in turn; because entries are keyed by
             // string, a helper that writes a key an earlier one already wrote replaces that entry
             // rather than failing, so call order decides which value survives.
-            var167(builder);
-            var168(builder);
+            AddLookupBatch167(builder);
+            AddLookups168(builder);
             var169(builder);
-            var170(builder);
-            var171(builder);
-            var172(builder);
+            AddLookups170(builder);
+            AddLookups171(builder);
+            AddDinoLookups172(builder);
 
             // The dictionary is published before the list is built, so another caller that sees a
             // non-null DINO_LOOKUP13 could briefly read a null DINO_LOOKUP13List if calls were

@@ -398,9 +398,6 @@ public partial class Dinos
             var builder = new Dictionary<int, CKind>();
             // The three fill steps run in this order. If two of them write the same id, the last
             // write wins, assuming they assign by indexer as the size table above does.
-            var116(builder);
-            var117(builder);
-            var118(builder);
             // KINDS13 must be assigned before the list is built, because the list is read from
             // KINDS13.Values.
             KINDS13 = builder;

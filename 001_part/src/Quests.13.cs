@@ -132,7 +132,7 @@ public partial class Quests
 			// Both groups write into one dictionary in this order, so if the two groups share a
 			// chain id, the entry from var29 replaces the one from var28.
 			var28(builder);
-			var29(builder);
+			AddQuestChainsPart29(builder);
 			QUEST_CHAINS = builder;
 			// The snapshot is taken after both groups have run, so it holds every chain that ended
 			// up in the dictionary.

@@ -4,7 +4,7 @@
 /// value is only unique within its own prefix group: QUEST_ENERGY and QIMAGE_UNLOCK are both 5, for
 /// example.
 /// </summary>
-public class Quests {
+public partial class Quests {
 
     /// <summary>
     /// Quest image ids run 1 to 25 with no gaps. Progress types skip 9 to 11, and 99 stands apart

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds quest definitions as batch methods. Each batch writes entries into a caller-supplied
 /// dictionary keyed by quest ID, so batches can be added or split without touching each other.
 /// </summary>
-public class Quests
+public partial class Quests
 {
 	/// <summary>
 	/// Writes quests 31922 to 31984 into builder. It uses the indexer rather than Add, so an ID

@@ -553,9 +553,6 @@ public partial class Translations
         if (TRANSLATION_LANGUAGES == null){
             Dictionary<int, CTranslationLanguage> builder = new Dictionary<int, CTranslationLanguage>();
             AddTranslationLanguage_0(builder);
-            AddTranslationLanguage_1(builder);
-            AddTranslationLanguage_2(builder);
-            AddTranslationLanguage_3(builder);
             TRANSLATION_LANGUAGES = builder;
             // The list is a snapshot of the dictionary values taken at build time; entries added
             // to the dictionary later through getTRANSLATION_LANGUAGES do not appear in it.

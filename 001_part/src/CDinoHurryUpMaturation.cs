@@ -1,0 +1,6 @@
+/// <summary>
+/// A row of the hurry-up-maturation table; the catalogue holds no rows of it.
+/// </summary>
+public class CDinoHurryUpMaturation
+{
+}
