@@ -44,6 +44,10 @@ public partial class Achievements
         else
             return getACHIEVEMENTS13List();
     }
+    public static List<CAchievement> ACHIEVEMENTS
+    {
+        get { return getACHIEVEMENTSList(); }
+    }
     public static List<CAchievement> getLastACHIEVEMENTSList()
     {
         return getACHIEVEMENTS13List();

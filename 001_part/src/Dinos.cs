@@ -134,4 +134,105 @@ public partial class Dinos
 
 	#endregion
 
+	#region Getters
+
+	/// <summary>
+	/// The plain getters serve the section of Versions.CONTENT_VERSION; any value other than 11
+	/// or 12 gets section 13. The getLast ones always serve section 13.
+	/// </summary>
+	public static Dictionary<int, CKind> getKINDS() {
+		if (Versions.CONTENT_VERSION == 11) return getKINDS11();
+		if (Versions.CONTENT_VERSION == 12) return getKINDS12();
+		return getKINDS13();
+	}
+
+	public static List<CKind> getKINDSList() {
+		if (Versions.CONTENT_VERSION == 11) return getKINDS11List();
+		if (Versions.CONTENT_VERSION == 12) return getKINDS12List();
+		return getKINDS13List();
+	}
+
+	public static List<CKind> getLastKINDSList() {
+		return getKINDS13List();
+	}
+
+	public static Dictionary<int, CKind> KINDS {
+		get { return getKINDS(); }
+	}
+
+	public static Dictionary<int, CMarking> getMARKINGS() {
+		if (Versions.CONTENT_VERSION == 11) return getMARKINGS11();
+		if (Versions.CONTENT_VERSION == 12) return getMARKINGS12();
+		return getMARKINGS13();
+	}
+
+	public static List<CMarking> getMARKINGSList() {
+		if (Versions.CONTENT_VERSION == 11) return getMARKINGS11List();
+		if (Versions.CONTENT_VERSION == 12) return getMARKINGS12List();
+		return getMARKINGS13List();
+	}
+
+	public static Dictionary<int, CMarking> MARKINGS {
+		get { return getMARKINGS(); }
+	}
+
+	public static Dictionary<int, CMarkingColor> getMARKING_COLORS() {
+		if (Versions.CONTENT_VERSION == 11) return getMARKING_COLORS11();
+		if (Versions.CONTENT_VERSION == 12) return getMARKING_COLORS12();
+		return getMARKING_COLORS13();
+	}
+
+	public static List<CMarkingColor> getMARKING_COLORSList() {
+		if (Versions.CONTENT_VERSION == 11) return getMARKING_COLORS11List();
+		if (Versions.CONTENT_VERSION == 12) return getMARKING_COLORS12List();
+		return getMARKING_COLORS13List();
+	}
+
+	public static Dictionary<int, CSkinColor> getSKIN_COLORS() {
+		if (Versions.CONTENT_VERSION == 11) return getSKIN_COLORS11();
+		if (Versions.CONTENT_VERSION == 12) return getSKIN_COLORS12();
+		return getSKIN_COLORS13();
+	}
+
+	public static List<CSkinColor> getSKIN_COLORSList() {
+		if (Versions.CONTENT_VERSION == 11) return getSKIN_COLORS11List();
+		if (Versions.CONTENT_VERSION == 12) return getSKIN_COLORS12List();
+		return getSKIN_COLORS13List();
+	}
+
+	public static Dictionary<int, CDino> getDINOS() {
+		if (Versions.CONTENT_VERSION == 11) return getDINOS11();
+		if (Versions.CONTENT_VERSION == 12) return getDINOS12();
+		return getDINOS13();
+	}
+
+	public static List<CDino> getDINOSList() {
+		if (Versions.CONTENT_VERSION == 11) return getDINOS11List();
+		if (Versions.CONTENT_VERSION == 12) return getDINOS12List();
+		return getDINOS13List();
+	}
+
+	public static Dictionary<int, CDino> getLastDINOS() {
+		return getDINOS13();
+	}
+
+	public static Dictionary<String, CDinoLookup> getDINO_LOOKUP() {
+		if (Versions.CONTENT_VERSION == 11) return getDINO_LOOKUP11();
+		if (Versions.CONTENT_VERSION == 12) return getDINO_LOOKUP12();
+		return getDINO_LOOKUP13();
+	}
+
+	/// <summary>
+	/// The catalogue holds no creature-level rows, so the table is empty.
+	/// </summary>
+	public static Dictionary<int, CDinoLevel> getDINO_LEVELS() {
+		if (DINO_LEVELS == null) {
+			DINO_LEVELS = new Dictionary<int, CDinoLevel>();
+			DINO_LEVELSList = new List<CDinoLevel>();
+		}
+		return DINO_LEVELS;
+	}
+
+	#endregion
+
 }

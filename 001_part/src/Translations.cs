@@ -538,6 +538,25 @@ public partial class Translations
     static Dictionary<int, CLanguage> LANGUAGES;
     static List<CLanguage> LANGUAGESList;
 
+    /// <summary>
+    /// The catalogue holds no language rows, so the tables are empty.
+    /// </summary>
+    public static Dictionary<int, CLanguage> getLANGUAGES()
+    {
+        if (LANGUAGES == null)
+        {
+            LANGUAGES = new Dictionary<int, CLanguage>();
+            LANGUAGESList = new List<CLanguage>();
+        }
+        return LANGUAGES;
+    }
+
+    public static List<CLanguage> getLANGUAGESList()
+    {
+        getLANGUAGES();
+        return LANGUAGESList;
+    }
+
     
     public static int TRANSLATION_NEW = 1;
     public static int TRANSLATION_REMOVED = 2;
