@@ -608,8 +608,8 @@ builder.Add(5, new CRarity(5, 0.005f, 10f, 1.9f, 3f, "Legendary", 139, 7, "fd820
 
     /// <summary>
     /// Builds KINDS11 the same way as the rarity table: it fills a local dictionary once, then
-    /// publishes it. var4, var5 and var6 all add to the same dictionary, so a key repeated across
-    /// them throws on Add and KINDS11 stays null.
+    /// publishes it. var5 and var6 add to the same dictionary; the catalogue holds no filler for
+    /// kind 1 in this section.
     /// </summary>
     private static void initKINDS11() {
 if (KINDS11 == null) {

@@ -156,12 +156,11 @@ public partial class Dinos {
     /// </summary>
     private static void initKINDS12() {
         if ((KINDS12 == null)) {
-            // The table is filled in a local first and stored in KINDS12 only after all three
-            // helpers finish, so the null check stays true until the table is complete.
+            // The table is filled in a local first and stored in KINDS12 only after the helper
+            // finishes, so the null check stays true until the table is complete.
             Dictionary<int, CKind> dict = new Dictionary<int, CKind>();
             
-            // These helpers write into the same table in this order, so an identifier added by a
-            // later helper replaces one added by an earlier helper.
+            // The catalogue holds only the kind 3 filler for this section.
             AddTrice(dict);
 
             KINDS12 = dict;

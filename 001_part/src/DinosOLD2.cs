@@ -393,11 +393,8 @@ public partial class Dinos
     {
         if (KINDS13 == null)
         {
-            // The set is filled in a local map and published only after all three fill steps
-            // finish. This means KINDS13 never points at a half-built map on this thread.
+            // The catalogue holds no kind filler for this section, so the set stays empty.
             var builder = new Dictionary<int, CKind>();
-            // The three fill steps run in this order. If two of them write the same id, the last
-            // write wins, assuming they assign by indexer as the size table above does.
             // KINDS13 must be assigned before the list is built, because the list is read from
             // KINDS13.Values.
             KINDS13 = builder;
