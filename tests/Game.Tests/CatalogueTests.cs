@@ -87,6 +87,9 @@ public class CatalogueTests
 		Assert.Equal(4072, Dinos.getDINO_LOOKUP11()["32x31x31"].val);
 		Assert.Equal(4324, Dinos.getDINO_LOOKUP13()["38x32x20"].val);
 		Assert.True(Dinos.getDINOS13().ContainsKey(4324));
+		// Level 4 rewards creature 495; the default level can't be passed.
+		Assert.Equal((Achievements.REWARD_DINO, 495), (Levels.getLEVELS11()[4].reward_type, Levels.getLEVELS11()[4].reward_value));
+		Assert.Equal(999999999, Levels.getLEVELS13()[Levels.DEFAULT_LEVEL].xp);
 	}
 
 	[Fact]
