@@ -1,0 +1,58 @@
+// Stand-in for the MersenneTwister random generator: MT19937, the same sequence for the same seed.
+public class MersenneTwister
+{
+	private const int N = 624;
+	private const int M = 397;
+	private const uint MATRIX_A = 0x9908b0dfU;
+	private const uint UPPER_MASK = 0x80000000U;
+	private const uint LOWER_MASK = 0x7fffffffU;
+
+	private readonly uint[] mt = new uint[N];
+	private int mti;
+
+	public MersenneTwister(int seed)
+	{
+		mt[0] = (uint) seed;
+		for (mti = 1; mti < N; mti++) {
+			mt[mti] = 1812433253U * (mt[mti - 1] ^ (mt[mti - 1] >> 30)) + (uint) mti;
+		}
+	}
+
+	private uint genrandInt32()
+	{
+		uint y;
+		if (mti >= N) {
+			int kk;
+			for (kk = 0; kk < N - M; kk++) {
+				y = (mt[kk] & UPPER_MASK) | (mt[kk + 1] & LOWER_MASK);
+				mt[kk] = mt[kk + M] ^ (y >> 1) ^ ((y & 1U) * MATRIX_A);
+			}
+			for (; kk < N - 1; kk++) {
+				y = (mt[kk] & UPPER_MASK) | (mt[kk + 1] & LOWER_MASK);
+				mt[kk] = mt[kk + (M - N)] ^ (y >> 1) ^ ((y & 1U) * MATRIX_A);
+			}
+			y = (mt[N - 1] & UPPER_MASK) | (mt[0] & LOWER_MASK);
+			mt[N - 1] = mt[M - 1] ^ (y >> 1) ^ ((y & 1U) * MATRIX_A);
+			mti = 0;
+		}
+
+		y = mt[mti++];
+		y ^= y >> 11;
+		y ^= (y << 7) & 0x9d2c5680U;
+		y ^= (y << 15) & 0xefc60000U;
+		y ^= y >> 18;
+		return y;
+	}
+
+	/// <summary>
+	/// A whole number from min up to but not including max; min itself when max is not above it.
+	/// </summary>
+	public int RandomRange(int min, int max)
+	{
+		if (max <= min) {
+			return min;
+		}
+		double unit = genrandInt32() * (1.0 / 4294967296.0);
+		return min + (int) (unit * ((long) max - min));
+	}
+}
