@@ -1,0 +1,107 @@
+// The start: plays the engine's part for a start scene. It creates the start object with its public
+// fields set to blank placeholder objects of their types (the scenes and their art are not in the
+// repository), adds the start class and runs the engine stand-in's frame loop until the start has
+// finished (the start object is destroyed) or the time limit passes.
+//
+//   dotnet run --project host -- [StartClass] [--seconds N]
+//
+// StartClass is MobileInitScript by default; FlashInitScript, SplashScreen and MinigameTestInit too.
+// MinigameTestInit never destroys itself: it has finished once its time has run without an error.
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using UnityEngine;
+
+public static class HostProgram
+{
+	const int PlaceholderDepth = 3;
+
+	public static int Main(string[] args)
+	{
+		string startName = "MobileInitScript";
+		double seconds = -1;
+		for (int i = 0; i < args.Length; i++)
+		{
+			if (args[i] == "--seconds" && i + 1 < args.Length) seconds = double.Parse(args[++i]);
+			else startName = args[i];
+		}
+
+		Type startType = Type.GetType(startName + ", Game");
+		if (startType == null || !typeof(MonoBehaviour).IsAssignableFrom(startType))
+		{
+			Console.Error.WriteLine("No start class " + startName);
+			return 2;
+		}
+		bool destroysItself = startName != "MinigameTestInit";
+		if (seconds < 0) seconds = destroysItself ? 60 : 3;
+
+		Console.WriteLine("Host: starting " + startName);
+		GameObject start = new GameObject(startName);
+		start.SetActive(false);
+		Component script = start.AddComponent(startType);
+		FillPlaceholders(script, PlaceholderDepth);
+		start.SetActive(true);
+
+		Stopwatch clock = Stopwatch.StartNew();
+		long frames = 0;
+		while (clock.Elapsed.TotalSeconds < seconds)
+		{
+			EngineLoop.RunFrame();
+			frames++;
+			if (destroysItself && script == null)
+			{
+				Console.WriteLine("Host: " + startName + " finished after " + frames + " frames");
+				return 0;
+			}
+			if (EngineLoop.QuitRequested) break;
+			Thread.Sleep(5);
+		}
+		if (!destroysItself)
+		{
+			Console.WriteLine("Host: " + startName + " ran " + frames + " frames");
+			return 0;
+		}
+		Console.WriteLine("Host: " + startName + " did not finish within " + seconds + " seconds");
+		return 1;
+	}
+
+	// Sets each unset public field of an engine object type to a blank object of that type, as a scene
+	// would: a GameObject, a component on a GameObject of its own, or an array of one of them.
+	static void FillPlaceholders(object target, int depth)
+	{
+		if (depth <= 0) return;
+		foreach (FieldInfo field in target.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			if (field.IsInitOnly || field.GetValue(target) is UnityEngine.Object) continue;
+			Type type = field.FieldType;
+			if (type.IsArray && IsEngineObject(type.GetElementType()))
+			{
+				if (field.GetValue(target) != null) continue;
+				Array array = Array.CreateInstance(type.GetElementType(), 1);
+				array.SetValue(Placeholder(type.GetElementType(), field.Name, depth), 0);
+				field.SetValue(target, array);
+			}
+			else if (IsEngineObject(type))
+			{
+				field.SetValue(target, Placeholder(type, field.Name, depth));
+			}
+		}
+	}
+
+	static bool IsEngineObject(Type type)
+	{
+		return type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract);
+	}
+
+	static object Placeholder(Type type, string name, int depth)
+	{
+		GameObject go = new GameObject(name);
+		if (type == typeof(GameObject)) return go;
+		go.SetActive(false);
+		Component component = type == typeof(Transform) ? go.transform : go.AddComponent(type);
+		FillPlaceholders(component, depth - 1);
+		go.SetActive(true);
+		return component;
+	}
+}
