@@ -22,6 +22,17 @@ internal class PluginAnswers : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// When the engine tears the world down, the answers still waiting go with it.
+	/// </summary>
+	private void OnDestroy()
+	{
+		if (runner == this) {
+			runner = null;
+			pending.Clear();
+		}
+	}
+
 	private void Update()
 	{
 		// Answers posted while these run wait for the next frame.
