@@ -538,6 +538,25 @@ public partial class Translations
     static Dictionary<int, CLanguage> LANGUAGES;
     static List<CLanguage> LANGUAGESList;
 
+    /// <summary>
+    /// The catalogue holds no language rows, so the tables are empty.
+    /// </summary>
+    public static Dictionary<int, CLanguage> getLANGUAGES()
+    {
+        if (LANGUAGES == null)
+        {
+            LANGUAGES = new Dictionary<int, CLanguage>();
+            LANGUAGESList = new List<CLanguage>();
+        }
+        return LANGUAGES;
+    }
+
+    public static List<CLanguage> getLANGUAGESList()
+    {
+        getLANGUAGES();
+        return LANGUAGESList;
+    }
+
     
     public static int TRANSLATION_NEW = 1;
     public static int TRANSLATION_REMOVED = 2;
@@ -553,9 +572,6 @@ public partial class Translations
         if (TRANSLATION_LANGUAGES == null){
             Dictionary<int, CTranslationLanguage> builder = new Dictionary<int, CTranslationLanguage>();
             AddTranslationLanguage_0(builder);
-            AddTranslationLanguage_1(builder);
-            AddTranslationLanguage_2(builder);
-            AddTranslationLanguage_3(builder);
             TRANSLATION_LANGUAGES = builder;
             // The list is a snapshot of the dictionary values taken at build time; entries added
             // to the dictionary later through getTRANSLATION_LANGUAGES do not appear in it.
