@@ -32,7 +32,9 @@ public partial class GameManager {
 	 * gemsBought           int      gems bought with money so far (0 = never paid)
 	 * gemsOff              bool     a half-price gems offer is running
 	 * initialDealGems      int      end time of the first-purchase gems deal (Deals INITIAL_DEAL_GEMS)
-	 * settings             int      settings bits (Constants.SETTINGS_*), default SETTINGS_INITIAL_VALUE
+	 * settings             int      settings bits (Constants.SETTINGS_*), default SETTINGS_INITIAL_VALUE;
+	 *                               GameManager.CommitSettings queues ACTION_SAVE_SETTINGS with intParam1 =
+	 *                               this int (the only action GameManager itself sends)
 	 * lastAction           int      time of the player's previous action (new hatchlings since then)
 	 * refreshAt            int      time after which the mobile client reloads
 	 * showAdsTime          int      seconds between ads after minigames
@@ -49,13 +51,18 @@ public partial class GameManager {
 	 * showPopupDeal        bool     EVENT_NEW_DEALS not yet acknowledged
 	 * showPopupDealGems    bool     EVENT_NEW_DEALS_GEMS not yet acknowledged
 	 * showPopupDinostore   bool     EVENT_INITIAL_DINO_STORE not yet acknowledged
-	 * buildings            list     {id int, type int (building id), x int, y int, rotation int}
-	 * dinos                list     creatures on the map: {id int, dinoId int, nestId int (id of the nest
-	 *                               building), birthTime int (egg laid), maturationTime int (time it is
-	 *                               grown; it hatches after EGG_TIME_COEF of the span), lastFeedingTime
-	 *                               int, level int (Constants.DINO_LEVEL_*), xp int}
-	 * islands              list     {id int, unlock int (expansions unlocked), virtualLevel int,
-	 *                               friend1..friend4 int (friends filling the unlock places)}
+	 * buildings            list     {id int, type int (building id), x int, y int (map cells), rotation int
+	 *                               (quarter turns)}; the nests of Map's island unlocks are buildings
+	 *                               whose id is the nest id; a building the player places gets the
+	 *                               highest id plus one
+	 * dinos                list     creatures on the map; a new one gets the highest id plus one:
+	 *                               {id int, dinoId int, nestId int (nest id), birthTime int (egg laid),
+	 *                               maturationTime int (time it is grown; it hatches after EGG_TIME_COEF
+	 *                               of the span), lastFeedingTime int (hungry DINO_HUNGER_TIME later),
+	 *                               level int (Constants.DINO_LEVEL_*), xp int (towards the next level)}
+	 * islands              list     {id int, unlock int (areas unlocked: Map unlocks with id <= unlock;
+	 *                               0 = island not available), virtualLevel int, friend1..friend4 int
+	 *                               (friends or Constants.FRIEND_HELPER filling the next unlock's crew)}
 	 * storage              list     {type int (Constants.OBJECT_BUILDING / OBJECT_DINO), id int, count int}
 	 * collection           list     dino ids in the collection (int)
 	 * achievements         list     completed achievement ids (int)
@@ -86,10 +93,13 @@ public partial class GameManager {
 	 * dinoStore            list     {id int (dino id), currency int (Constants.CURRENCY_*)}
 	 * mysteryBox           object   {rewardType int, rewardId int, items list of {type, id, discount int}}
 	 * daily                object   {day int (1..5, 0 = none today), coins, gems, energy int, nextMidnight int}
-	 * minigames            list     active minigames: {id int, rewardType int, rewardParam int}
+	 * minigames            list     queue of minigames the server generated, {rewardType int (Constants.
+	 *                               MINIGAME_REWARD_TYPE_*), rewardParam int}: a game start drops the head
+	 *                               and plays the next, and ACTION_GENERATE_MINIGAME's reply (intParam1,
+	 *                               intParam2) appends one, so the server sends two
 	 * minigamesPlayed      list     {id int (minigame id), count int}
 	 * mission              object   {type int, subType int, dinos list of int, complete list of int (indexes
-	 *                               filled), validFrom, validUntil, nextFrom int, rewardCoins, rewardXp,
+	 *                               filled with gems), validFrom, validUntil, nextFrom int, rewardCoins, rewardXp,
 	 *                               rewardType, rewardParam int, wasViewed bool}
 	 * videoReward          object   {rewardType int, rewardId int, points int, pointsMax int, validTo int,
 	 *                               isNew bool}
@@ -359,7 +369,6 @@ public partial class GameManager {
 
 			foreach (Dictionary<string, object> o in Objects(d, "minigames")) {
 				MinigameInfo m = new MinigameInfo();
-				m.id = Int(o, "id");
 				m.rewardType = Int(o, "rewardType");
 				m.rewardParam = Int(o, "rewardParam");
 				data.minigames.Add(m);
