@@ -2693,6 +2693,20 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 		return null;
 	}
 
+	/// <summary>
+	/// The point of the ground (layer LAYER_GROUND) seen at a screen position; false, with position
+	/// zero, where the map camera sees no ground there.
+	/// </summary>
+	protected bool getGroundPositionFromScreenCoords(Vector2 screenCoords, out Vector3 position) {
+		RaycastHit hit;
+		if (Physics.Raycast(GUIManager.Instance.mapCamera.ScreenPointToRay(screenCoords), out hit, 1000000, 1 << Constants.LAYER_GROUND)) {
+			position = hit.point;
+			return true;
+		}
+		position = Vector3.zero;
+		return false;
+	}
+
 	private Vector2 getCameraBoundsCoords(out Point min, out Point max, out Vector2[] corners) {
 		corners = new Vector2[4];
 

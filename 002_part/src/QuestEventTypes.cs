@@ -60,5 +60,6 @@ public enum QuestEventTypes
 	DinoCenterDinolistClick,
 	GamblingWheel,
 	GamblingWindowOpen,
-	QuestAskClicked
+	QuestAskClicked,
+	IslandBoxBuffer
 }

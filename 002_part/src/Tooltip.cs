@@ -46,5 +46,6 @@ public enum TooltipType
 	DinoIconMission,
 	QuestIcon,
 	DinoControlsPlay,
-	VideoRewardIcon
+	VideoRewardIcon,
+	Custom
 }

@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Delivers events by name to the listeners registered for that name. TriggerEvent delivers at
+/// once; QueueEvent keeps the event until the next Update of this object, which delivers the queued
+/// events in the order they were queued.
+/// </summary>
+public class EventManager : SafeDestroyScript
+{
+	private static EventManager _instance = null;
+	public static EventManager instance {
+		get {
+			if(_instance == null) {
+				GameObject go = new GameObject("EventManager");
+				_instance = go.AddComponent<EventManager>();
+			}
+			return _instance;
+		}
+	}
+
+	private Dictionary<string, List<IEventListener>> listeners = new Dictionary<string, List<IEventListener>>();
+	private Queue<IEvent> queue = new Queue<IEvent>();
+
+	protected override void safeDestroy() {
+		if(_instance == this) {
+			_instance = null;
+		}
+	}
+
+	/// <summary>
+	/// A listener added twice for the same name still gets each event once.
+	/// </summary>
+	public void AddListener(IEventListener listener, string eventName) {
+		if(listener == null || eventName == null) {
+			return;
+		}
+		List<IEventListener> list;
+		if(!listeners.TryGetValue(eventName, out list)) {
+			list = new List<IEventListener>();
+			listeners[eventName] = list;
+		}
+		if(!list.Contains(listener)) {
+			list.Add(listener);
+		}
+	}
+
+	public void DetachListener(IEventListener listener, string eventName) {
+		List<IEventListener> list;
+		if(eventName != null && listeners.TryGetValue(eventName, out list)) {
+			list.Remove(listener);
+		}
+	}
+
+	/// <summary>
+	/// Handlers may add or detach listeners while an event is delivered: the event goes to the
+	/// listeners registered when delivery began, except those detached meanwhile.
+	/// </summary>
+	public void TriggerEvent(IEvent evt) {
+		List<IEventListener> list;
+		if(evt == null || !listeners.TryGetValue(evt.GetName(), out list)) {
+			return;
+		}
+		foreach(IEventListener listener in list.ToArray()) {
+			if(list.Contains(listener)) {
+				listener.HandleEvent(evt);
+			}
+		}
+	}
+
+	public void QueueEvent(IEvent evt) {
+		if(evt != null) {
+			queue.Enqueue(evt);
+		}
+	}
+
+	/// <summary>
+	/// Only the events queued before this frame's delivery began are delivered now; events queued by
+	/// their handlers wait for the next frame.
+	/// </summary>
+	void Update() {
+		int count = queue.Count;
+		while(count-- > 0 && queue.Count > 0) {
+			TriggerEvent(queue.Dequeue());
+		}
+	}
+}
