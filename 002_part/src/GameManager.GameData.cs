@@ -52,11 +52,13 @@ public partial class GameManager {
 	 * showPopupDealGems    bool     EVENT_NEW_DEALS_GEMS not yet acknowledged
 	 * showPopupDinostore   bool     EVENT_INITIAL_DINO_STORE not yet acknowledged
 	 * buildings            list     {id int, type int (building id), x int, y int (map cells), rotation int
-	 *                               (quarter turns)}; the nests of Map's island unlocks are buildings
-	 *                               whose id is the nest id; a building the player places gets the
+	 *                               (quarter turns)}; nests are buildings of type BUILDING_NEST_21
+	 *                               (BUILDING_LOVE_NEST_35 in the nursery): the nests that Map's island
+	 *                               unlocks list are buildings with that id inside their area, usable
+	 *                               once the area is unlocked; a building the player places gets the
 	 *                               highest id plus one
 	 * dinos                list     creatures on the map; a new one gets the highest id plus one:
-	 *                               {id int, dinoId int, nestId int (nest id), birthTime int (egg laid),
+	 *                               {id int, dinoId int, nestId int (id of its nest building), birthTime int (egg laid),
 	 *                               maturationTime int (time it is grown; it hatches after EGG_TIME_COEF
 	 *                               of the span), lastFeedingTime int (hungry DINO_HUNGER_TIME later),
 	 *                               level int (Constants.DINO_LEVEL_*), xp int (towards the next level)}

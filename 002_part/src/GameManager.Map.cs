@@ -213,7 +213,7 @@ public partial class GameManager {
 	public List<DinoInfoMap> GetIslandDinos(int islandId) {
 		List<DinoInfoMap> list = new List<DinoInfoMap>();
 		foreach (DinoInfoMap d in mapDinos) {
-			if (GetIslandIdByNest(d.nestId) == islandId) list.Add(d);
+			if (getIslandIdByNest(d.nestId) == islandId) list.Add(d);
 		}
 		return list;
 	}
@@ -224,19 +224,31 @@ public partial class GameManager {
 
 	public int GetIslandIdByMapDino(int mapDinoId) {
 		DinoInfoMap dino = GetMapDinoById(mapDinoId);
-		return dino == null ? Map.ISLAND_NONE : GetIslandIdByNest(dino.nestId);
+		return dino == null ? Map.ISLAND_NONE : getIslandIdByNest(dino.nestId);
 	}
 
 	/// <summary>
-	/// The island whose unlock areas list the nest (Map), ISLAND_NONE for none.
+	/// The island the nest building stands on, ISLAND_NONE for none.
 	/// </summary>
-	private static int GetIslandIdByNest(int nestId) {
+	private int getIslandIdByNest(int nestId) {
+		BuildingInfo nest = GetBuildingById(nestId);
+		return nest == null ? Map.ISLAND_NONE : GameUtils.GetIslandFromCoordinates(nest.x, nest.y);
+	}
+
+	private static bool isNest(BuildingInfo b) {
+		return b.type == Buildings.BUILDING_NEST_21 || b.type == Buildings.BUILDING_LOVE_NEST_35;
+	}
+
+	/// <summary>
+	/// A nest listed by an island area (Map unlocks) that the player has not unlocked yet.
+	/// </summary>
+	private bool isNestLocked(int nestId) {
 		foreach (CIsland island in Map.getISLANDSList()) {
-			foreach (CIsland0unlocks unlock in island.unlocks.Values) {
-				if (unlock.nests.Contains(nestId)) return island.id;
+			foreach (CIsland0unlocks u in island.unlocks.Values) {
+				if (u.nests.Contains(nestId)) return u.id > GetIsland(island.id).unlock;
 			}
 		}
-		return Map.ISLAND_NONE;
+		return false;
 	}
 
 	#endregion
@@ -257,15 +269,15 @@ public partial class GameManager {
 	}
 
 	/// <summary>
-	/// Nest ids of the island's unlocked areas (Map unlocks up to IslandInfo.unlock).
+	/// Ids of the nest buildings (BUILDING_NEST_21, BUILDING_LOVE_NEST_35) on the island, but for
+	/// those of areas still locked.
 	/// </summary>
 	public List<int> GetUnlockedNestsByIslandId(int islandId) {
 		List<int> nests = new List<int>();
-		CIsland island = GameUtils.GetIslandById(islandId);
-		if (island == null) return nests;
-		int unlock = GetIsland(islandId).unlock;
-		foreach (CIsland0unlocks u in island.unlocks.Values) {
-			if (u.id <= unlock) nests.AddRange(u.nests);
+		foreach (BuildingInfo b in buildings) {
+			if (isNest(b) && GameUtils.GetIslandFromCoordinates(b.x, b.y) == islandId && !isNestLocked(b.id)) {
+				nests.Add(b.id);
+			}
 		}
 		return nests;
 	}

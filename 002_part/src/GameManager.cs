@@ -121,6 +121,10 @@ public partial class GameManager {
 		initializeShop(data);
 
 		if (!isFriend) {
+			// A second start (log in again) replaces the quests; the old manager stops listening.
+			if (questManager != null) {
+				EventManager.instance.DetachListener(questManager, "QuestUpdateEvent");
+			}
 			questManager = new QuestManager(data.questsDone, data.questsProgress, data.questsVisited, data.questRewards);
 		}
 	}
