@@ -53,10 +53,10 @@ public partial class GameManager {
 	 * showPopupDinostore   bool     EVENT_INITIAL_DINO_STORE not yet acknowledged
 	 * buildings            list     {id int, type int (building id), x int, y int (map cells), rotation int
 	 *                               (quarter turns)}; nests are buildings of type BUILDING_NEST_21
-	 *                               (BUILDING_LOVE_NEST_35 in the nursery): the nests that Map's island
-	 *                               unlocks list are buildings with that id inside their area, usable
-	 *                               once the area is unlocked; a building the player places gets the
-	 *                               highest id plus one
+	 *                               (BUILDING_LOVE_NEST_35 in the nursery): every nest id that Map's
+	 *                               island unlocks list is a building with that id inside its area, sent
+	 *                               from the start (also for locked areas; usable once the area is
+	 *                               unlocked); a building the player places gets the highest id plus one
 	 * dinos                list     creatures on the map; a new one gets the highest id plus one:
 	 *                               {id int, dinoId int, nestId int (id of its nest building), birthTime int (egg laid),
 	 *                               maturationTime int (time it is grown; it hatches after EGG_TIME_COEF
