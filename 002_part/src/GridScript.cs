@@ -99,7 +99,7 @@ public sealed class HttpManager : SafeDestroyScript
 				{
 					// result can be OK, ERR or TIMEOUT
 					HttpRequestResult result = new HttpRequestResult();
-					result.resultType = HttpRequestResultType.Ok;
+					result.resultType = HttpRequestResultType.Callback;
 					result.text = string.Empty;
 					result.texture = null;
 					result.rawData = null;
@@ -169,7 +169,7 @@ public sealed class HttpManager : SafeDestroyScript
 	
 	public enum HttpRequestResultType
 	{
-		Ok,
+		Callback,
 		Error,
 		Timeout
 	}
