@@ -1,0 +1,631 @@
+// Stand-in for the game's server: what each action does to the stored player and what it answers.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+
+namespace GameServer
+{
+	/// <summary>
+	/// Each action is applied to the stored game_data (the places, creatures, storage, islands,
+	/// quests, achievements and acknowledged events the player changed), so a later log-in gets them
+	/// back, and answered with the fields its sender reads. Currencies, xp and energy are kept as
+	/// the game last reported them at log-in; the client counts them itself.
+	/// </summary>
+	internal static class Actions
+	{
+		private static readonly Random random = new Random();
+
+		public static JsonObject Apply(Server server, Player p, JsonObject a)
+		{
+			JsonObject r = new JsonObject
+			{
+				["result"] = Constants.RESULT_OK,
+				["intParam1"] = 0,
+				["intParam2"] = 0,
+				["intParam3"] = 0,
+				["stringParam1"] = string.Empty,
+				["intList"] = new JsonArray(),
+			};
+			if (a == null)
+			{
+				r["result"] = Constants.RESULT_INVALID_INPUT;
+				return r;
+			}
+			// An action made more than MAX_NETWORK_DELAY seconds away from the server's clock is
+			// refused.
+			int now = Server.Now();
+			if (Math.Abs(now - J.Int(a, "ts")) > Constants.MAX_NETWORK_DELAY)
+			{
+				r["result"] = Constants.RESULT_INVALID_ACTION;
+				return r;
+			}
+			try
+			{
+				apply(server, p, a, r, now);
+			}
+			catch (Exception e)
+			{
+				server.Log("action " + J.Int(a, "action") + " failed: " + e.Message);
+				r["result"] = Constants.RESULT_INVALID_INPUT;
+			}
+			p.Data["lastAction"] = now;
+			return r;
+		}
+
+		private static void apply(Server server, Player p, JsonObject a, JsonObject r, int now)
+		{
+			JsonObject d = p.Data;
+			int action = J.Int(a, "action");
+			int i1 = J.Int(a, "intParam1"), i2 = J.Int(a, "intParam2"), i3 = J.Int(a, "intParam3");
+			int i4 = J.Int(a, "intParam4"), i5 = J.Int(a, "intParam5"), i6 = J.Int(a, "intParam6");
+			string s1 = J.Str(a, "stringParam1");
+			JsonArray buildings = J.Arr(d, "buildings");
+			JsonArray dinos = J.Arr(d, "dinos");
+
+			if (action == Constants.ACTION_BUILDING_BUY)
+			{
+				addBuilding(buildings, i1, i2, i3, i6);
+			}
+			else if (action == Constants.ACTION_BUILDING_GET_FROM_STORAGE)
+			{
+				takeFromStorage(d, Constants.OBJECT_BUILDING, i1);
+				addBuilding(buildings, i1, i2, i3, i6);
+			}
+			else if (action == Constants.ACTION_BUILDING_MOVE)
+			{
+				JsonObject b = J.Find(buildings, "id", i1);
+				if (b != null)
+				{
+					b["x"] = i4;
+					b["y"] = i5;
+					b["rotation"] = i6;
+				}
+			}
+			else if (action == Constants.ACTION_BUILDING_SELL || action == Constants.ACTION_BUILDING_STORAGE)
+			{
+				JsonObject b = J.Find(buildings, "id", i1);
+				if (b != null)
+				{
+					buildings.Remove(b);
+					if (action == Constants.ACTION_BUILDING_STORAGE)
+					{
+						putInStorage(d, Constants.OBJECT_BUILDING, J.Int(b, "type"));
+					}
+				}
+			}
+			else if (action == Constants.ACTION_BUILDING_UNLOCK)
+			{
+				J.AddInt(J.Arr(d, "unlockedBuildings"), i1);
+			}
+			else if (action == Constants.ACTION_DINO_BREED)
+			{
+				// intParam1/2 are the parents' map ids, intParam3 the nest, intParam4 the offspring
+				// chosen with a potion.
+				JsonObject left = J.Find(dinos, "id", i1), right = J.Find(dinos, "id", i2);
+				if (left == null || right == null)
+				{
+					r["result"] = Constants.RESULT_INVALID_INPUT;
+					return;
+				}
+				List<int> offspring = Offspring(J.Int(left, "dinoId"), J.Int(right, "dinoId"), i4 > 0, now);
+				int dinoId;
+				if (i4 > 0)
+				{
+					if (!offspring.Contains(i4))
+					{
+						r["result"] = Constants.RESULT_INVALID_INPUT;
+						return;
+					}
+					dinoId = i4;
+				}
+				else
+				{
+					dinoId = offspring[random.Next(offspring.Count)];
+				}
+				addDino(d, dinoId, i3, now);
+				r["intParam1"] = dinoId;
+				r["intParam2"] = i3;
+			}
+			else if (action == Constants.ACTION_UNLOCK_COLLECTION_DINO || action == Constants.ACTION_GET_DINO_FROM_COLLECTION
+				|| action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
+			{
+				addDino(d, i1, i2, now);
+				if (action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
+				{
+					d["limitedDinoIdFinal"] = 0;
+				}
+			}
+			else if (action == Constants.ACTION_BUY_DINO_STORE_DINO)
+			{
+				JsonArray store = J.Arr(d, "dinoStore");
+				JsonObject item = J.Find(store, "id", i1);
+				if (item != null)
+				{
+					store.Remove(item);
+				}
+				addDino(d, i1, i2, now);
+			}
+			else if (action == Constants.ACTION_GET_DINO_FROM_STORAGE)
+			{
+				takeFromStorage(d, Constants.OBJECT_DINO, i1);
+				addDino(d, i1, i2, now);
+			}
+			else if (action == Constants.ACTION_REMOVE_ITEM_FROM_STORAGE)
+			{
+				takeFromStorage(d, i2, i1);
+			}
+			else if (action == Constants.ACTION_DINO_MOVE)
+			{
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null) m["nestId"] = i2;
+			}
+			else if (action == Constants.ACTION_DINO_RELEASE)
+			{
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null) dinos.Remove(m);
+			}
+			else if (action == Constants.ACTION_DINO_GROW_UP)
+			{
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null) m["maturationTime"] = now;
+			}
+			else if (action == Constants.ACTION_DINO_TAME || action == Constants.ACTION_DINO_TRAIN)
+			{
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null)
+				{
+					int level = action == Constants.ACTION_DINO_TAME ? Constants.DINO_LEVEL_TAMED : J.Int(m, "level") + 1;
+					m["level"] = Math.Min(level, Constants.DINO_MAX_LEVEL);
+				}
+			}
+			else if (action == Constants.ACTION_DINO_FEED_ISLAND)
+			{
+				foreach (int id in J.Ints(a["intList"] as JsonArray))
+				{
+					JsonObject m = J.Find(dinos, "id", id);
+					if (m != null) m["lastFeedingTime"] = now;
+				}
+			}
+			else if (action == Constants.ACTION_GENERATE_MINIGAME)
+			{
+				// A treasure in the minigame: none, coins by the player's wealth, or gems.
+				int roll = random.Next(10);
+				int type = roll < 4 ? Constants.MINIGAME_REWARD_TYPE_NONE : roll < 9 ? Constants.MINIGAME_REWARD_TYPE_COINS : Constants.MINIGAME_REWARD_TYPE_GEMS;
+				int param = 0;
+				if (type == Constants.MINIGAME_REWARD_TYPE_COINS)
+				{
+					param = Math.Max(Constants.MINIGAME_REWARD_TYPE_COINS_MIN, (int)(J.Int(d, "coins") * Constants.MINIGAME_REWARD_TYPE_COINS_COEF));
+				}
+				else if (type == Constants.MINIGAME_REWARD_TYPE_GEMS)
+				{
+					param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
+				}
+				JsonArray minigames = J.Arr(d, "minigames");
+				JsonObject old = J.Find(minigames, "id", i1);
+				if (old != null) minigames.Remove(old);
+				minigames.Add(new JsonObject { ["id"] = i1, ["rewardType"] = type, ["rewardParam"] = param });
+				r["intParam1"] = type;
+				r["intParam2"] = param;
+			}
+			else if (action == Constants.ACTION_MINIGAME_RESULTS)
+			{
+				JsonArray minigames = J.Arr(d, "minigames");
+				JsonObject old = J.Find(minigames, "id", i5);
+				if (old != null) minigames.Remove(old);
+				JsonArray played = J.Arr(d, "minigamesPlayed");
+				JsonObject count = J.Find(played, "id", i5);
+				if (count == null) played.Add(new JsonObject { ["id"] = i5, ["count"] = 1 });
+				else count["count"] = J.Int(count, "count") + 1;
+			}
+			else if (action == Constants.ACTION_ISLAND_EXPAND)
+			{
+				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
+				if (island != null) island["unlock"] = J.Int(island, "unlock") + 1;
+			}
+			else if (action == Constants.ACTION_ISLAND_FILL_POSITION)
+			{
+				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
+				for (int k = 1; island != null && k <= 4; k++)
+				{
+					if (J.Int(island, "friend" + k) == 0)
+					{
+						island["friend" + k] = i2;
+						break;
+					}
+				}
+			}
+			else if (action == Constants.ACTION_QUEST_PROGRESS)
+			{
+				JsonArray progress = J.Arr(d, "questsProgress");
+				JsonObject q = J.Find(progress, "id", i1);
+				if (q == null)
+				{
+					q = new JsonObject { ["id"] = i1 };
+					progress.Add(q);
+				}
+				q["progress"] = i2;
+				q["progress2"] = i3;
+				q["miscParam"] = i4;
+			}
+			else if (action == Constants.ACTION_QUEST_DONE)
+			{
+				J.AddInt(J.Arr(d, "questsDone"), i1);
+				JsonArray progress = J.Arr(d, "questsProgress");
+				JsonObject q = J.Find(progress, "id", i1);
+				if (q != null) progress.Remove(q);
+			}
+			else if (action == Constants.ACTION_MARK_QUEST_VISITED)
+			{
+				J.AddInt(J.Arr(d, "questsVisited"), i1);
+			}
+			else if (action == Constants.ACTION_ACHIEVEMENT_COMPLETED)
+			{
+				J.AddInt(J.Arr(d, "achievements"), i1);
+			}
+			else if (action == Constants.ACTION_FRIEND_COLLECT)
+			{
+				// The chest just opened used the first treasure; a new one is drawn for the next.
+				JsonArray treasures = J.Arr(d, "friendTreasures");
+				if (treasures.Count > 0) treasures.RemoveAt(0);
+				int type, param;
+				if (random.Next(10) == 0)
+				{
+					type = Achievements.REWARD_GEMS;
+					param = random.Next(Constants.FRIEND_COLLECT_GEMS_FROM, Constants.FRIEND_COLLECT_GEMS_TO + 1);
+				}
+				else
+				{
+					type = Achievements.REWARD_COINS;
+					param = levelInfo(d).friend_coins;
+				}
+				treasures.Add(new JsonObject { ["type"] = type, ["param"] = param });
+				JsonObject friend = J.Find(J.Arr(d, "friends"), "id", i1);
+				if (friend != null) friend["energy"] = Math.Max(0, J.Int(friend, "energy") - 1);
+				r["intParam1"] = type;
+				r["intParam2"] = param;
+			}
+			else if (action == Constants.ACTION_REQUEST_SEND)
+			{
+				// intList holds the receiving players' ids.
+				foreach (int friendId in J.Ints(a["intList"] as JsonArray))
+				{
+					Player to = server.GetPlayer(friendId);
+					if (to == null) continue;
+					to.Requests.Add(new JsonObject
+					{
+						["requestId"] = nextRequestId++,
+						["type"] = i1,
+						["senderId"] = p.Id,
+						["senderFbuid"] = J.Str(d, "fbUid"),
+						["fromName"] = J.Str(d, "firstName"),
+						["message"] = s1,
+						["param1"] = i2,
+						["param2"] = i3,
+						["param3"] = i4,
+						["responseValue"] = i5,
+					});
+				}
+			}
+			else if (action == Constants.ACTION_REQUEST_PROCESS)
+			{
+				int requestId;
+				if (int.TryParse(s1, out requestId))
+				{
+					p.Requests.RemoveAll(q => J.Int(q, "requestId") == requestId);
+				}
+			}
+			else if (action == Constants.ACTION_GET_REQUESTS)
+			{
+				r["stringParam1"] = RequestList(p).ToJsonString();
+			}
+			else if (action == Constants.ACTION_MISSION_COMPLETE)
+			{
+				// The creatures that went on the mission come back: for each slot not filled with
+				// gems, one creature of that kind from the map.
+				JsonObject mission = J.Obj(d, "mission");
+				List<int> filled = J.Ints(mission["complete"] as JsonArray);
+				List<int> wanted = J.Ints(mission["dinos"] as JsonArray);
+				JsonArray back = new JsonArray();
+				HashSet<int> used = new HashSet<int>();
+				for (int k = 0; k < wanted.Count; k++)
+				{
+					if (filled.Contains(k)) continue;
+					foreach (JsonNode n in dinos)
+					{
+						JsonObject m = (JsonObject)n;
+						int id = J.Int(m, "id");
+						if (J.Int(m, "dinoId") == wanted[k] && !used.Contains(id))
+						{
+							used.Add(id);
+							back.Add(id);
+							break;
+						}
+					}
+				}
+				r["intList"] = back;
+				mission["complete"] = new JsonArray();
+				mission["validFrom"] = 0;
+				mission["validUntil"] = 0;
+			}
+			else if (action == Constants.ACTION_MISSION_FILL_DINO)
+			{
+				J.AddInt(J.Arr(J.Obj(d, "mission"), "complete"), i1);
+			}
+			else if (action == Constants.ACTION_EVENT_ACKNOWLEDGED)
+			{
+				if (i1 == Constants.EVENT_NEW_VERSION) d["showPopupVersion"] = false;
+				else if (i1 == Constants.EVENT_NEW_DEALS) d["showPopupDeal"] = false;
+				else if (i1 == Constants.EVENT_NEW_DEALS_GEMS) d["showPopupDealGems"] = false;
+				else if (i1 == Constants.EVENT_INITIAL_DINO_STORE) d["showPopupDinostore"] = false;
+				else if (i1 == Constants.EVENT_LIMITED_DINO) d["limitedDinoId"] = 0;
+				else if (i1 == Constants.EVENT_LIMITED_DINO_FINAL) d["limitedDinoIdFinal"] = 0;
+				else if (i1 == Constants.EVENT_WEEKLY_RESULTS) J.Obj(d, "weeklyResults")["valid"] = false;
+				else if (i1 == Constants.EVENT_MISSION_VIEWED) J.Obj(d, "mission")["wasViewed"] = true;
+			}
+			else if (action == Constants.ACTION_LOST_DINO_REMOVE)
+			{
+				d["lostDinoId"] = 0;
+			}
+			else if (action == Constants.ACTION_ADD_RELEASED_DINO_SHARED)
+			{
+				d["releasedDinosShared"] = J.Int(d, "releasedDinosShared") + 1;
+			}
+			else if (action == Constants.ACTION_LOG_OUT_FACEBOOK)
+			{
+				d["fbUid"] = string.Empty;
+				d["facebookValid"] = false;
+			}
+			else if (action == Constants.ACTION_CONNECT_WITH_FACEBOOK || action == Constants.ACTION_GET_USER_INFO_BY_FBUID
+				|| action == Constants.ACTION_ADD_FBUID_TO_CURRENT_USER)
+			{
+				// No social network answers here, so no token names an account: no other game is
+				// found, nothing gets connected, no id is given.
+				r["intParam1"] = 0;
+				r["intParam2"] = 0;
+				r["stringParam1"] = string.Empty;
+			}
+			else if (action == Constants.ACTION_BUY_GEMS_GOOGLE_PLAY || action == Constants.ACTION_BUY_GEMS_AMAZON)
+			{
+				// No store can confirm a receipt here: the purchase is refused, no gems. The
+				// transaction id goes back so the client can drop its record.
+				r["intParam1"] = Constants.RESULT_NOT_AUTHORIZED;
+				r["intParam2"] = 0;
+				r["stringParam1"] = s1;
+			}
+			else if (action == Constants.ACTION_BUY_BUNDLE)
+			{
+				r["intParam1"] = i1;
+				r["intParam2"] = bundleCoins(d, i1);
+				JsonArray items = new JsonArray();
+				List<int> ids = i1 == Bundles.BUNDLE_DINOS ? bundleDinos(now) : i1 == Bundles.BUNDLE_BUILDINGS ? bundleBuildings() : new List<int>();
+				foreach (int id in ids)
+				{
+					items.Add(id);
+					putInStorage(d, i1 == Bundles.BUNDLE_DINOS ? Constants.OBJECT_DINO : Constants.OBJECT_BUILDING, id);
+				}
+				r["intList"] = items;
+			}
+			else if (action == Constants.ACTION_GAMBLING_WHEEL)
+			{
+				gamblingWheel(d, i1 == 0, r, now);
+			}
+		}
+
+		private static int nextRequestId = 1;
+
+		/// <summary>The requests waiting for the player, as game_data's "requests" list.</summary>
+		public static JsonArray RequestList(Player p)
+		{
+			JsonArray list = new JsonArray();
+			foreach (JsonObject q in p.Requests)
+			{
+				list.Add(q.DeepClone());
+			}
+			return list;
+		}
+
+		private static CLevel levelInfo(JsonObject d)
+		{
+			Dictionary<int, CLevel> levels = Levels.getLEVELS();
+			int level = Math.Max(1, J.Int(d, "level"));
+			return levels.ContainsKey(level) ? levels[level] : levels[levels.Keys.Max()];
+		}
+
+		private static void addBuilding(JsonArray buildings, int type, int x, int y, int rotation)
+		{
+			buildings.Add(new JsonObject
+			{
+				["id"] = J.NextId(buildings),
+				["type"] = type,
+				["x"] = x,
+				["y"] = y,
+				["rotation"] = rotation,
+			});
+		}
+
+		/// <summary>
+		/// A new creature on the map: an egg laid now, grown after the kind's maturation time.
+		/// </summary>
+		private static void addDino(JsonObject d, int dinoId, int nestId, int now)
+		{
+			JsonArray dinos = J.Arr(d, "dinos");
+			CDino dino = Dinos.getDINOS()[dinoId];
+			dinos.Add(new JsonObject
+			{
+				["id"] = J.NextId(dinos),
+				["dinoId"] = dinoId,
+				["nestId"] = nestId,
+				["birthTime"] = now,
+				["maturationTime"] = now + dino.maturation_time,
+				["lastFeedingTime"] = now,
+				["level"] = Constants.DINO_LEVEL_UNTAMED,
+				["xp"] = 0,
+			});
+			J.AddInt(J.Arr(d, "collection"), dinoId);
+		}
+
+		private static void putInStorage(JsonObject d, int type, int id)
+		{
+			JsonArray storage = J.Arr(d, "storage");
+			foreach (JsonNode n in storage)
+			{
+				JsonObject s = (JsonObject)n;
+				if (J.Int(s, "type") == type && J.Int(s, "id") == id)
+				{
+					s["count"] = J.Int(s, "count") + 1;
+					return;
+				}
+			}
+			storage.Add(new JsonObject { ["type"] = type, ["id"] = id, ["count"] = 1 });
+		}
+
+		private static void takeFromStorage(JsonObject d, int type, int id)
+		{
+			JsonArray storage = J.Arr(d, "storage");
+			foreach (JsonNode n in storage)
+			{
+				JsonObject s = (JsonObject)n;
+				if (J.Int(s, "type") == type && J.Int(s, "id") == id)
+				{
+					int count = J.Int(s, "count") - 1;
+					if (count > 0) s["count"] = count;
+					else storage.Remove(s);
+					return;
+				}
+			}
+		}
+
+		private static bool cannotBeBredEnabled(CDino dino, int now)
+		{
+			return dino.enabled_from <= now && now < dino.enabled_to;
+		}
+
+		/// <summary>
+		/// The creatures two parents can have, as the breeding window lists them: marking, marking
+		/// colour and skin colour each from one of the parents; one that cannot be bred only while
+		/// its time window runs, or with a potion once the window has opened.
+		/// </summary>
+		public static List<int> Offspring(int leftId, int rightId, bool potion, int now)
+		{
+			CDino left = Dinos.getDINOS()[leftId], right = Dinos.getDINOS()[rightId];
+			List<int> list = new List<int>();
+			foreach (CDino dino in Dinos.getDINOSList())
+			{
+				if ((dino.marking == left.marking || dino.marking == right.marking)
+					&& (dino.marking_color == left.marking_color || dino.marking_color == right.marking_color)
+					&& (dino.skin_color == left.skin_color || dino.skin_color == right.skin_color)
+					&& (!dino.cannot_be_bred || cannotBeBredEnabled(dino, now) || (potion && dino.enabled_from <= now)))
+				{
+					list.Add(dino.id);
+				}
+			}
+			return list;
+		}
+
+		/// <summary>A creature of the rarity that can be had now (not a limited one), or 0.</summary>
+		private static int randomDino(int rarity, int now)
+		{
+			List<int> ids = Dinos.getDINOSList().Where(x => x.rarity == rarity && !x.cannot_be_bred).Select(x => x.id).ToList();
+			return ids.Count == 0 ? 0 : ids[random.Next(ids.Count)];
+		}
+
+		/// <summary>A building of the type for sale, for gems when premium, for coins otherwise.</summary>
+		private static int randomBuilding(int type, bool premium)
+		{
+			List<int> ids = Buildings.getBUILDINGSList()
+				.Where(x => x.type == type && x.can_be_bought && (x.currency == Constants.CURRENCY_GEMS) == premium)
+				.Select(x => x.id).ToList();
+			return ids.Count == 0 ? 0 : ids[random.Next(ids.Count)];
+		}
+
+		/// <summary>The bundle's coins: its percentage of the level's base coins.</summary>
+		private static int bundleCoins(JsonObject d, int bundleId)
+		{
+			Dictionary<int, CBundleItem> items = Bundles.getBUNDLE_ITEMS();
+			if (!items.ContainsKey(bundleId)) return 0;
+			return (int)Math.Round(items[bundleId].coins / 100.0 * levelInfo(d).base_coins);
+		}
+
+		/// <summary>Five creatures: one legendary, the others rare or endangered.</summary>
+		private static List<int> bundleDinos(int now)
+		{
+			List<int> ids = new List<int> { randomDino(Dinos.RARITY_LEGENDARY, now) };
+			while (ids.Count < 5)
+			{
+				ids.Add(randomDino(random.Next(2) == 0 ? Dinos.RARITY_RARE : Dinos.RARITY_ENDANGERED, now));
+			}
+			return ids.Where(x => x > 0).ToList();
+		}
+
+		/// <summary>Five premium nature and decoration buildings.</summary>
+		private static List<int> bundleBuildings()
+		{
+			List<int> ids = new List<int>();
+			for (int k = 0; k < 5; k++)
+			{
+				ids.Add(randomBuilding(k % 2 == 0 ? Buildings.BTYPE_NATURE : Buildings.BTYPE_DECORATIONS, true));
+			}
+			return ids.Where(x => x > 0).ToList();
+		}
+
+		/// <summary>
+		/// The wheels' slices in GamblingWheelScript's order: {type, param}. A slot is drawn at
+		/// random; its reward is computed from it.
+		/// </summary>
+		private static int[][] wheelSlots(bool lucky)
+		{
+			int dino = Constants.GAMBLING_WHEEL_DINO;
+			if (lucky)
+			{
+				return new int[][]
+				{
+					new int[] { Constants.GAMBLING_WHEEL_ENERGY, 0 }, new int[] { dino, Dinos.RARITY_UNCOMMON },
+					new int[] { dino, Dinos.RARITY_COMMON }, new int[] { Constants.GAMBLING_WHEEL_COINS, 0 },
+					new int[] { dino, Dinos.RARITY_UNCOMMON }, new int[] { Constants.GAMBLING_WHEEL_DECOR, 0 },
+					new int[] { dino, Dinos.RARITY_RARE }, new int[] { Constants.GAMBLING_WHEEL_NATURE, 0 },
+				};
+			}
+			return new int[][]
+			{
+				new int[] { dino, Dinos.RARITY_ENDANGERED }, new int[] { dino, Dinos.RARITY_RARE },
+				new int[] { dino, Dinos.RARITY_RARE }, new int[] { dino, Dinos.RARITY_RARE },
+				new int[] { dino, Dinos.RARITY_ENDANGERED }, new int[] { Constants.GAMBLING_WHEEL_DECOR, 1 },
+				new int[] { dino, Dinos.RARITY_LEGENDARY }, new int[] { Constants.GAMBLING_WHEEL_NATURE, 1 },
+			};
+		}
+
+		private static void gamblingWheel(JsonObject d, bool lucky, JsonObject r, int now)
+		{
+			int[][] wheel = wheelSlots(lucky);
+			int slot = random.Next(wheel.Length);
+			int type = wheel[slot][0], param = wheel[slot][1];
+			int rewardType = 0, rewardParam = 0;
+			if (type == Constants.GAMBLING_WHEEL_DINO)
+			{
+				rewardType = Achievements.REWARD_DINO;
+				rewardParam = randomDino(param, now);
+				putInStorage(d, Constants.OBJECT_DINO, rewardParam);
+			}
+			else if (type == Constants.GAMBLING_WHEEL_NATURE || type == Constants.GAMBLING_WHEEL_DECOR)
+			{
+				rewardType = Achievements.REWARD_BUILDING;
+				rewardParam = randomBuilding(type == Constants.GAMBLING_WHEEL_NATURE ? Buildings.BTYPE_NATURE : Buildings.BTYPE_DECORATIONS, param > 0);
+				putInStorage(d, Constants.OBJECT_BUILDING, rewardParam);
+			}
+			else if (type == Constants.GAMBLING_WHEEL_COINS)
+			{
+				rewardType = Achievements.REWARD_COINS;
+				rewardParam = levelInfo(d).base_coins;
+			}
+			else if (type == Constants.GAMBLING_WHEEL_ENERGY)
+			{
+				rewardType = Achievements.REWARD_ENERGY;
+				rewardParam = J.Int(d, "maxEnergy");
+			}
+			r["intParam1"] = rewardType;
+			r["intParam2"] = rewardParam;
+			r["intParam3"] = slot;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for the game's server: the console start of the stand-in.
+using System;
+using System.Threading;
+
+namespace GameServer
+{
+	public static class Program
+	{
+		// dotnet run --project stubs/GameServer [port]; serves http://127.0.0.1:<port>/dinos/ until
+		// Ctrl+C.
+		public static int Main(string[] args)
+		{
+			int port = 8080;
+			if (args.Length > 0 && !int.TryParse(args[0], out port))
+			{
+				Console.Error.WriteLine("usage: GameServer [port]");
+				return 2;
+			}
+			Server server = new Server();
+			server.Log = Console.WriteLine;
+			server.Start(port);
+			Console.WriteLine("Game server stand-in on " + server.Url);
+
+			ManualResetEvent stop = new ManualResetEvent(false);
+			Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+			AppDomain.CurrentDomain.ProcessExit += (s, e) => stop.Set();
+			stop.WaitOne();
+			server.Stop();
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,290 @@
+// Stand-in for the game's server: HTTP on 127.0.0.1 under /dinos/, speaking ConnectionManager's protocol.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.WebUtilities;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Primitives;
+
+namespace GameServer
+{
+	/// <summary>
+	/// The server: register, login, gamedata, action and status under /dinos/ (the protocol is
+	/// described in ConnectionManager.cs). Players live in memory while it runs. Start(0) picks a free
+	/// port, for tests.
+	/// </summary>
+	public class Server
+	{
+		private WebApplication app;
+		private readonly object sync = new object();
+		private readonly Dictionary<int, Player> players = new Dictionary<int, Player>();
+		private readonly Dictionary<string, Player> sessions = new Dictionary<string, Player>();
+		private int nextUserId = 1;
+
+		public int Port { get; private set; }
+		public string Url { get { return "http://127.0.0.1:" + Port + "/dinos/"; } }
+		public string StatusUrl { get { return Url + "status"; } }
+
+		/// <summary>While true the status URL answers "down" (maintenance).</summary>
+		public bool Down { get; set; }
+
+		public Action<string> Log = delegate { };
+
+		public void Start(int port)
+		{
+			WebApplicationBuilder builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { Args = new string[0] });
+			builder.Logging.ClearProviders();
+			builder.WebHost.ConfigureKestrel(o => o.Listen(IPAddress.Loopback, port));
+			app = builder.Build();
+			app.Run(handle);
+			app.StartAsync().GetAwaiter().GetResult();
+			string address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+			Port = new Uri(address).Port;
+		}
+
+		public void Stop()
+		{
+			if (app != null)
+			{
+				app.StopAsync().GetAwaiter().GetResult();
+				((IDisposable)app).Dispose();
+				app = null;
+			}
+		}
+
+		private async Task handle(HttpContext ctx)
+		{
+			string path = ctx.Request.Path.Value ?? string.Empty;
+			if (!path.StartsWith("/dinos/"))
+			{
+				ctx.Response.StatusCode = 404;
+				return;
+			}
+			string command = path.Substring("/dinos/".Length).TrimEnd('/');
+			if (command == "status")
+			{
+				await write(ctx, "text/plain", Down ? "down" : "up");
+				return;
+			}
+			Dictionary<string, string> form = await readForm(ctx.Request);
+			JsonObject reply;
+			lock (sync)
+			{
+				reply = answer(command, form);
+			}
+			if (reply == null)
+			{
+				ctx.Response.StatusCode = 404;
+				return;
+			}
+			reply["ts"] = Now();
+			string text = reply.ToJsonString();
+			Log(command + " -> " + (text.Length > 300 ? text.Substring(0, 300) + "..." : text));
+			await write(ctx, "application/json", text);
+		}
+
+		private static async Task write(HttpContext ctx, string type, string text)
+		{
+			byte[] bytes = Encoding.UTF8.GetBytes(text);
+			ctx.Response.ContentType = type;
+			ctx.Response.ContentLength = bytes.Length;
+			await ctx.Response.Body.WriteAsync(bytes, 0, bytes.Length);
+		}
+
+		/// <summary>
+		/// Form fields from a urlencoded or multipart body, and from the query string.
+		/// </summary>
+		private static async Task<Dictionary<string, string>> readForm(HttpRequest request)
+		{
+			Dictionary<string, string> form = new Dictionary<string, string>();
+			foreach (KeyValuePair<string, StringValues> kv in request.Query)
+			{
+				form[kv.Key] = kv.Value.ToString();
+			}
+			if (request.HasFormContentType)
+			{
+				IFormCollection f = await request.ReadFormAsync();
+				foreach (KeyValuePair<string, StringValues> kv in f)
+				{
+					form[kv.Key] = kv.Value.ToString();
+				}
+			}
+			else if (request.ContentLength != 0 && (request.Method == "POST" || request.Method == "PUT"))
+			{
+				string body = await new StreamReader(request.Body, Encoding.UTF8).ReadToEndAsync();
+				foreach (KeyValuePair<string, StringValues> kv in QueryHelpers.ParseQuery(body))
+				{
+					form[kv.Key] = kv.Value.ToString();
+				}
+			}
+			return form;
+		}
+
+		public static int Now()
+		{
+			return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+		}
+
+		private static string field(Dictionary<string, string> form, string key)
+		{
+			string v;
+			return form.TryGetValue(key, out v) ? v : string.Empty;
+		}
+
+		private static int intField(Dictionary<string, string> form, string key)
+		{
+			int v;
+			return int.TryParse(field(form, key), out v) ? v : 0;
+		}
+
+		private static JsonObject result(int code)
+		{
+			return new JsonObject { ["result"] = code };
+		}
+
+		private static string newToken()
+		{
+			return Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+		}
+
+		private JsonObject answer(string command, Dictionary<string, string> form)
+		{
+			if (command != "register" && command != "login" && command != "gamedata" && command != "action")
+			{
+				return null;
+			}
+			if (intField(form, "version") != Constants.VERSION_SERVER)
+			{
+				return result(Constants.RESULT_OLD_VERSION);
+			}
+			if (command == "register")
+			{
+				return register(null);
+			}
+			if (command == "login")
+			{
+				Player p;
+				if (!players.TryGetValue(intField(form, "uid"), out p) || p.Hash != field(form, "hash"))
+				{
+					return result(Constants.RESULT_NOT_REGISTERED);
+				}
+				return login(p);
+			}
+			if (command == "gamedata")
+			{
+				// The web page's session names the player; a session not seen before is a new
+				// player of the page.
+				Player p;
+				string sid = field(form, "sid");
+				if (sid.Length == 0)
+				{
+					return result(Constants.RESULT_NOT_LOGGED_IN);
+				}
+				if (!sessions.TryGetValue(sid, out p))
+				{
+					return register(sid);
+				}
+				return login(p);
+			}
+			return action(form);
+		}
+
+		private JsonObject register(string sid)
+		{
+			Player p = new Player();
+			p.Id = nextUserId++;
+			p.Hash = newToken();
+			p.Data = NewGame.Create(p.Id, Now());
+			players[p.Id] = p;
+			Log("registered player " + p.Id);
+			JsonObject reply = login(p, sid);
+			reply["param1"] = p.Id;
+			reply["param2"] = p.Hash;
+			return reply;
+		}
+
+		/// <summary>
+		/// Opens a new session for the player: its sid, and the stored game_data.
+		/// </summary>
+		private JsonObject login(Player p, string sid = null)
+		{
+			if (p.Sid != null)
+			{
+				sessions.Remove(p.Sid);
+			}
+			p.Sid = sid ?? newToken();
+			p.LastSeq = 0;
+			p.LastReply = null;
+			sessions[p.Sid] = p;
+			p.Data["time"] = Now();
+			p.Data["requests"] = Actions.RequestList(p);
+			JsonObject reply = result(Constants.RESULT_OK);
+			reply["sid"] = p.Sid;
+			reply["game_data"] = p.Data.DeepClone();
+			return reply;
+		}
+
+		/// <summary>
+		/// Applies a batch of actions in order. The player is the session's; uid and hash must match
+		/// it. A repeated seq (HttpManager retrying) gets the stored reply.
+		/// </summary>
+		private JsonObject action(Dictionary<string, string> form)
+		{
+			Player p;
+			if (!sessions.TryGetValue(field(form, "sid"), out p))
+			{
+				return result(Constants.RESULT_SESSION_EXPIRED);
+			}
+			if (form.ContainsKey("uid") && intField(form, "uid") != 0 && (intField(form, "uid") != p.Id || field(form, "hash") != p.Hash))
+			{
+				return result(Constants.RESULT_NOT_AUTHORIZED);
+			}
+			int seq = intField(form, "seq");
+			if (seq == p.LastSeq && p.LastReply != null)
+			{
+				return (JsonObject)p.LastReply.DeepClone();
+			}
+			JsonArray actions;
+			try
+			{
+				actions = JsonNode.Parse(field(form, "actions")) as JsonArray;
+			}
+			catch (Exception)
+			{
+				actions = null;
+			}
+			if (actions == null)
+			{
+				return result(Constants.RESULT_INVALID_INPUT);
+			}
+			JsonArray responses = new JsonArray();
+			foreach (JsonNode a in actions)
+			{
+				responses.Add(Actions.Apply(this, p, a as JsonObject));
+			}
+			JsonObject reply = result(Constants.RESULT_OK);
+			reply["responses"] = responses;
+			p.LastSeq = seq;
+			p.LastReply = (JsonObject)reply.DeepClone();
+			return reply;
+		}
+
+		internal Player GetPlayer(int id)
+		{
+			Player p;
+			return players.TryGetValue(id, out p) ? p : null;
+		}
+	}
+}
