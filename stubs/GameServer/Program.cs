@@ -1,6 +1,5 @@
 // Stand-in for the game's server: the console start of the stand-in.
 using System;
-using System.Threading;
 
 namespace GameServer
 {
@@ -21,10 +20,7 @@ namespace GameServer
 			server.Start(port);
 			Console.WriteLine("Game server stand-in on " + server.Url);
 
-			ManualResetEvent stop = new ManualResetEvent(false);
-			Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
-			AppDomain.CurrentDomain.ProcessExit += (s, e) => stop.Set();
-			stop.WaitOne();
+			server.WaitForShutdown();
 			server.Stop();
 			return 0;
 		}

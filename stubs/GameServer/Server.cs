@@ -15,6 +15,7 @@ using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.WebUtilities;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Primitives;
 
@@ -52,6 +53,12 @@ namespace GameServer
 			app.StartAsync().GetAwaiter().GetResult();
 			string address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
 			Port = new Uri(address).Port;
+		}
+
+		/// <summary>Blocks until Ctrl+C or SIGTERM.</summary>
+		public void WaitForShutdown()
+		{
+			app.WaitForShutdownAsync().GetAwaiter().GetResult();
 		}
 
 		public void Stop()
@@ -196,7 +203,7 @@ namespace GameServer
 				{
 					return register(sid);
 				}
-				return login(p);
+				return login(p, sid);
 			}
 			return action(form);
 		}
