@@ -123,14 +123,14 @@ namespace GameServer
 				{
 					dinoId = offspring[random.Next(offspring.Count)];
 				}
-				addDino(d, dinoId, i3, now);
+				addDino(d, dinoId, i3, now, false);
 				r["intParam1"] = dinoId;
 				r["intParam2"] = i3;
 			}
 			else if (action == Constants.ACTION_UNLOCK_COLLECTION_DINO || action == Constants.ACTION_GET_DINO_FROM_COLLECTION
 				|| action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
 			{
-				addDino(d, i1, i2, now);
+				addDino(d, i1, i2, now, true);
 				if (action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
 				{
 					d["limitedDinoIdFinal"] = 0;
@@ -144,12 +144,12 @@ namespace GameServer
 				{
 					store.Remove(item);
 				}
-				addDino(d, i1, i2, now);
+				addDino(d, i1, i2, now, true);
 			}
 			else if (action == Constants.ACTION_GET_DINO_FROM_STORAGE)
 			{
 				takeFromStorage(d, Constants.OBJECT_DINO, i1);
-				addDino(d, i1, i2, now);
+				addDino(d, i1, i2, now, false);
 			}
 			else if (action == Constants.ACTION_REMOVE_ITEM_FROM_STORAGE)
 			{
@@ -445,19 +445,21 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// A new creature on the map: an egg laid now, grown after the kind's maturation time.
+		/// A new creature on the map: an egg laid now, grown after the creature's maturation time;
+		/// a hatched one (bought or taken from the collection) as if its egg time had passed.
 		/// </summary>
-		private static void addDino(JsonObject d, int dinoId, int nestId, int now)
+		private static void addDino(JsonObject d, int dinoId, int nestId, int now, bool hatched)
 		{
 			JsonArray dinos = J.Arr(d, "dinos");
-			CDino dino = Dinos.getDINOS()[dinoId];
+			int span = Dinos.getDINOS()[dinoId].maturation_time;
+			int eggTime = hatched ? (int)Math.Round(span * Constants.EGG_TIME_COEF, MidpointRounding.ToEven) : 0;
 			dinos.Add(new JsonObject
 			{
 				["id"] = J.NextId(dinos),
 				["dinoId"] = dinoId,
 				["nestId"] = nestId,
-				["birthTime"] = now,
-				["maturationTime"] = now + dino.maturation_time,
+				["birthTime"] = now - eggTime,
+				["maturationTime"] = now + span - eggTime,
 				["lastFeedingTime"] = now,
 				["level"] = Constants.DINO_LEVEL_UNTAMED,
 				["xp"] = 0,

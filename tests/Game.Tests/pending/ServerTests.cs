@@ -1,6 +1,7 @@
 // Kept out of the build until 002_part builds and the test project references stubs/GameServer; the lead enables it.
 #if SERVER_TESTS
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -19,6 +20,7 @@ public class ServerTests : IDisposable
 
 	public ServerTests()
 	{
+		UnityEngine.EngineLoop.PersistentDataPath = Path.Combine(Path.GetTempPath(), "game-server-tests");
 		server.Start(0);
 		Config.APP_URL = server.Url;
 		Config.SESSION_ID = "1";
@@ -35,8 +37,8 @@ public class ServerTests : IDisposable
 		DateTime end = DateTime.UtcNow.AddSeconds(10);
 		while (!done() && DateTime.UtcNow < end)
 		{
-			UnityEngine.Engine.RunFrame();
-			Thread.Sleep(2);
+			UnityEngine.EngineLoop.RunFrame();
+			Thread.Sleep(5);
 		}
 		Assert.True(done());
 	}
