@@ -7,7 +7,7 @@ namespace GameServer
 	internal static class NewGame
 	{
 		/// <summary>
-		/// A new player as Constants and the catalogue start one: level 1 with the level's coins,
+		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, and nothing else yet.
 		/// </summary>
@@ -41,7 +41,7 @@ namespace GameServer
 				["facebookValid"] = false,
 				["level"] = level,
 				["xp"] = 0,
-				["coins"] = levelInfo.coins,
+				["coins"] = levelInfo.base_coins,
 				["gems"] = 0,
 				["energy"] = Constants.MAX_ENERGY_INITIAL,
 				["maxEnergy"] = Constants.MAX_ENERGY_INITIAL,
