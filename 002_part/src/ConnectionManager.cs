@@ -237,7 +237,7 @@ public sealed class ConnectionManager : SafeDestroyScript
 		p.Add(new WWWRequestParam("uid", MobilePrefs.Instance.UserId.ToString()));
 		p.Add(new WWWRequestParam("hash", MobilePrefs.Instance.AuthHash ?? string.Empty));
 		p.Add(new WWWRequestParam("seq", (++seq).ToString()));
-		p.Add(new WWWRequestParam("actions", Json.jsonEncode(actions)));
+		p.Add(new WWWRequestParam("actions", Prime31.Json.jsonEncode(actions)));
 
 		float timeout = fastTimeout ? TIMEOUT_FAST : TIMEOUT;
 		float retry = fastTimeout ? TIMEOUT_FAST_RETRY : TIMEOUT_RETRY;
