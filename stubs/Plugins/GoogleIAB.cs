@@ -15,7 +15,6 @@ public static class GoogleIAB
 
 	private static bool initialized;
 	private static bool logging;
-	private static bool autoVerifySignatures;
 	private static int orderCount;
 
 	// Paid purchases not consumed yet; only test purchases ever land here.
@@ -28,7 +27,7 @@ public static class GoogleIAB
 
 	public static void setAutoVerifySignatures(bool shouldVerify)
 	{
-		autoVerifySignatures = shouldVerify;
+		// Test purchases carry no signature (no signing key here), so there is nothing to verify.
 		log("auto verify signatures: " + shouldVerify);
 	}
 
