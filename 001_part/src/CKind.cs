@@ -13,6 +13,8 @@ public class CKind
 	public int default_skin_color;
 	public int default_marking_color;
 	public List<int> default_marking_colors;
+	public float additional_distance;
+	public float additional_distance_feed;
 	public List<int> dinos;
 	public List<int> dinos_cannot_be_bred;
 	public List<int> dinos_common;
@@ -27,6 +29,8 @@ public class CKind
 		this.default_skin_color = _default_skin_color;
 		this.default_marking_color = _default_marking_color;
 		this.default_marking_colors = _default_marking_colors;
+		this.additional_distance = _factor1;
+		this.additional_distance_feed = _factor2;
 		this.dinos = _dinos;
 		this.dinos_cannot_be_bred = _dinos_cannot_be_bred;
 		this.dinos_common = _dinos_common;

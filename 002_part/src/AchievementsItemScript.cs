@@ -97,7 +97,7 @@ public class AchievementsItemScript : MonoBehaviour
 	public float Init(int id, bool initListener, bool clickable, int effectDinoId)
 	{
 		CAchievement achi = GameUtils.GetAchievementById(id);
-		typeIcon.spriteId = typeIcon.GetSpriteIdByName(Achievements.ACHIEVEMENT_ICONS[achi.icon].filename);
+		typeIcon.spriteId = typeIcon.GetSpriteIdByName(Achievements.getACHIEVEMENT_ICONS()[achi.icon].filename);
 		
 		bool achievementDone = GameManager.Instance.IsAchievementCompleted(id);
 		

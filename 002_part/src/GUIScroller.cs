@@ -100,7 +100,7 @@ public class GUIScrollerItem
 	public int intParam1 = 0;
 	public int intParam2 = 0;
 	
-	public GUIScrollerItem(int x, int y, bool rb, int ip, int ip2)
+	public GUIScrollerItem(int x, int y, bool rb, int ip, int ip2 = 0)
 	{
 		xSpan = x;
 		ySpan = y;

@@ -576,7 +576,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 					Point mapCoords = Utils.WorldToMapCoords(new Vector2(point.x, point.z));
 					// A preview appears at the nearest free space to the screen centre, facing one
 					// of the four rotations at random.
-					Point nearestFreeSpace = mapBuildings.GetNearestFreeSpace(mapCoords.x, mapCoords.y, building.width, building.height);
+					Point nearestFreeSpace = mapBuildings.GetNearestFreeSpace(mapCoords.x, mapCoords.y, building.width, building.height, SectorInfo.SECTOR_WIDTH);
 					
 					selectedObject = mapBuildings.CreateBuilding(buildingId, (float)nearestFreeSpace.x, (float)nearestFreeSpace.y, UnityEngine.Random.Range(0, 4));
 					

@@ -174,7 +174,7 @@ public sealed class SocialManager : SafeDestroyScript
 		}
 	}
 
-	public void FeedShare(string to, int media, int mediaParam, string analyticsName, string name, string caption, string description, string action, int type, int rewardType, int rewardParam, int param1, int param2, int param3)
+	public void FeedShare(string to, int media, int mediaParam, string analyticsName, string name, string caption, string description, string action, int type, int rewardType, int rewardParam, int param1 = 0, int param2 = 0, int param3 = 0)
 	{
 		// Everything is stored before the checks so that FeedShareFinish can replay the same share
 		// after a Facebook connect.
@@ -241,24 +241,24 @@ public sealed class SocialManager : SafeDestroyScript
 		
 		// feedMedia indexes the feed media table directly. An out-of-range value throws here,
 		// after the story action has already been sent.
-		CFeedMedia media = Gifts.getFEED_MEDIA()[feedMedia];
+		CFeedMedia mediaInfo = Gifts.getFEED_MEDIA()[feedMedia];
 		
-		if(media.hasParam) {
-			picture = Sprintf.s(media.picture, feedMediaParam);
+		if(mediaInfo.hasParam) {
+			picture = Sprintf.s(mediaInfo.picture, feedMediaParam);
 		}
 		else {
-			picture = media.picture;
+			picture = mediaInfo.picture;
 		}
 		
-		if(media.hasFlash)
+		if(mediaInfo.hasFlash)
 		{
-			if(media.hasParam)
+			if(mediaInfo.hasParam)
 			{
-				swf = Sprintf.s(media.flash, feedMediaParam);
+				swf = Sprintf.s(mediaInfo.flash, feedMediaParam);
 			}
 			else
 			{
-				swf = media.flash;
+				swf = mediaInfo.flash;
 			}
 		}
 		if (!sendExternalCallInline("SocialFeedShare", feedTo, feedName, feedCaption, feedDescription, feedAction, storyid, link, picture, swf))

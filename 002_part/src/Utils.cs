@@ -327,7 +327,7 @@ public class Utils
         EventManager.instance.QueueEvent(ev);
     }
 
-    public static void OKDialog(String title, String message, String okBut, WindowCallback cb)
+    public static void OKDialog(String title, String message, String okBut, WindowCallback cb = null)
     {
         DialogWindow(title, message, okBut, String.Empty, Achievements.REWARD_NONE, 0, cb);
     }
