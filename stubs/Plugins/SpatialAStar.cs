@@ -1,49 +1,39 @@
 // Stand-in for the SpatialAStar path finder: A* search over an island's walkable grid, returning the path.
+// It works on the game's IslandData and Point, so Game.csproj compiles it with the game.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 /// <summary>
 /// Searches the grid of the island it is made with: the island's info gives width and height and its
-/// IsGridPassable(x, y) tells walkable tiles, both in island-local coordinates. The island and point
-/// types belong to the game, which this assembly can't see, so they are read through reflection.
+/// IsGridPassable(x, y) tells walkable tiles, both in island-local coordinates.
 /// Moves go to the 8 neighbours; a diagonal move needs both tiles beside it walkable.
 /// </summary>
 public class SpatialAStar
 {
-	private static readonly Dictionary<Type, MethodInfo> passableMethods = new Dictionary<Type, MethodInfo>();
-
 	private readonly int width;
 	private readonly int height;
-	private readonly Func<int, int, bool> passable;
+	private readonly IslandData island;
 
-	public SpatialAStar(object grid)
+	public SpatialAStar(IslandData island)
 	{
-		Type type = grid.GetType();
-		object info = readMember(grid, "info");
-		width = Convert.ToInt32(readMember(info, "width"));
-		height = Convert.ToInt32(readMember(info, "height"));
+		this.island = island;
+		width = island.info.width;
+		height = island.info.height;
+	}
 
-		MethodInfo method;
-		if (!passableMethods.TryGetValue(type, out method)) {
-			method = type.GetMethod("IsGridPassable", new Type[] { typeof(int), typeof(int) });
-			if (method == null) {
-				throw new ArgumentException(type.Name + " has no IsGridPassable(int, int)");
-			}
-			passableMethods[type] = method;
-		}
-		passable = (Func<int, int, bool>) Delegate.CreateDelegate(typeof(Func<int, int, bool>), grid, method);
+	private bool passable(int x, int y)
+	{
+		return island.IsGridPassable(x, y);
 	}
 
 	/// <summary>
 	/// The path from start to end, both included, or null when there is none or either is off the
 	/// grid. The end tile is taken as reachable even when it is not walkable itself.
 	/// </summary>
-	public List<TPoint> Search<TPoint>(TPoint start, TPoint end)
+	public List<Point> Search(Point start, Point end)
 	{
-		PointAccess<TPoint> access = PointAccess<TPoint>.Instance;
-		int sx = access.X(start), sy = access.Y(start);
-		int ex = access.X(end), ey = access.Y(end);
+		int sx = start.x, sy = start.y;
+		int ex = end.x, ey = end.y;
 		if (!inside(sx, sy) || !inside(ex, ey)) {
 			return null;
 		}
@@ -69,7 +59,7 @@ public class SpatialAStar
 				continue;
 			}
 			if (current == endIndex) {
-				return buildPath(access, from, endIndex);
+				return buildPath(from, endIndex);
 			}
 			closed[current] = true;
 
@@ -114,71 +104,13 @@ public class SpatialAStar
 		return Math.Max(dx, dy) + (Math.Sqrt(2) - 1) * Math.Min(dx, dy);
 	}
 
-	private List<TPoint> buildPath<TPoint>(PointAccess<TPoint> access, int[] from, int endIndex)
+	private List<Point> buildPath(int[] from, int endIndex)
 	{
-		List<TPoint> path = new List<TPoint>();
+		List<Point> path = new List<Point>();
 		for (int i = endIndex; i != -1; i = from[i]) {
-			path.Add(access.Create(i % width, i / width));
+			path.Add(new Point(i % width, i / width));
 		}
 		path.Reverse();
 		return path;
-	}
-
-	private static object readMember(object obj, string name)
-	{
-		Type type = obj.GetType();
-		FieldInfo field = type.GetField(name, BindingFlags.Public | BindingFlags.Instance);
-		if (field != null) {
-			return field.GetValue(obj);
-		}
-		PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-		if (property != null) {
-			return property.GetValue(obj);
-		}
-		throw new ArgumentException(type.Name + " has no " + name);
-	}
-
-	/// <summary>
-	/// Reads x and y of the game's point type and makes new points through its (x, y) constructor.
-	/// </summary>
-	private sealed class PointAccess<TPoint>
-	{
-		public static readonly PointAccess<TPoint> Instance = new PointAccess<TPoint>();
-
-		private readonly MemberInfo x;
-		private readonly MemberInfo y;
-		private readonly ConstructorInfo constructor;
-
-		private PointAccess()
-		{
-			Type type = typeof(TPoint);
-			x = (MemberInfo) type.GetField("x") ?? type.GetProperty("x");
-			y = (MemberInfo) type.GetField("y") ?? type.GetProperty("y");
-			constructor = type.GetConstructor(new Type[] { typeof(int), typeof(int) });
-			if (x == null || y == null || constructor == null) {
-				throw new ArgumentException(type.Name + " needs x, y and a constructor (int, int)");
-			}
-		}
-
-		private static int read(MemberInfo member, TPoint point)
-		{
-			object value = member is FieldInfo ? ((FieldInfo) member).GetValue(point) : ((PropertyInfo) member).GetValue(point);
-			return Convert.ToInt32(value);
-		}
-
-		public int X(TPoint point)
-		{
-			return read(x, point);
-		}
-
-		public int Y(TPoint point)
-		{
-			return read(y, point);
-		}
-
-		public TPoint Create(int px, int py)
-		{
-			return (TPoint) constructor.Invoke(new object[] { px, py });
-		}
 	}
 }
