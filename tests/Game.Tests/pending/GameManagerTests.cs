@@ -1,11 +1,22 @@
 // Pending until 002_part is in the build: the lead enables these by defining GAMEMANAGER_TESTS (or
 // dropping the #if) once GameManager compiles with its callers.
 #if GAMEMANAGER_TESTS
+using System;
 using System.Collections.Generic;
 using Xunit;
 
-public class GameManagerTests
+// These tests switch the catalogue's content version and the game clock, which other test classes
+// read too, so test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class GameManagerTests : IDisposable
 {
+	public void Dispose()
+	{
+		Utils.timestampDiff = 0;
+		Versions.SetContentVersion(13);
+	}
+
 	// A small game_data object as the server sends it, read the way the start scripts read it.
 	static GameManager.GameData Data(Dictionary<string, object> extra = null)
 	{
@@ -42,7 +53,8 @@ public class GameManagerTests
 	{
 		string json = "{\"valid\":true,\"userId\":42,\"contentVersion\":11,\"level\":3,\"coins\":100," +
 			"\"settings\":" + (1 << Constants.SETTINGS_BSOUNDS) + "," +
-			"\"buildings\":[{\"id\":7,\"type\":42,\"x\":3,\"y\":4,\"rotation\":1}]," +
+			"\"buildings\":[{\"id\":7,\"type\":42,\"x\":3,\"y\":4,\"rotation\":1}," +
+			"{\"id\":1,\"type\":" + Buildings.BUILDING_LOVE_NEST_35 + ",\"x\":125,\"y\":122}]," +
 			"\"collection\":[11],\"islands\":[{\"id\":" + Map.ISLAND_NURSERY + ",\"unlock\":1}]}";
 		var data = GameManager.GameData.Deserialize(Json.Deserialize(json));
 		Assert.True(data.valid);
@@ -60,7 +72,8 @@ public class GameManagerTests
 		Assert.True(gm.IsDinoInCollection(11));
 		Assert.True(gm.GetBSettings(Constants.SETTINGS_BSOUNDS));
 		Assert.False(gm.GetBSettings(Constants.SETTINGS_BMUSIC));
-		Assert.NotEmpty(gm.GetUnlockedNestsByIslandId(Map.ISLAND_NURSERY));
+		Assert.Equal(new List<int> { 1 }, gm.GetUnlockedNestsByIslandId(Map.ISLAND_NURSERY));
+		Assert.Equal(1, gm.GetNextFreeIslandNest(Map.ISLAND_NURSERY));
 		Assert.NotNull(gm.GetQuestManager());
 		Assert.False(GameManager.GameData.Deserialize(Json.Deserialize("[]")).valid);
 	}
@@ -111,6 +124,7 @@ public class GameManagerTests
 		var gm = Start();
 		CDinoInfo info = AnyDino();
 		var dino = gm.GetMapDinoById(gm.AddMapDino(info.id, 1, false));
+		Assert.Equal(1, gm.GetNumMapEggsDinos());
 		Assert.True(dino.IsEgg());
 		Assert.False(dino.IsHungry());
 
@@ -124,7 +138,6 @@ public class GameManagerTests
 
 		Utils.timestampDiff = -(dino.lastFeedingTime + Constants.DINO_HUNGER_TIME - Utils.HelperGetRealUnixTimestamp());
 		Assert.True(dino.IsHungry());
-		Utils.timestampDiff = 0;
 	}
 
 	[Fact]
