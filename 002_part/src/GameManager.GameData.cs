@@ -73,9 +73,10 @@ public partial class GameManager {
 	 * questsProgress       list     {id int, progress int, progress2 int, miscParam int, playerIds list of int}
 	 * questsVisited        list     quest ids opened once (int)
 	 * questRewards         list     {chainId int, type int, val int}: rewards of quest chains
-	 * friends              list     the player's friends, not the player: {id int, fbUid string, firstName string, fullName string, dinoscore int,
-	 *                               weeklyDinoscore int, weeklyDinoscoreResult int, energy int (treasures
-	 *                               left to open), isNeighbor bool, isRandom bool}
+	 * friends              list     the player's friends, not the player: {id int, fbUid string,
+	 *                               firstName string, fullName string, dinoscore int, weeklyDinoscore int,
+	 *                               weeklyDinoscoreResult int, energy int (treasures left to open),
+	 *                               isNeighbor bool, isRandom bool}
 	 * facebookFriends      list     {fbUid string, firstName string, fullName string, hasInstalled bool}
 	 * requests             list     {requestId int, type int (Gifts.REQUEST_*), senderId int, senderFbuid
 	 *                               string, fromName string, message string, param1..param3 int,
