@@ -7,6 +7,7 @@ namespace UnityEngine
 	public sealed class Animation : Behaviour, IEnumerable
 	{
 		readonly List<AnimationState> m_States = new List<AnimationState>();
+		readonly List<string> m_Queue = new List<string>();
 
 		public bool playAutomatically { get; set; } = true;
 		public WrapMode wrapMode { get; set; }
@@ -21,7 +22,8 @@ namespace UnityEngine
 			}
 		}
 
-		public AnimationState this[string name] { get { return State(name, false); } }
+		// The clips are art that is not here, so every name asked for is taken as a clip of this animation.
+		public AnimationState this[string name] { get { return State(name, true); } }
 
 		AnimationState State(string name, bool create)
 		{
@@ -46,10 +48,21 @@ namespace UnityEngine
 		public bool Play(string animation, PlayMode mode)
 		{
 			foreach (AnimationState s in m_States) s.enabled = false;
+			m_Queue.Clear();
 			AnimationState st = State(animation, true);
 			st.enabled = true;
 			st.time = 0f;
 			return true;
+		}
+
+		// Plays at once when nothing plays; otherwise the clip waits in the queue.
+		public AnimationState PlayQueued(string animation) { return PlayQueued(animation, QueueMode.CompleteOthers); }
+
+		public AnimationState PlayQueued(string animation, QueueMode queue)
+		{
+			if (queue == QueueMode.PlayNow || !isPlaying) Play(animation);
+			else m_Queue.Add(animation);
+			return State(animation, true);
 		}
 
 		public void CrossFade(string animation) { Play(animation); }
@@ -62,7 +75,7 @@ namespace UnityEngine
 			return s != null && s.enabled;
 		}
 
-		public void Stop() { foreach (AnimationState s in m_States) { s.enabled = false; s.time = 0f; } }
+		public void Stop() { foreach (AnimationState s in m_States) { s.enabled = false; s.time = 0f; } m_Queue.Clear(); }
 
 		public void Stop(string name)
 		{
@@ -94,6 +107,12 @@ namespace UnityEngine
 	{
 		public float length { get; set; }
 		public WrapMode wrapMode { get; set; }
+	}
+
+	public enum QueueMode
+	{
+		CompleteOthers = 0,
+		PlayNow = 2
 	}
 
 	public enum PlayMode

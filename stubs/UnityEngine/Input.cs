@@ -31,6 +31,20 @@ namespace UnityEngine
 		public static bool GetKeyDown(KeyCode key) { return s_KeysFrame.Contains(key) && !s_KeysLast.Contains(key); }
 		public static bool GetKeyUp(KeyCode key) { return !s_KeysFrame.Contains(key) && s_KeysLast.Contains(key); }
 
+		public static bool GetKey(string name) { return GetKey(KeyFromName(name)); }
+		public static bool GetKeyDown(string name) { return GetKeyDown(KeyFromName(name)); }
+		public static bool GetKeyUp(string name) { return GetKeyUp(KeyFromName(name)); }
+
+		static KeyCode KeyFromName(string name)
+		{
+			KeyCode key;
+			if (name != null && name.Length == 1 && char.IsDigit(name[0])) return KeyCode.Alpha0 + (name[0] - '0');
+			if (name == "escape") return KeyCode.Escape;
+			if (name == "enter" || name == "return") return KeyCode.Return;
+			if (name != null && System.Enum.TryParse(name.Replace(" ", ""), true, out key)) return key;
+			throw new System.ArgumentException("Input Key named: " + name + " is unknown");
+		}
+
 		public static float GetAxis(string axisName)
 		{
 			float v;
