@@ -491,6 +491,8 @@ namespace UnityEngine
 			Input.Reset();
 			Resources.Reset();
 			Application.Reset();
+			PlayerPrefs.Unload();
+			RenderTexture.active = null;
 		}
 	}
 }

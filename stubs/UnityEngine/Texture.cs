@@ -1,7 +1,7 @@
 // Stand-in for the engine: Texture, Texture2D (pixels kept) and RenderTexture; nothing is drawn into them.
 using System;
-using System.IO;
-using System.IO.Compression;
+using System.Runtime.InteropServices;
+using SkiaSharp;
 
 namespace UnityEngine
 {
@@ -89,12 +89,6 @@ namespace UnityEngine
 			}
 		}
 
-		// Reads a PNG or JPEG into this texture, which takes the image's size; false when the bytes are no image.
-		public bool LoadImage(byte[] data)
-		{
-			return false;
-		}
-
 		public void Apply() { }
 		public void Apply(bool updateMipmaps) { }
 		public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
@@ -107,74 +101,58 @@ namespace UnityEngine
 			return true;
 		}
 
-		// A PNG of the pixels: 8-bit RGBA, rows from the top (the pixel array starts at the bottom row).
+		// A PNG of the pixels, encoded with SkiaSharp (the pixel array starts at the bottom row, the image at the top).
 		public byte[] EncodeToPNG()
 		{
-			MemoryStream png = new MemoryStream();
-			png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 }, 0, 8);
-			byte[] header = new byte[13];
-			WriteBigEndian(header, 0, (uint)m_Width);
-			WriteBigEndian(header, 4, (uint)m_Height);
-			header[8] = 8;
-			header[9] = 6;
-			WriteChunk(png, "IHDR", header);
-			MemoryStream raw = new MemoryStream();
-			using (ZLibStream z = new ZLibStream(raw, CompressionLevel.Optimal, true))
+			SKImageInfo info = new SKImageInfo(Math.Max(1, m_Width), Math.Max(1, m_Height), SKColorType.Rgba8888, SKAlphaType.Unpremul);
+			using (SKBitmap bitmap = new SKBitmap(info))
 			{
-				byte[] row = new byte[1 + m_Width * 4];
-				for (int y = m_Height - 1; y >= 0; y--)
+				byte[] raw = new byte[info.Width * info.Height * 4];
+				for (int y = 0; y < m_Height; y++)
 				{
-					row[0] = 0;
 					for (int x = 0; x < m_Width; x++)
 					{
-						Color32 c = m_Pixels[y * m_Width + x];
-						int o = 1 + x * 4;
-						row[o] = c.r; row[o + 1] = c.g; row[o + 2] = c.b; row[o + 3] = c.a;
+						Color32 c = m_Pixels[(m_Height - 1 - y) * m_Width + x];
+						int o = (y * info.Width + x) * 4;
+						raw[o] = c.r; raw[o + 1] = c.g; raw[o + 2] = c.b; raw[o + 3] = c.a;
 					}
-					z.Write(row, 0, row.Length);
 				}
-			}
-			WriteChunk(png, "IDAT", raw.ToArray());
-			WriteChunk(png, "IEND", new byte[0]);
-			return png.ToArray();
-		}
-
-		static void WriteBigEndian(byte[] b, int offset, uint v)
-		{
-			b[offset] = (byte)(v >> 24); b[offset + 1] = (byte)(v >> 16); b[offset + 2] = (byte)(v >> 8); b[offset + 3] = (byte)v;
-		}
-
-		static void WriteChunk(Stream s, string type, byte[] data)
-		{
-			byte[] len = new byte[4];
-			WriteBigEndian(len, 0, (uint)data.Length);
-			s.Write(len, 0, 4);
-			byte[] t = System.Text.Encoding.ASCII.GetBytes(type);
-			s.Write(t, 0, 4);
-			s.Write(data, 0, data.Length);
-			uint crc = Crc(Crc(0xFFFFFFFFu, t), data) ^ 0xFFFFFFFFu;
-			byte[] c = new byte[4];
-			WriteBigEndian(c, 0, crc);
-			s.Write(c, 0, 4);
-		}
-
-		static uint[] s_CrcTable;
-
-		static uint Crc(uint crc, byte[] data)
-		{
-			if (s_CrcTable == null)
-			{
-				uint[] table = new uint[256];
-				for (uint n = 0; n < 256; n++)
+				Marshal.Copy(raw, 0, bitmap.GetPixels(), raw.Length);
+				using (SKImage image = SKImage.FromBitmap(bitmap))
+				using (SKData data = image.Encode(SKEncodedImageFormat.Png, 100))
 				{
-					uint c = n;
-					for (int k = 0; k < 8; k++) c = (c & 1) != 0 ? 0xEDB88320u ^ (c >> 1) : c >> 1;
-					table[n] = c;
+					return data.ToArray();
 				}
-				s_CrcTable = table;
 			}
-			foreach (byte b in data) crc = s_CrcTable[(crc ^ b) & 0xFF] ^ (crc >> 8);
-			return crc;
+		}
+
+		// Reads a PNG or JPEG (decoded with SkiaSharp) into this texture, which takes the image's size; false when the bytes are no image.
+		public bool LoadImage(byte[] data)
+		{
+			if (data == null || data.Length == 0) return false;
+			using (SKBitmap decoded = SKBitmap.Decode(data))
+			{
+				if (decoded == null) return false;
+				SKImageInfo info = new SKImageInfo(decoded.Width, decoded.Height, SKColorType.Rgba8888, SKAlphaType.Unpremul);
+				using (SKBitmap bitmap = new SKBitmap(info))
+				{
+					if (!decoded.CopyTo(bitmap, SKColorType.Rgba8888)) return false;
+					byte[] raw = new byte[info.Width * info.Height * 4];
+					Marshal.Copy(bitmap.GetPixels(), raw, 0, raw.Length);
+					m_Width = info.Width;
+					m_Height = info.Height;
+					m_Pixels = new Color32[m_Width * m_Height];
+					for (int y = 0; y < m_Height; y++)
+					{
+						for (int x = 0; x < m_Width; x++)
+						{
+							int o = (y * m_Width + x) * 4;
+							m_Pixels[(m_Height - 1 - y) * m_Width + x] = new Color32(raw[o], raw[o + 1], raw[o + 2], raw[o + 3]);
+						}
+					}
+					return true;
+				}
+			}
 		}
 
 		internal override Object CloneAsset()
