@@ -23,6 +23,7 @@ public class ServerTests : IDisposable
 		UnityEngine.EngineLoop.PersistentDataPath = Path.Combine(Path.GetTempPath(), "game-server-tests");
 		server.Start(0);
 		Config.APP_URL = server.Url;
+		Config.SERVER_STATUS_URL = server.StatusUrl;
 		Config.SESSION_ID = "1";
 	}
 
