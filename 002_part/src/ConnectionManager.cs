@@ -17,9 +17,12 @@ using UnityEngine;
 ///             wrong hash gives RESULT_NOT_REGISTERED.
 ///   gamedata  fields version, platform, sid (Config.SESSION_ID, given by the web page). Reply:
 ///             result, sid, game_data.
-///   action    fields version, platform, sid, uid, hash, seq, actions. seq numbers the batches of a
-///             session from 1; a batch whose seq the server has already answered (a retry) gets the
-///             same reply again and is not applied twice. actions is a JSON array, one object per
+///   action    fields version, platform, sid, uid, hash, seq, actions, state. seq numbers the batches
+///             of a session from 1; a batch whose seq the server has already answered (a retry) gets
+///             the same reply again and is not applied twice. state is a JSON object of the counters
+///             the game keeps itself (level, xp, coins, gems, gemsBought, happiness, energy,
+///             maxEnergy, energyTime, as in game_data), stored after the actions. actions is a JSON
+///             array, one object per
 ///             ActionData in the order queued: {"action", "ts" (Utils.GetUnixTimestamp() when
 ///             queued), "intParam1".."intParam6", "stringParam1".."stringParam3", "intList",
 ///             "strList"}. Reply: result, and "responses", an array as long as actions, each
@@ -238,6 +241,7 @@ public sealed class ConnectionManager : SafeDestroyScript
 		p.Add(new WWWRequestParam("hash", MobilePrefs.Instance.AuthHash ?? string.Empty));
 		p.Add(new WWWRequestParam("seq", (++seq).ToString()));
 		p.Add(new WWWRequestParam("actions", Prime31.Json.jsonEncode(actions)));
+		p.Add(new WWWRequestParam("state", Prime31.Json.jsonEncode(playerState())));
 
 		float timeout = fastTimeout ? TIMEOUT_FAST : TIMEOUT;
 		float retry = fastTimeout ? TIMEOUT_FAST_RETRY : TIMEOUT_RETRY;
@@ -289,6 +293,27 @@ public sealed class ConnectionManager : SafeDestroyScript
 				sent[i].callback(toResponse(responses[i] as Dictionary<string, object>));
 			}
 		}
+	}
+
+	/// <summary>
+	/// The counters the game keeps itself, sent with each batch so the server's game_data keeps up.
+	/// </summary>
+	private Dictionary<string, object> playerState()
+	{
+		GameManager gm = GameManager.Instance;
+		int now = Utils.GetUnixTimestamp();
+		int energy = gm.Energy;
+		Dictionary<string, object> state = new Dictionary<string, object>();
+		state["level"] = gm.Level;
+		state["xp"] = gm.Xp;
+		state["coins"] = gm.Coins;
+		state["gems"] = gm.Gems;
+		state["gemsBought"] = gm.GemsBought;
+		state["happiness"] = gm.Happiness;
+		state["energy"] = energy;
+		state["maxEnergy"] = gm.MaxEnergy;
+		state["energyTime"] = energy < gm.MaxEnergy ? now + gm.GetTimeToNextEnergy() - Constants.ENERGY_UPDATE_TIME : now;
+		return state;
 	}
 
 	private ActionResponse toResponse(Dictionary<string, object> r)

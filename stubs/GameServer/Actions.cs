@@ -9,8 +9,8 @@ namespace GameServer
 	/// <summary>
 	/// Each action is applied to the stored game_data (the places, creatures, storage, islands,
 	/// quests, achievements and acknowledged events the player changed), so a later log-in gets them
-	/// back, and answered with the fields its sender reads. Currencies, xp and energy are kept as
-	/// the game last reported them at log-in; the client counts them itself.
+	/// back, and answered with the fields its sender reads. Currencies, xp, level and energy, which
+	/// the game counts itself, come with each batch (Server.keepState).
 	/// </summary>
 	internal static class Actions
 	{

@@ -281,11 +281,42 @@ namespace GameServer
 			{
 				responses.Add(Actions.Apply(this, p, a as JsonObject));
 			}
+			keepState(p, field(form, "state"));
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["responses"] = responses;
 			p.LastSeq = seq;
 			p.LastReply = (JsonObject)reply.DeepClone();
 			return reply;
+		}
+
+		private static readonly string[] STATE_KEYS = { "level", "xp", "coins", "gems", "gemsBought", "happiness", "energy", "maxEnergy", "energyTime" };
+
+		/// <summary>
+		/// Stores the counters the game sent with the batch; a state without a level (the game not
+		/// loaded yet) is ignored.
+		/// </summary>
+		private static void keepState(Player p, string text)
+		{
+			JsonObject state;
+			try
+			{
+				state = JsonNode.Parse(text) as JsonObject;
+			}
+			catch (Exception)
+			{
+				return;
+			}
+			if (state == null || J.Int(state, "level") < 1)
+			{
+				return;
+			}
+			foreach (string key in STATE_KEYS)
+			{
+				if (state.ContainsKey(key))
+				{
+					p.Data[key] = J.Int(state, key);
+				}
+			}
 		}
 
 		internal Player GetPlayer(int id)
