@@ -19,15 +19,17 @@ using UnityEngine;
 ///             result, sid, game_data.
 ///   action    fields version, platform, sid, uid, hash, seq, actions, state. seq numbers the batches
 ///             of a session from 1; a batch whose seq the server has already answered (a retry) gets
-///             the same reply again and is not applied twice. state is a JSON object of the counters
-///             the game keeps itself (level, xp, coins, gems, gemsBought, happiness, energy,
-///             maxEnergy, energyTime, as in game_data), stored after the actions. actions is a JSON
-///             array, one object per
+///             the same reply again and is not applied twice. actions is a JSON array, one object per
 ///             ActionData in the order queued: {"action", "ts" (Utils.GetUnixTimestamp() when
 ///             queued), "intParam1".."intParam6", "stringParam1".."stringParam3", "intList",
-///             "strList"}. Reply: result, and "responses", an array as long as actions, each
-///             {"result", "intParam1", "intParam2", "intParam3", "stringParam1", "intList"} which
-///             becomes the ActionResponse handed to that action's callback.
+///             "strList"}. state is a JSON object of the counters the game keeps itself (level, xp,
+///             coins, gems, gemsBought, happiness, energy, maxEnergy, energyTime, as in game_data),
+///             stored after the actions. Reply: result, and "responses", an array as long as
+///             actions, each {"result", "intParam1", "intParam2", "intParam3", "stringParam1",
+///             "intList"}; one with RESULT_OK becomes the ActionResponse handed to that action's
+///             callback, any other result (an action the server refused, or one made more than
+///             Constants.MAX_NETWORK_DELAY seconds from the server's clock) skips the callback and
+///             shows the invalid-data error.
 /// Any result other than RESULT_OK fails the whole request; RESULT_OLD_VERSION opens the new
 /// version window. Config.SERVER_STATUS_URL answers plain text starting with "down" while the
 /// server is down; ServerStatusManager polls it after a failed action request, and queued actions
@@ -286,12 +288,23 @@ public sealed class ConnectionManager : SafeDestroyScript
 			return;
 		}
 
+		bool refused = false;
 		for (int i = 0; i < sent.Count; ++i)
 		{
-			if (sent[i].callback != null)
+			Dictionary<string, object> r = responses[i] as Dictionary<string, object>;
+			if (Json.Deserializer.SafeInt(r, "result", -1) != Constants.RESULT_OK)
 			{
-				sent[i].callback(toResponse(responses[i] as Dictionary<string, object>));
+				Utils.DebugLog("Action " + sent[i].data.action + " refused");
+				refused = true;
 			}
+			else if (sent[i].callback != null)
+			{
+				sent[i].callback(toResponse(r));
+			}
+		}
+		if (refused)
+		{
+			Utils.ErrorDialog(T._("The server has returned invalid data.\nPlease refresh the game."));
 		}
 	}
 
