@@ -210,13 +210,38 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_MINIGAME_RESULTS)
 			{
-				JsonArray minigames = J.Arr(d, "minigames");
-				JsonObject old = J.Find(minigames, "id", i5);
-				if (old != null) minigames.Remove(old);
-				JsonArray played = J.Arr(d, "minigamesPlayed");
-				JsonObject count = J.Find(played, "id", i5);
-				if (count == null) played.Add(new JsonObject { ["id"] = i5, ["count"] = 1 });
-				else count["count"] = J.Int(count, "count") + 1;
+				// Sent after each game of minigame intParam5 with creature intParam1: the treasure
+				// taken (intParam3) ends the minigame's offer; intParam4 tells that the creature got
+				// tamed.
+				if (i3 > 0)
+				{
+					JsonArray minigames = J.Arr(d, "minigames");
+					JsonObject old = J.Find(minigames, "id", i5);
+					if (old != null) minigames.Remove(old);
+				}
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (i4 > 0 && m != null && J.Int(m, "level") < Constants.DINO_LEVEL_TAMED)
+				{
+					m["level"] = Constants.DINO_LEVEL_TAMED;
+				}
+			}
+			else if (action == Constants.ACTION_LEVEL_UP_BUY)
+			{
+				putInStorage(d, i1, i2);
+			}
+			else if (action == Constants.ACTION_MYSTERY_BOX || action == Constants.ACTION_VIDEO_REWARD)
+			{
+				// The box opened (intParam1 1) or the video reward completed gives its creature or
+				// building into storage; either way the offer is used up.
+				JsonObject offer = J.Obj(d, action == Constants.ACTION_MYSTERY_BOX ? "mysteryBox" : "videoReward");
+				if (action == Constants.ACTION_VIDEO_REWARD || i1 == 1)
+				{
+					int type = J.Int(offer, "rewardType");
+					if (type == Achievements.REWARD_DINO) putInStorage(d, Constants.OBJECT_DINO, J.Int(offer, "rewardId"));
+					else if (type == Achievements.REWARD_BUILDING) putInStorage(d, Constants.OBJECT_BUILDING, J.Int(offer, "rewardId"));
+				}
+				offer["rewardType"] = Achievements.REWARD_NONE;
+				if (action == Constants.ACTION_VIDEO_REWARD) offer["points"] = 0;
 			}
 			else if (action == Constants.ACTION_ISLAND_EXPAND)
 			{
