@@ -1,4 +1,5 @@
 // Stand-in for the game's server: the game_data of a new player.
+using System;
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 
@@ -9,7 +10,8 @@ namespace GameServer
 		/// <summary>
 		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
-		/// island opened to their first area, every other island closed, and nothing else yet.
+		/// island opened to their first area, every other island closed, the nests of every island
+		/// area standing (love nests in the nursery), and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
@@ -17,6 +19,7 @@ namespace GameServer
 			CLevel levelInfo = Levels.getLEVELS()[level];
 
 			JsonArray islands = new JsonArray();
+			JsonArray buildings = new JsonArray();
 			foreach (CIsland island in Map.getISLANDSList())
 			{
 				bool open = island.id == Map.ISLAND_NURSERY || island.id == Map.ISLAND_1;
@@ -27,6 +30,11 @@ namespace GameServer
 					["virtualLevel"] = 0,
 					["friend1"] = 0, ["friend2"] = 0, ["friend3"] = 0, ["friend4"] = 0,
 				});
+				int type = island.id == Map.ISLAND_NURSERY ? Buildings.BUILDING_LOVE_NEST_35 : Buildings.BUILDING_NEST_21;
+				foreach (CIsland0unlocks area in island.unlocks.Values)
+				{
+					addNests(buildings, island, area, Buildings.getBUILDINGS()[type]);
+				}
 			}
 
 			return new JsonObject
@@ -49,7 +57,7 @@ namespace GameServer
 				["settings"] = Constants.SETTINGS_INITIAL_VALUE,
 				["lastAction"] = now,
 				["islands"] = islands,
-				["buildings"] = new JsonArray(),
+				["buildings"] = buildings,
 				["dinos"] = new JsonArray(),
 				["storage"] = new JsonArray(),
 				["collection"] = new JsonArray(),
@@ -65,6 +73,26 @@ namespace GameServer
 				["minigamesPlayed"] = new JsonArray(),
 				["dinoStore"] = new JsonArray(),
 			};
+		}
+
+		/// <summary>
+		/// The area's nests, the building ids Map lists for it, in rows from the area's corner, one
+		/// cell apart.
+		/// </summary>
+		private static void addNests(JsonArray buildings, CIsland island, CIsland0unlocks area, CBuilding nest)
+		{
+			int perRow = Math.Max(1, (area.width - 1) / (nest.width + 1));
+			for (int k = 0; k < area.nests.Count; k++)
+			{
+				buildings.Add(new JsonObject
+				{
+					["id"] = area.nests[k],
+					["type"] = nest.id,
+					["x"] = island.startx + area.startx + 1 + (k % perRow) * (nest.width + 1),
+					["y"] = island.starty + area.starty + 1 + (k / perRow) * (nest.height + 1),
+					["rotation"] = 0,
+				});
+			}
 		}
 	}
 }
