@@ -189,36 +189,22 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_GENERATE_MINIGAME)
 			{
-				// A treasure in the minigame: none, coins by the player's wealth, or gems.
-				int roll = random.Next(10);
-				int type = roll < 4 ? Constants.MINIGAME_REWARD_TYPE_NONE : roll < 9 ? Constants.MINIGAME_REWARD_TYPE_COINS : Constants.MINIGAME_REWARD_TYPE_GEMS;
-				int param = 0;
-				if (type == Constants.MINIGAME_REWARD_TYPE_COINS)
-				{
-					param = Math.Max(Constants.MINIGAME_REWARD_TYPE_COINS_MIN, (int)(J.Int(d, "coins") * Constants.MINIGAME_REWARD_TYPE_COINS_COEF));
-				}
-				else if (type == Constants.MINIGAME_REWARD_TYPE_GEMS)
-				{
-					param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
-				}
+				// A game of minigame intParam1 starts: it plays the head of the queue, one more game
+				// is generated behind it, and the game is counted.
 				JsonArray minigames = J.Arr(d, "minigames");
-				JsonObject old = J.Find(minigames, "id", i1);
-				if (old != null) minigames.Remove(old);
-				minigames.Add(new JsonObject { ["id"] = i1, ["rewardType"] = type, ["rewardParam"] = param });
-				r["intParam1"] = type;
-				r["intParam2"] = param;
+				if (minigames.Count > 0) minigames.RemoveAt(0);
+				JsonObject generated = NewMinigame(d);
+				minigames.Add(generated);
+				JsonArray played = J.Arr(d, "minigamesPlayed");
+				JsonObject count = J.Find(played, "id", i1);
+				if (count == null) played.Add(new JsonObject { ["id"] = i1, ["count"] = 1 });
+				else count["count"] = J.Int(count, "count") + 1;
+				r["intParam1"] = J.Int(generated, "rewardType");
+				r["intParam2"] = J.Int(generated, "rewardParam");
 			}
 			else if (action == Constants.ACTION_MINIGAME_RESULTS)
 			{
-				// Sent after each game of minigame intParam5 with creature intParam1: the treasure
-				// taken (intParam3) ends the minigame's offer; intParam4 tells that the creature got
-				// tamed.
-				if (i3 > 0)
-				{
-					JsonArray minigames = J.Arr(d, "minigames");
-					JsonObject old = J.Find(minigames, "id", i5);
-					if (old != null) minigames.Remove(old);
-				}
+				// Sent after a game with creature intParam1; intParam4 tells that it got tamed.
 				JsonObject m = J.Find(dinos, "id", i1);
 				if (i4 > 0 && m != null && J.Int(m, "level") < Constants.DINO_LEVEL_TAMED)
 				{
@@ -435,6 +421,25 @@ namespace GameServer
 			{
 				gamblingWheel(d, i1 == 0, r, now);
 			}
+		}
+
+		/// <summary>
+		/// A treasure hidden in a minigame: none, coins by the player's wealth, or gems.
+		/// </summary>
+		public static JsonObject NewMinigame(JsonObject d)
+		{
+			int roll = random.Next(10);
+			int type = roll < 4 ? Constants.MINIGAME_REWARD_TYPE_NONE : roll < 9 ? Constants.MINIGAME_REWARD_TYPE_COINS : Constants.MINIGAME_REWARD_TYPE_GEMS;
+			int param = 0;
+			if (type == Constants.MINIGAME_REWARD_TYPE_COINS)
+			{
+				param = Math.Max(Constants.MINIGAME_REWARD_TYPE_COINS_MIN, (int)(J.Int(d, "coins") * Constants.MINIGAME_REWARD_TYPE_COINS_COEF));
+			}
+			else if (type == Constants.MINIGAME_REWARD_TYPE_GEMS)
+			{
+				param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
+			}
+			return new JsonObject { ["rewardType"] = type, ["rewardParam"] = param };
 		}
 
 		private static int nextRequestId = 1;

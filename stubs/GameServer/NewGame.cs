@@ -11,7 +11,7 @@ namespace GameServer
 		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, the nests of every island
-		/// area standing (love nests in the nursery), and nothing else yet.
+		/// area standing (love nests in the nursery), two minigames queued, and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
@@ -37,7 +37,7 @@ namespace GameServer
 				}
 			}
 
-			return new JsonObject
+			JsonObject data = new JsonObject
 			{
 				["valid"] = true,
 				["userId"] = userId,
@@ -73,6 +73,10 @@ namespace GameServer
 				["minigamesPlayed"] = new JsonArray(),
 				["dinoStore"] = new JsonArray(),
 			};
+			// The minigame queue holds the game to play next and the one after.
+			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
+			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
+			return data;
 		}
 
 		/// <summary>
