@@ -259,6 +259,10 @@ public sealed class ConnectionManager : SafeDestroyScript
 	{
 		List<QueuedAction> sent = sending;
 		sending = null;
+		if (sent == null)
+		{
+			return;
+		}
 
 		if (result.resultType != HttpManager.HttpRequestResultType.Callback)
 		{
@@ -299,7 +303,15 @@ public sealed class ConnectionManager : SafeDestroyScript
 			}
 			else if (sent[i].callback != null)
 			{
-				sent[i].callback(toResponse(r));
+				// A failing callback is logged, so the later actions still get their responses.
+				try
+				{
+					sent[i].callback(toResponse(r));
+				}
+				catch (Exception e)
+				{
+					Utils.DebugLog(e.ToString());
+				}
 			}
 		}
 		if (refused)
