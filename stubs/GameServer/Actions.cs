@@ -9,8 +9,8 @@ namespace GameServer
 	/// <summary>
 	/// Each action is applied to the stored game_data (the places, creatures, storage, islands,
 	/// quests, achievements and acknowledged events the player changed), so a later log-in gets them
-	/// back, and answered with the fields its sender reads. Currencies, xp and energy are kept as
-	/// the game last reported them at log-in; the client counts them itself.
+	/// back, and answered with the fields its sender reads. Currencies, xp, level and energy, which
+	/// the game counts itself, come with each batch (Server.keepState).
 	/// </summary>
 	internal static class Actions
 	{
@@ -189,34 +189,45 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_GENERATE_MINIGAME)
 			{
-				// A treasure in the minigame: none, coins by the player's wealth, or gems.
-				int roll = random.Next(10);
-				int type = roll < 4 ? Constants.MINIGAME_REWARD_TYPE_NONE : roll < 9 ? Constants.MINIGAME_REWARD_TYPE_COINS : Constants.MINIGAME_REWARD_TYPE_GEMS;
-				int param = 0;
-				if (type == Constants.MINIGAME_REWARD_TYPE_COINS)
-				{
-					param = Math.Max(Constants.MINIGAME_REWARD_TYPE_COINS_MIN, (int)(J.Int(d, "coins") * Constants.MINIGAME_REWARD_TYPE_COINS_COEF));
-				}
-				else if (type == Constants.MINIGAME_REWARD_TYPE_GEMS)
-				{
-					param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
-				}
+				// A game of minigame intParam1 starts: it plays the head of the queue, one more game
+				// is generated behind it, and the game is counted.
 				JsonArray minigames = J.Arr(d, "minigames");
-				JsonObject old = J.Find(minigames, "id", i1);
-				if (old != null) minigames.Remove(old);
-				minigames.Add(new JsonObject { ["id"] = i1, ["rewardType"] = type, ["rewardParam"] = param });
-				r["intParam1"] = type;
-				r["intParam2"] = param;
+				if (minigames.Count > 0) minigames.RemoveAt(0);
+				JsonObject generated = NewMinigame(d);
+				minigames.Add(generated);
+				JsonArray played = J.Arr(d, "minigamesPlayed");
+				JsonObject count = J.Find(played, "id", i1);
+				if (count == null) played.Add(new JsonObject { ["id"] = i1, ["count"] = 1 });
+				else count["count"] = J.Int(count, "count") + 1;
+				r["intParam1"] = J.Int(generated, "rewardType");
+				r["intParam2"] = J.Int(generated, "rewardParam");
 			}
 			else if (action == Constants.ACTION_MINIGAME_RESULTS)
 			{
-				JsonArray minigames = J.Arr(d, "minigames");
-				JsonObject old = J.Find(minigames, "id", i5);
-				if (old != null) minigames.Remove(old);
-				JsonArray played = J.Arr(d, "minigamesPlayed");
-				JsonObject count = J.Find(played, "id", i5);
-				if (count == null) played.Add(new JsonObject { ["id"] = i5, ["count"] = 1 });
-				else count["count"] = J.Int(count, "count") + 1;
+				// Sent after a game with creature intParam1; intParam4 tells that it got tamed.
+				JsonObject m = J.Find(dinos, "id", i1);
+				if (i4 > 0 && m != null && J.Int(m, "level") < Constants.DINO_LEVEL_TAMED)
+				{
+					m["level"] = Constants.DINO_LEVEL_TAMED;
+				}
+			}
+			else if (action == Constants.ACTION_LEVEL_UP_BUY)
+			{
+				putInStorage(d, i1, i2);
+			}
+			else if (action == Constants.ACTION_MYSTERY_BOX || action == Constants.ACTION_VIDEO_REWARD)
+			{
+				// The box opened (intParam1 1) or the video reward completed gives its creature or
+				// building into storage; either way the offer is used up.
+				JsonObject offer = J.Obj(d, action == Constants.ACTION_MYSTERY_BOX ? "mysteryBox" : "videoReward");
+				if (action == Constants.ACTION_VIDEO_REWARD || i1 == 1)
+				{
+					int type = J.Int(offer, "rewardType");
+					if (type == Achievements.REWARD_DINO) putInStorage(d, Constants.OBJECT_DINO, J.Int(offer, "rewardId"));
+					else if (type == Achievements.REWARD_BUILDING) putInStorage(d, Constants.OBJECT_BUILDING, J.Int(offer, "rewardId"));
+				}
+				offer["rewardType"] = Achievements.REWARD_NONE;
+				if (action == Constants.ACTION_VIDEO_REWARD) offer["points"] = 0;
 			}
 			else if (action == Constants.ACTION_ISLAND_EXPAND)
 			{
@@ -410,6 +421,25 @@ namespace GameServer
 			{
 				gamblingWheel(d, i1 == 0, r, now);
 			}
+		}
+
+		/// <summary>
+		/// A treasure hidden in a minigame: none, coins by the player's wealth, or gems.
+		/// </summary>
+		public static JsonObject NewMinigame(JsonObject d)
+		{
+			int roll = random.Next(10);
+			int type = roll < 4 ? Constants.MINIGAME_REWARD_TYPE_NONE : roll < 9 ? Constants.MINIGAME_REWARD_TYPE_COINS : Constants.MINIGAME_REWARD_TYPE_GEMS;
+			int param = 0;
+			if (type == Constants.MINIGAME_REWARD_TYPE_COINS)
+			{
+				param = Math.Max(Constants.MINIGAME_REWARD_TYPE_COINS_MIN, (int)(J.Int(d, "coins") * Constants.MINIGAME_REWARD_TYPE_COINS_COEF));
+			}
+			else if (type == Constants.MINIGAME_REWARD_TYPE_GEMS)
+			{
+				param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
+			}
+			return new JsonObject { ["rewardType"] = type, ["rewardParam"] = param };
 		}
 
 		private static int nextRequestId = 1;
