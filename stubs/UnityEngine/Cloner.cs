@@ -77,7 +77,7 @@ namespace UnityEngine
 					}
 					else if (!engineType)
 					{
-						bool serialized = (f.IsPublic && !f.IsNotSerialized) || f.IsDefined(typeof(SerializeField), false);
+						bool serialized = (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute), false)) || f.IsDefined(typeof(SerializeField), false);
 						if (!serialized) continue;
 					}
 					f.SetValue(dst, CopyValue(f.GetValue(src), map));

@@ -3,14 +3,32 @@ namespace UnityEngine
 {
 	public static class EngineLoop
 	{
-		public const float DefaultDeltaTime = 1f / 60f;
+		public const float MaximumDeltaTime = 1f / 3f;
 
-		// Runs one frame: level loads, Start, Update, invokes, coroutines, LateUpdate, end of frame, destruction.
-		public static void RunFrame() { Loop.RunFrame(DefaultDeltaTime); }
-		public static void RunFrame(float deltaTime) { Loop.RunFrame(deltaTime); }
+		static readonly System.Diagnostics.Stopwatch s_FrameClock = new System.Diagnostics.Stopwatch();
+
+		// Runs one frame: level loads, Start, Update, invokes, coroutines, LateUpdate, camera render messages,
+		// end of frame, destruction. Without an argument Time.deltaTime is the real time since the last frame
+		// (as the engine measures it, at most MaximumDeltaTime); tests pass a fixed one.
+		public static void RunFrame()
+		{
+			float dt = s_FrameClock.IsRunning ? (float)s_FrameClock.Elapsed.TotalSeconds : 1f / 60f;
+			s_FrameClock.Restart();
+			Loop.RunFrame(System.Math.Min(dt, MaximumDeltaTime));
+		}
+
+		public static void RunFrame(float deltaTime)
+		{
+			s_FrameClock.Restart();
+			Loop.RunFrame(deltaTime);
+		}
 
 		// Destroys every object (OnDisable/OnDestroy as usual) and clears time, coroutines, invokes, input and loaded resources.
-		public static void Reset() { Loop.Reset(); }
+		public static void Reset()
+		{
+			s_FrameClock.Reset();
+			Loop.Reset();
+		}
 
 		public static void SetScreenSize(int width, int height) { Screen.SetResolution(width, height, false); }
 

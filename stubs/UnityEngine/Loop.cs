@@ -454,8 +454,25 @@ namespace UnityEngine
 			{
 				if (Object.IsAlive(mb) && mb.m_Started && mb.isActiveAndEnabled) Messages.Call(mb, "LateUpdate");
 			}
+			RenderCameras();
 			RunCoroutines(true);
 			ProcessDestroys();
+		}
+
+		// Nothing is drawn, but each enabled camera, lowest depth first, sends the render messages to the scripts beside it.
+		static void RenderCameras()
+		{
+			List<Camera> cameras = new List<Camera>();
+			foreach (Object o in Object.FindObjectsOfType(typeof(Camera)))
+			{
+				Camera c = (Camera)o;
+				if (c.enabled) cameras.Add(c);
+			}
+			cameras.Sort((a, b) => a.depth.CompareTo(b.depth));
+			foreach (Camera c in cameras)
+			{
+				if (Object.IsAlive(c) && c.isActiveAndEnabled) c.Render();
+			}
 		}
 
 		internal static void SendToAll(string message, object value)
