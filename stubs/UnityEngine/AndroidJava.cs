@@ -1,9 +1,7 @@
 // Stand-in for the engine: the Java bridge of an Android device, which this machine doesn't have; calls do nothing and give the type's default.
-using System;
-
 namespace UnityEngine
 {
-	public class AndroidJavaObject : IDisposable
+	public class AndroidJavaObject
 	{
 		public AndroidJavaObject(string className, params object[] args) { }
 
@@ -15,7 +13,6 @@ namespace UnityEngine
 		public void Set<FieldType>(string fieldName, FieldType val) { }
 		public FieldType GetStatic<FieldType>(string fieldName) { return default(FieldType); }
 		public void SetStatic<FieldType>(string fieldName, FieldType val) { }
-		public void Dispose() { }
 	}
 
 	public class AndroidJavaClass : AndroidJavaObject

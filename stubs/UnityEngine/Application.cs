@@ -6,16 +6,13 @@ namespace UnityEngine
 {
 	public static class Application
 	{
-		public const string PersistentDataPathVariable = "GAME_PERSISTENT_DATA_PATH";
+		internal const string PersistentDataPathVariable = "GAME_PERSISTENT_DATA_PATH";
 
 		static string s_PersistentDataPath;
-		internal static string s_LoadedLevelName = "";
 		internal static bool s_QuitRequested;
 
 		public static RuntimePlatform platform { get { return RuntimePlatform.WindowsEditor; } }
-		public static bool isEditor { get { return true; } }
 		public static int targetFrameRate { get; set; } = -1;
-		public static string loadedLevelName { get { return s_LoadedLevelName; } }
 
 		public static string persistentDataPath
 		{
@@ -50,9 +47,7 @@ namespace UnityEngine
 
 		public static void LoadLevel(string name) { Loop.RequestLevel(name, false); }
 
-		public static AsyncOperation LoadLevelAsync(string name) { return Loop.RequestLevel(name, false); }
 
-		public static void LoadLevelAdditive(string name) { Loop.RequestLevel(name, true); }
 
 		public static AsyncOperation LoadLevelAdditiveAsync(string name) { return Loop.RequestLevel(name, true); }
 
@@ -66,7 +61,6 @@ namespace UnityEngine
 
 		internal static void Reset()
 		{
-			s_LoadedLevelName = "";
 			s_QuitRequested = false;
 			targetFrameRate = -1;
 		}
@@ -96,7 +90,5 @@ namespace UnityEngine
 
 		public bool isDone { get { return m_IsDone; } }
 		public float progress { get { return m_Progress; } }
-		public int priority { get; set; }
-		public bool allowSceneActivation { get; set; } = true;
 	}
 }

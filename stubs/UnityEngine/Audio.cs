@@ -4,9 +4,6 @@ namespace UnityEngine
 	public sealed class AudioClip : Object
 	{
 		public float length { get; set; }
-		public int samples { get; set; }
-		public int frequency { get; set; } = 44100;
-		public int channels { get; set; } = 2;
 	}
 
 	public sealed class AudioSource : Behaviour
@@ -17,7 +14,6 @@ namespace UnityEngine
 		public float volume { get; set; } = 1f;
 		public float pitch { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
 		public float time { get; set; }
 		public bool isPlaying { get { return m_Playing && clip != null; } }
@@ -26,8 +22,6 @@ namespace UnityEngine
 		public void Play(ulong delay) { Play(); }
 		public void Pause() { m_Playing = false; }
 		public void Stop() { m_Playing = false; time = 0f; }
-		public void PlayOneShot(AudioClip clip) { }
-		public void PlayOneShot(AudioClip clip, float volumeScale) { }
 
 		// Plays a clip at a point: a one-off source object that goes when the clip ends.
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { PlayClipAtPoint(clip, position, 1f); }

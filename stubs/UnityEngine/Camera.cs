@@ -1,21 +1,16 @@
 // Stand-in for the engine: Camera, with the orthographic (and perspective) math over the screen; it draws nothing.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
 	public sealed class Camera : Behaviour
 	{
 		internal Matrix4x4? m_CustomProjection;
 
-		public bool orthographic { get; set; } = true;
+		internal bool orthographic { get; set; } = true;
 		public float orthographicSize { get; set; } = 5f;
-		public float fieldOfView { get; set; } = 60f;
-		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
+		internal float fieldOfView { get; set; } = 60f;
+		internal float nearClipPlane { get; set; } = 0.3f;
+		internal float farClipPlane { get; set; } = 1000f;
 		public float depth { get; set; }
-		public int cullingMask { get; set; } = -1;
-		public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
-		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
 		public RenderTexture targetTexture { get; set; }
 		public TransparencySortMode transparencySortMode { get; set; }
@@ -33,24 +28,10 @@ namespace UnityEngine
 			}
 		}
 
-		public static Camera[] allCameras
-		{
-			get
-			{
-				List<Camera> result = new List<Camera>();
-				foreach (Object o in FindObjectsOfType(typeof(Camera)))
-				{
-					Camera c = (Camera)o;
-					if (c.enabled) result.Add(c);
-				}
-				return result.ToArray();
-			}
-		}
-
 		float TargetWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
 		float TargetHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
 
-		public Rect pixelRect
+		internal Rect pixelRect
 		{
 			get
 			{
@@ -60,8 +41,6 @@ namespace UnityEngine
 			}
 		}
 
-		public float pixelWidth { get { return pixelRect.width; } }
-		public float pixelHeight { get { return pixelRect.height; } }
 		public float aspect { get { Rect p = pixelRect; return p.height != 0f ? p.width / p.height : 1f; } }
 
 		public Matrix4x4 projectionMatrix
@@ -113,7 +92,7 @@ namespace UnityEngine
 			return new Vector3((p.x / (z * th * aspect) + 1f) * 0.5f, (p.y / (z * th) + 1f) * 0.5f, p.z);
 		}
 
-		public Vector3 ViewportToWorldPoint(Vector3 position)
+		internal Vector3 ViewportToWorldPoint(Vector3 position)
 		{
 			float x = position.x * 2f - 1f, y = position.y * 2f - 1f;
 			if (orthographic)
@@ -125,22 +104,21 @@ namespace UnityEngine
 			return FromCamera(new Vector3(x * position.z * th * aspect, y * position.z * th, position.z));
 		}
 
-		public Vector3 ViewportToScreenPoint(Vector3 position)
+		internal Vector3 ViewportToScreenPoint(Vector3 position)
 		{
 			Rect p = pixelRect;
 			return new Vector3(p.x + position.x * p.width, p.y + position.y * p.height, position.z);
 		}
 
-		public Vector3 ScreenToViewportPoint(Vector3 position)
+		internal Vector3 ScreenToViewportPoint(Vector3 position)
 		{
 			Rect p = pixelRect;
 			return new Vector3(p.width != 0f ? (position.x - p.x) / p.width : 0f, p.height != 0f ? (position.y - p.y) / p.height : 0f, position.z);
 		}
 
 		public Vector3 WorldToScreenPoint(Vector3 position) { return ViewportToScreenPoint(WorldToViewportPoint(position)); }
-		public Vector3 ScreenToWorldPoint(Vector3 position) { return ViewportToWorldPoint(ScreenToViewportPoint(position)); }
 
-		public Ray ViewportPointToRay(Vector3 position)
+		internal Ray ViewportPointToRay(Vector3 position)
 		{
 			if (orthographic)
 			{
@@ -152,15 +130,6 @@ namespace UnityEngine
 		}
 
 		public Ray ScreenPointToRay(Vector3 position) { return ViewportPointToRay(ScreenToViewportPoint(position)); }
-	}
-
-	public enum CameraClearFlags
-	{
-		Skybox = 1,
-		Color = 2,
-		SolidColor = 2,
-		Depth = 3,
-		Nothing = 4
 	}
 
 	public enum TransparencySortMode

@@ -4,7 +4,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
 
 		// The collider's box in its own space, or false when it has no shape.
 		internal virtual bool LocalBox(out Vector3 center, out Vector3 size)
@@ -53,7 +52,6 @@ namespace UnityEngine
 	public sealed class MeshCollider : Collider
 	{
 		public Mesh sharedMesh { get; set; }
-		public bool convex { get; set; }
 
 		// The mesh's bounding box stands for the mesh.
 		internal override bool LocalBox(out Vector3 c, out Vector3 s)
@@ -70,7 +68,6 @@ namespace UnityEngine
 	{
 		public bool isKinematic { get; set; }
 		public bool useGravity { get; set; } = true;
-		public float mass { get; set; } = 1f;
 		public Vector3 velocity { get; set; }
 	}
 }

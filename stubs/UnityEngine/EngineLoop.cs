@@ -43,7 +43,12 @@ namespace UnityEngine
 		public static bool QuitRequested { get { return Application.s_QuitRequested; } }
 
 		public static void SendApplicationPause(bool paused) { Loop.SendToAll("OnApplicationPause", paused); }
-		public static void SendApplicationQuit() { Loop.SendToAll("OnApplicationQuit", null); }
+		// As the engine does on quitting: OnApplicationQuit to every script, then PlayerPrefs written.
+		public static void SendApplicationQuit()
+		{
+			Loop.SendToAll("OnApplicationQuit", null);
+			PlayerPrefs.Save();
+		}
 
 		// Input the host feeds; the Down/Up states are worked out per frame.
 		public static void SetMousePosition(Vector3 position) { Input.s_MousePosition = position; }

@@ -17,11 +17,8 @@ namespace UnityEngine
 
 		public static Vector3 mousePosition { get { return s_MousePosition; } }
 		public static Touch[] touches { get { return (Touch[])s_Touches.Clone(); } }
-		public static int touchCount { get { return s_Touches.Length; } }
 		public static bool anyKey { get { return s_Keys.Count > 0 || s_Buttons.Count > 0; } }
-		public static bool multiTouchEnabled { get; set; } = true;
 
-		public static Touch GetTouch(int index) { return s_Touches[index]; }
 
 		public static bool GetMouseButton(int button) { return s_ButtonsFrame.Contains(button); }
 		public static bool GetMouseButtonDown(int button) { return s_ButtonsFrame.Contains(button) && !s_ButtonsLast.Contains(button); }
@@ -29,11 +26,9 @@ namespace UnityEngine
 
 		public static bool GetKey(KeyCode key) { return s_KeysFrame.Contains(key); }
 		public static bool GetKeyDown(KeyCode key) { return s_KeysFrame.Contains(key) && !s_KeysLast.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return !s_KeysFrame.Contains(key) && s_KeysLast.Contains(key); }
 
 		public static bool GetKey(string name) { return GetKey(KeyFromName(name)); }
 		public static bool GetKeyDown(string name) { return GetKeyDown(KeyFromName(name)); }
-		public static bool GetKeyUp(string name) { return GetKeyUp(KeyFromName(name)); }
 
 		static KeyCode KeyFromName(string name)
 		{

@@ -423,7 +423,6 @@ namespace UnityEngine
 					{
 						if (Object.IsAlive(go) && (object)go.m_Transform.m_Parent == null && !go.m_DontDestroyOnLoad) DestroyNow(go);
 					}
-					Application.s_LoadedLevelName = op.m_Level;
 				}
 				op.m_Progress = 1f;
 				op.m_IsDone = true;

@@ -19,12 +19,10 @@ namespace UnityEngine
 		}
 
 		public Shader shader { get; set; }
-		public int renderQueue { get; set; } = 2000;
 
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-		public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
-		public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
+		public Color color { get { return Get("_Color", Color.white); } set { m_Values["_Color"] = value; } }
+		public Texture mainTexture { get { return Get<Texture>("_MainTex", null); } set { m_Values["_MainTex"] = value; } }
+		public Vector2 mainTextureOffset { get { return Get("_MainTex_offset", Vector2.zero); } set { m_Values["_MainTex_offset"] = value; } }
 
 		T Get<T>(string key, T fallback)
 		{
@@ -32,17 +30,9 @@ namespace UnityEngine
 			return m_Values.TryGetValue(key, out v) && v is T ? (T)v : fallback;
 		}
 
-		public bool HasProperty(string propertyName) { return m_Values.ContainsKey(propertyName); }
-		public Color GetColor(string propertyName) { return Get(propertyName, Color.white); }
 		public void SetColor(string propertyName, Color color) { m_Values[propertyName] = color; }
-		public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
 		public void SetFloat(string propertyName, float value) { m_Values[propertyName] = value; }
-		public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName, null); }
 		public void SetTexture(string propertyName, Texture texture) { m_Values[propertyName] = texture; }
-		public Vector2 GetTextureOffset(string propertyName) { return Get(propertyName + "_ST_offset", Vector2.zero); }
-		public void SetTextureOffset(string propertyName, Vector2 offset) { m_Values[propertyName + "_ST_offset"] = offset; }
-		public Vector2 GetTextureScale(string propertyName) { return Get(propertyName + "_ST_scale", Vector2.one); }
-		public void SetTextureScale(string propertyName, Vector2 scale) { m_Values[propertyName + "_ST_scale"] = scale; }
 
 		internal override Object CloneAsset()
 		{

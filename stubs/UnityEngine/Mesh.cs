@@ -23,12 +23,6 @@ namespace UnityEngine
 			set { m_UV = value != null ? (Vector2[])value.Clone() : new Vector2[0]; }
 		}
 
-		public Vector3[] normals
-		{
-			get { return (Vector3[])m_Normals.Clone(); }
-			set { m_Normals = value != null ? (Vector3[])value.Clone() : new Vector3[0]; }
-		}
-
 		public Color[] colors
 		{
 			get { return (Color[])m_Colors.Clone(); }
@@ -41,7 +35,6 @@ namespace UnityEngine
 			set { m_Triangles = value != null ? (int[])value.Clone() : new int[0]; }
 		}
 
-		public int vertexCount { get { return m_Vertices.Length; } }
 
 		public Bounds bounds { get; set; }
 
@@ -55,7 +48,7 @@ namespace UnityEngine
 			bounds = new Bounds();
 		}
 
-		public void RecalculateBounds()
+		void RecalculateBounds()
 		{
 			if (m_Vertices.Length == 0) { bounds = new Bounds(); return; }
 			Bounds b = new Bounds(m_Vertices[0], Vector3.zero);

@@ -10,7 +10,6 @@ namespace UnityEngine
 		internal bool m_Awoken;
 		internal bool m_Started;
 
-		public bool useGUILayout { get; set; } = true;
 
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
@@ -18,7 +17,6 @@ namespace UnityEngine
 			return Loop.StartCoroutine(this, routine, null);
 		}
 
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
 
 		public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
 
@@ -47,6 +45,5 @@ namespace UnityEngine
 		public bool IsInvoking() { return Loop.IsInvoking(this, null); }
 		public bool IsInvoking(string methodName) { return Loop.IsInvoking(this, methodName); }
 
-		public static void print(object message) { Debug.Log(message); }
 	}
 }

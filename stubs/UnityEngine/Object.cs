@@ -19,9 +19,7 @@ namespace UnityEngine
 			set { m_Name = value; }
 		}
 
-		public HideFlags hideFlags { get; set; }
 
-		public int GetInstanceID() { return m_InstanceID; }
 
 		internal static bool IsAlive(Object o) { return (object)o != null && !o.m_Destroyed; }
 
@@ -63,8 +61,6 @@ namespace UnityEngine
 			Loop.DestroyNow(obj);
 		}
 
-		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
-		public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
 
 		public static void DontDestroyOnLoad(Object target)
 		{
@@ -128,16 +124,5 @@ namespace UnityEngine
 			copy.m_InstanceID = Interlocked.Increment(ref s_NextId);
 			return copy;
 		}
-	}
-
-	[Flags]
-	public enum HideFlags
-	{
-		None = 0,
-		HideInHierarchy = 1,
-		HideInInspector = 2,
-		DontSave = 4,
-		NotEditable = 8,
-		HideAndDontSave = 13
 	}
 }

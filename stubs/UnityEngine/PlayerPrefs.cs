@@ -8,7 +8,7 @@ namespace UnityEngine
 {
 	public static class PlayerPrefs
 	{
-		public const string FileName = "PlayerPrefs.json";
+		const string FileName = "PlayerPrefs.json";
 
 		static Dictionary<string, string> s_Values;
 		static readonly object s_Lock = new object();
@@ -40,7 +40,6 @@ namespace UnityEngine
 		}
 
 		public static void SetInt(string key, int value) { lock (s_Lock) Values[key] = "i:" + value.ToString(CultureInfo.InvariantCulture); }
-		public static void SetFloat(string key, float value) { lock (s_Lock) Values[key] = "f:" + value.ToString("R", CultureInfo.InvariantCulture); }
 		public static void SetString(string key, string value) { lock (s_Lock) Values[key] = "s:" + (value ?? ""); }
 
 		public static int GetInt(string key) { return GetInt(key, 0); }
@@ -49,14 +48,6 @@ namespace UnityEngine
 			string v = Get(key, "i:");
 			int result;
 			return v != null && int.TryParse(v, NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : defaultValue;
-		}
-
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
-		public static float GetFloat(string key, float defaultValue)
-		{
-			string v = Get(key, "f:");
-			float result;
-			return v != null && float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : defaultValue;
 		}
 
 		public static string GetString(string key) { return GetString(key, ""); }
@@ -76,9 +67,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static bool HasKey(string key) { lock (s_Lock) return key != null && Values.ContainsKey(key); }
-		public static void DeleteKey(string key) { lock (s_Lock) Values.Remove(key); }
-		public static void DeleteAll() { lock (s_Lock) Values.Clear(); }
 
 		public static void Save()
 		{

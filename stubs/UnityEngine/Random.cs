@@ -27,14 +27,5 @@ namespace UnityEngine
 		{
 			return min + (max - min) * value;
 		}
-
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				float a = Range(0f, Mathf.PI * 2f), r = Mathf.Sqrt(value);
-				return new Vector2(Mathf.Cos(a) * r, Mathf.Sin(a) * r);
-			}
-		}
 	}
 }

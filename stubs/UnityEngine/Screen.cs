@@ -6,13 +6,11 @@ namespace UnityEngine
 		public static int width { get; private set; } = 1024;
 		public static int height { get; private set; } = 768;
 		public static float dpi { get; set; } = 160f;
-		public static bool fullScreen { get; set; }
 
 		public static void SetResolution(int width, int height, bool fullscreen)
 		{
 			Screen.width = width;
 			Screen.height = height;
-			fullScreen = fullscreen;
 		}
 	}
 }

@@ -9,9 +9,6 @@ namespace UnityEngine
 	{
 		public virtual int width { get; set; }
 		public virtual int height { get; set; }
-		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
-		public TextureWrapMode wrapMode { get; set; }
-		public int anisoLevel { get; set; } = 1;
 	}
 
 	public sealed class Texture2D : Texture
@@ -44,32 +41,6 @@ namespace UnityEngine
 			Array.Copy(colors, m_Pixels, m_Pixels.Length);
 		}
 
-		public Color[] GetPixels()
-		{
-			Color[] result = new Color[m_Pixels.Length];
-			for (int i = 0; i < result.Length; i++) result[i] = m_Pixels[i];
-			return result;
-		}
-
-		public void SetPixels(Color[] colors)
-		{
-			if (colors == null || colors.Length != m_Pixels.Length) throw new ArgumentException("Array size must be at least width*height");
-			for (int i = 0; i < m_Pixels.Length; i++) m_Pixels[i] = colors[i];
-		}
-
-		public Color GetPixel(int x, int y)
-		{
-			x = Mathf.Clamp(x, 0, m_Width - 1);
-			y = Mathf.Clamp(y, 0, m_Height - 1);
-			return m_Pixels.Length > 0 ? (Color)m_Pixels[y * m_Width + x] : Color.clear;
-		}
-
-		public void SetPixel(int x, int y, Color color)
-		{
-			if (x < 0 || y < 0 || x >= m_Width || y >= m_Height) return;
-			m_Pixels[y * m_Width + x] = color;
-		}
-
 		// Copies the pixels of RenderTexture.active (or of the screen, blank here) into this texture.
 		public void ReadPixels(Rect source, int destX, int destY) { ReadPixels(source, destX, destY, true); }
 
@@ -92,14 +63,6 @@ namespace UnityEngine
 		public void Apply() { }
 		public void Apply(bool updateMipmaps) { }
 		public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
-
-		public bool Resize(int width, int height)
-		{
-			m_Width = width;
-			m_Height = height;
-			m_Pixels = new Color32[width * height];
-			return true;
-		}
 
 		// A PNG of the pixels, encoded with SkiaSharp (the pixel array starts at the bottom row, the image at the top).
 		public byte[] EncodeToPNG()
@@ -185,11 +148,9 @@ namespace UnityEngine
 		public override int height { get { return m_Height; } set { m_Height = value; m_Pixels = new Color32[Math.Max(0, m_Width * m_Height)]; } }
 		public int depth { get; set; }
 		public bool useMipMap { get; set; }
-		public bool isPowerOfTwo { get; set; }
 
 		public bool Create() { return true; }
 		public void Release() { }
-		public bool IsCreated() { return true; }
 
 		internal Color32 GetPixel(int x, int y)
 		{
@@ -206,18 +167,5 @@ namespace UnityEngine
 		RGBA32 = 4,
 		ARGB32 = 5,
 		RGB565 = 7
-	}
-
-	public enum FilterMode
-	{
-		Point,
-		Bilinear,
-		Trilinear
-	}
-
-	public enum TextureWrapMode
-	{
-		Repeat,
-		Clamp
 	}
 }

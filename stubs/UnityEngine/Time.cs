@@ -10,13 +10,12 @@ namespace UnityEngine
 		public static float deltaTime { get; internal set; }
 		public static float time { get; internal set; }
 		public static int frameCount { get; internal set; }
-		public static float timeScale { get; set; } = 1f;
 		public static float realtimeSinceStartup { get { return (float)s_Clock.Elapsed.TotalSeconds; } }
 
 		internal static void Advance(float dt)
 		{
 			frameCount++;
-			deltaTime = dt * timeScale;
+			deltaTime = dt;
 			time += deltaTime;
 		}
 
@@ -25,7 +24,6 @@ namespace UnityEngine
 			deltaTime = 0f;
 			time = 0f;
 			frameCount = 0;
-			timeScale = 1f;
 			s_Clock.Restart();
 		}
 	}

@@ -4,12 +4,10 @@ namespace UnityEngine
 	public class TouchScreenKeyboard
 	{
 		public static bool hideInput { get; set; }
-		public static bool isSupported { get { return false; } }
 
 		public string text { get; set; }
 		public bool active { get; set; }
 		public bool done { get; internal set; }
-		public bool wasCanceled { get; internal set; }
 
 		TouchScreenKeyboard(string text) { this.text = text; active = true; }
 
