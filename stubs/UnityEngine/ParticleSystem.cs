@@ -7,6 +7,7 @@ namespace UnityEngine
 
 		public float startSize { get; set; } = 1f;
 		public float startSpeed { get; set; } = 5f;
+		public float emissionRate { get; set; } = 10f;
 		public float time { get; set; }
 		public bool isPlaying { get { return m_Playing; } }
 
