@@ -13,14 +13,7 @@ namespace UnityEngine
 		internal bool m_DontDestroyOnLoad;
 		string m_Tag = "Untagged";
 
-		public GameObject() : this("New Game Object") { }
-
 		public GameObject(string name) : this(name, false) { }
-
-		public GameObject(string name, params Type[] components) : this(name, false)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
 
 		internal GameObject(string name, bool asset)
 		{
@@ -82,12 +75,6 @@ namespace UnityEngine
 		public T AddComponent<T>() where T : Component
 		{
 			return (T)AddComponent(typeof(T));
-		}
-
-		public Component AddComponent(string className)
-		{
-			Type t = Loop.FindTypeByName(className);
-			return t != null ? AddComponent(t) : null;
 		}
 
 		public Component GetComponent(Type type)

@@ -33,9 +33,6 @@ namespace UnityEngine
 		static KeyCode KeyFromName(string name)
 		{
 			KeyCode key;
-			if (name != null && name.Length == 1 && char.IsDigit(name[0])) return KeyCode.Alpha0 + (name[0] - '0');
-			if (name == "escape") return KeyCode.Escape;
-			if (name == "enter" || name == "return") return KeyCode.Return;
 			if (name != null && System.Enum.TryParse(name.Replace(" ", ""), true, out key)) return key;
 			throw new System.ArgumentException("Input Key named: " + name + " is unknown");
 		}
@@ -90,21 +87,9 @@ namespace UnityEngine
 	public enum KeyCode
 	{
 		None = 0,
-		Backspace = 8,
-		Tab = 9,
 		Return = 13,
 		Escape = 27,
 		Space = 32,
-		Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-		A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-		Delete = 127,
-		UpArrow = 273,
-		DownArrow = 274,
-		RightArrow = 275,
-		LeftArrow = 276,
-		Menu = 319,
-		Mouse0 = 323,
-		Mouse1 = 324,
-		Mouse2 = 325
+		Menu = 319
 	}
 }

@@ -29,7 +29,6 @@ namespace UnityEngine
 		static readonly List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
 		static readonly List<PendingDestroy> s_Destroys = new List<PendingDestroy>();
 		static readonly List<AsyncOperation> s_LevelLoads = new List<AsyncOperation>();
-		static readonly Dictionary<string, Type> s_TypesByName = new Dictionary<string, Type>();
 		static bool s_InEndOfFrame;
 
 		// ---- objects ----
@@ -159,27 +158,6 @@ namespace UnityEngine
 				if (ok && (!rooted || (object)t == null)) return go;
 			}
 			return null;
-		}
-
-		internal static Type FindTypeByName(string name)
-		{
-			lock (s_TypesByName)
-			{
-				Type found;
-				if (s_TypesByName.TryGetValue(name, out found)) return found;
-				foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-				{
-					Type[] types;
-					try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
-					foreach (Type t in types)
-					{
-						if (t != null && (t.Name == name || t.FullName == name) && typeof(Component).IsAssignableFrom(t)) { found = t; break; }
-					}
-					if (found != null) break;
-				}
-				s_TypesByName[name] = found;
-				return found;
-			}
 		}
 
 		// ---- destruction ----

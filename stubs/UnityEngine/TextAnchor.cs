@@ -1,4 +1,4 @@
-// Stand-in for the engine: small enums the scripts name.
+// Stand-in for the engine: TextAnchor, where a text is anchored.
 namespace UnityEngine
 {
 	public enum TextAnchor
