@@ -31,6 +31,7 @@ namespace UnityEngine
 		}
 
 		public static void SetScreenSize(int width, int height) { Screen.SetResolution(width, height, false); }
+		public static void SetScreenDpi(float dpi) { Screen.dpi = dpi; }
 
 		// The folder Application.persistentDataPath reports (PlayerPrefs live there); null goes back to the default.
 		public static string PersistentDataPath
@@ -43,6 +44,7 @@ namespace UnityEngine
 		public static bool QuitRequested { get { return Application.s_QuitRequested; } }
 
 		public static void SendApplicationPause(bool paused) { Loop.SendToAll("OnApplicationPause", paused); }
+
 		// As the engine does on quitting: OnApplicationQuit to every script, then PlayerPrefs written.
 		public static void SendApplicationQuit()
 		{

@@ -5,7 +5,7 @@ namespace UnityEngine
 	{
 		public static int width { get; private set; } = 1024;
 		public static int height { get; private set; } = 768;
-		public static float dpi { get; set; } = 160f;
+		public static float dpi { get; internal set; } = 160f;
 
 		public static void SetResolution(int width, int height, bool fullscreen)
 		{
