@@ -17,11 +17,8 @@ namespace UnityEngine
 
 		public static Vector3 mousePosition { get { return s_MousePosition; } }
 		public static Touch[] touches { get { return (Touch[])s_Touches.Clone(); } }
-		public static int touchCount { get { return s_Touches.Length; } }
 		public static bool anyKey { get { return s_Keys.Count > 0 || s_Buttons.Count > 0; } }
-		public static bool multiTouchEnabled { get; set; } = true;
 
-		public static Touch GetTouch(int index) { return s_Touches[index]; }
 
 		public static bool GetMouseButton(int button) { return s_ButtonsFrame.Contains(button); }
 		public static bool GetMouseButtonDown(int button) { return s_ButtonsFrame.Contains(button) && !s_ButtonsLast.Contains(button); }
@@ -29,18 +26,13 @@ namespace UnityEngine
 
 		public static bool GetKey(KeyCode key) { return s_KeysFrame.Contains(key); }
 		public static bool GetKeyDown(KeyCode key) { return s_KeysFrame.Contains(key) && !s_KeysLast.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return !s_KeysFrame.Contains(key) && s_KeysLast.Contains(key); }
 
 		public static bool GetKey(string name) { return GetKey(KeyFromName(name)); }
 		public static bool GetKeyDown(string name) { return GetKeyDown(KeyFromName(name)); }
-		public static bool GetKeyUp(string name) { return GetKeyUp(KeyFromName(name)); }
 
 		static KeyCode KeyFromName(string name)
 		{
 			KeyCode key;
-			if (name != null && name.Length == 1 && char.IsDigit(name[0])) return KeyCode.Alpha0 + (name[0] - '0');
-			if (name == "escape") return KeyCode.Escape;
-			if (name == "enter" || name == "return") return KeyCode.Return;
 			if (name != null && System.Enum.TryParse(name.Replace(" ", ""), true, out key)) return key;
 			throw new System.ArgumentException("Input Key named: " + name + " is unknown");
 		}
@@ -95,21 +87,9 @@ namespace UnityEngine
 	public enum KeyCode
 	{
 		None = 0,
-		Backspace = 8,
-		Tab = 9,
 		Return = 13,
 		Escape = 27,
 		Space = 32,
-		Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-		A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-		Delete = 127,
-		UpArrow = 273,
-		DownArrow = 274,
-		RightArrow = 275,
-		LeftArrow = 276,
-		Menu = 319,
-		Mouse0 = 323,
-		Mouse1 = 324,
-		Mouse2 = 325
+		Menu = 319
 	}
 }

@@ -29,7 +29,6 @@ namespace UnityEngine
 		static readonly List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
 		static readonly List<PendingDestroy> s_Destroys = new List<PendingDestroy>();
 		static readonly List<AsyncOperation> s_LevelLoads = new List<AsyncOperation>();
-		static readonly Dictionary<string, Type> s_TypesByName = new Dictionary<string, Type>();
 		static bool s_InEndOfFrame;
 
 		// ---- objects ----
@@ -159,27 +158,6 @@ namespace UnityEngine
 				if (ok && (!rooted || (object)t == null)) return go;
 			}
 			return null;
-		}
-
-		internal static Type FindTypeByName(string name)
-		{
-			lock (s_TypesByName)
-			{
-				Type found;
-				if (s_TypesByName.TryGetValue(name, out found)) return found;
-				foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-				{
-					Type[] types;
-					try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
-					foreach (Type t in types)
-					{
-						if (t != null && (t.Name == name || t.FullName == name) && typeof(Component).IsAssignableFrom(t)) { found = t; break; }
-					}
-					if (found != null) break;
-				}
-				s_TypesByName[name] = found;
-				return found;
-			}
 		}
 
 		// ---- destruction ----
@@ -423,7 +401,6 @@ namespace UnityEngine
 					{
 						if (Object.IsAlive(go) && (object)go.m_Transform.m_Parent == null && !go.m_DontDestroyOnLoad) DestroyNow(go);
 					}
-					Application.s_LoadedLevelName = op.m_Level;
 				}
 				op.m_Progress = 1f;
 				op.m_IsDone = true;
@@ -454,8 +431,25 @@ namespace UnityEngine
 			{
 				if (Object.IsAlive(mb) && mb.m_Started && mb.isActiveAndEnabled) Messages.Call(mb, "LateUpdate");
 			}
+			RenderCameras();
 			RunCoroutines(true);
 			ProcessDestroys();
+		}
+
+		// Nothing is drawn, but each enabled camera, lowest depth first, sends the render messages to the scripts beside it.
+		static void RenderCameras()
+		{
+			List<Camera> cameras = new List<Camera>();
+			foreach (Object o in Object.FindObjectsOfType(typeof(Camera)))
+			{
+				Camera c = (Camera)o;
+				if (c.enabled) cameras.Add(c);
+			}
+			cameras.Sort((a, b) => a.depth.CompareTo(b.depth));
+			foreach (Camera c in cameras)
+			{
+				if (Object.IsAlive(c) && c.isActiveAndEnabled) c.Render();
+			}
 		}
 
 		internal static void SendToAll(string message, object value)
