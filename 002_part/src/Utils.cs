@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
+using Object = UnityEngine.Object;
 
 public class Utils
 {
@@ -326,7 +327,7 @@ public class Utils
         EventManager.instance.QueueEvent(ev);
     }
 
-    public static void OKDialog(String title, String message, String okBut, WindowCallback cb)
+    public static void OKDialog(String title, String message, String okBut, WindowCallback cb = null)
     {
         DialogWindow(title, message, okBut, String.Empty, Achievements.REWARD_NONE, 0, cb);
     }
