@@ -54,7 +54,8 @@ public class EventManager : SafeDestroyScript
 
 	/// <summary>
 	/// Handlers may add or detach listeners while an event is delivered: the event goes to the
-	/// listeners registered when delivery began, except those detached meanwhile.
+	/// listeners registered when delivery began, except those detached meanwhile. A script whose
+	/// object has been destroyed without detaching is dropped instead.
 	/// </summary>
 	public void TriggerEvent(IEvent evt) {
 		List<IEventListener> list;
@@ -62,7 +63,9 @@ public class EventManager : SafeDestroyScript
 			return;
 		}
 		foreach(IEventListener listener in list.ToArray()) {
-			if(list.Contains(listener)) {
+			if(listener is Object && (Object)listener == null) {
+				list.Remove(listener);
+			} else if(list.Contains(listener)) {
 				listener.HandleEvent(evt);
 			}
 		}
