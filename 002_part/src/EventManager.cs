@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// Delivers events by name to the listeners registered for that name. TriggerEvent delivers at
-/// once; QueueEvent keeps the event until the next Update of this object, which delivers the queued
-/// events in the order they were queued.
+/// once; QueueEvent keeps the event for a later frame, where this object's Update delivers the
+/// queued events in the order they were queued.
 /// </summary>
 public class EventManager : SafeDestroyScript
 {
@@ -20,7 +20,13 @@ public class EventManager : SafeDestroyScript
 	}
 
 	private Dictionary<string, List<IEventListener>> listeners = new Dictionary<string, List<IEventListener>>();
-	private Queue<IEvent> queue = new Queue<IEvent>();
+	private Queue<QueuedEvent> queue = new Queue<QueuedEvent>();
+
+	private class QueuedEvent
+	{
+		public IEvent evt;
+		public int frame;
+	}
 
 	protected override void safeDestroy() {
 		if(_instance == this) {
@@ -73,18 +79,21 @@ public class EventManager : SafeDestroyScript
 
 	public void QueueEvent(IEvent evt) {
 		if(evt != null) {
-			queue.Enqueue(evt);
+			QueuedEvent item = new QueuedEvent();
+			item.evt = evt;
+			item.frame = Time.frameCount;
+			queue.Enqueue(item);
 		}
 	}
 
 	/// <summary>
-	/// Only the events queued before this frame's delivery began are delivered now; events queued by
-	/// their handlers wait for the next frame.
+	/// Delivers the events queued in earlier frames; those queued in this frame, by scripts updated
+	/// before this one or by the handlers, wait for the next.
 	/// </summary>
 	void Update() {
-		int count = queue.Count;
-		while(count-- > 0 && queue.Count > 0) {
-			TriggerEvent(queue.Dequeue());
+		int frame = Time.frameCount;
+		while(queue.Count > 0 && queue.Peek().frame != frame) {
+			TriggerEvent(queue.Dequeue().evt);
 		}
 	}
 }
