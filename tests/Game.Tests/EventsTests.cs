@@ -1,6 +1,3 @@
-// Pending until 002_part is in the build: the lead enables these by defining EVENTS_TESTS (or
-// dropping the #if) once the windows, QuestManager and GameManager compile.
-#if EVENTS_TESTS
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
@@ -83,4 +80,3 @@ public class EventsTests
 		Assert.Equal(end, window.transform.localPosition.x);
 	}
 }
-#endif

@@ -1,5 +1,3 @@
-// Kept out of the build until 002_part builds and the test project references stubs/GameServer; the lead enables it.
-#if SERVER_TESTS
 using System;
 using System.IO;
 using System.Net;
@@ -133,4 +131,3 @@ public class ServerTests : IDisposable
 		}
 	}
 }
-#endif

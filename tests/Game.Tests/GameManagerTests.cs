@@ -1,6 +1,3 @@
-// Pending until 002_part is in the build: the lead enables these by defining GAMEMANAGER_TESTS (or
-// dropping the #if) once GameManager compiles with its callers.
-#if GAMEMANAGER_TESTS
 using System;
 using System.Collections.Generic;
 using Xunit;
@@ -162,4 +159,3 @@ public class GameManagerTests : IDisposable
 		Assert.Equal(1, gm.GetCollectionSize());
 	}
 }
-#endif
