@@ -37,6 +37,11 @@ public static class HostProgram
 		if (seconds < 0) seconds = destroysItself ? 60 : 3;
 
 		Console.WriteLine("Host: starting " + startName);
+		EventManager.instance.AddListener(new WindowLog(), "WindowEvent");
+		// Run as the editor runs the game: a debug build, whose log goes to standard output.
+		BuildInfo.IS_DEBUG = true;
+		// The web start's scene also holds the page bridge, a root object named FlashManager.
+		if (startName == "FlashInitScript") new GameObject("FlashManager").AddComponent<FlashManager>();
 		GameObject start = new GameObject(startName);
 		start.SetActive(false);
 		Component script = start.AddComponent(startType);
@@ -52,6 +57,8 @@ public static class HostProgram
 			if (destroysItself && script == null)
 			{
 				Console.WriteLine("Host: " + startName + " finished after " + frames + " frames");
+				// A few frames more, so that the events the start queued last (its first window) are handled.
+				for (int i = 0; i < 10; i++) EngineLoop.RunFrame();
 				return 0;
 			}
 			if (EngineLoop.QuitRequested) break;
@@ -94,14 +101,35 @@ public static class HostProgram
 		return type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract);
 	}
 
+	/// <summary>
+	/// An object of a scene: the script on a GameObject of its own, its public fields set to blank
+	/// placeholders before it wakes.
+	/// </summary>
+	public static Component SceneObject(Type type, string name)
+	{
+		return (Component)Placeholder(type, name, PlaceholderDepth + 1);
+	}
+
 	static object Placeholder(Type type, string name, int depth)
 	{
 		GameObject go = new GameObject(name);
 		if (type == typeof(GameObject)) return go;
 		go.SetActive(false);
+		// The game's own GUI scripts sit on sprites of the 2D toolkit and read them in Awake.
+		if (typeof(MonoBehaviour).IsAssignableFrom(type) && type.Assembly.GetName().Name == "Game") go.AddComponent<tk2dSprite>();
 		Component component = type == typeof(Transform) ? go.transform : go.AddComponent(type);
 		FillPlaceholders(component, depth - 1);
 		go.SetActive(true);
 		return component;
+	}
+}
+
+// Prints the window events: the windows themselves live in scenes that are not in the repository.
+class WindowLog : IEventListener
+{
+	public void HandleEvent(IEvent evt)
+	{
+		WindowEvent window = (WindowEvent)evt;
+		Console.WriteLine("Host: window event " + window.action + " " + window.name);
 	}
 }

@@ -11,7 +11,8 @@ namespace GameServer
 		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, the nests of every island
-		/// area standing (love nests in the nursery), two minigames queued, and nothing else yet.
+		/// area standing (love nests in the nursery), two minigames queued, this version's popup not yet
+		/// seen, and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
@@ -56,6 +57,8 @@ namespace GameServer
 				["energyTime"] = now,
 				["settings"] = Constants.SETTINGS_INITIAL_VALUE,
 				["lastAction"] = now,
+				// A new player has not seen this version's popup yet.
+				["showPopupVersion"] = true,
 				["islands"] = islands,
 				["buildings"] = buildings,
 				["dinos"] = new JsonArray(),

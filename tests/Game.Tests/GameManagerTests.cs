@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using Xunit;
 
-// These tests switch the catalogue's content version and the game clock, which other test classes
-// read too, so test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class GameManagerTests : IDisposable
 {
 	public void Dispose()
