@@ -7,6 +7,8 @@ namespace GameServer
 {
 	internal static class NewGame
 	{
+		public const int CONTENT_VERSION = 11;
+
 		/// <summary>
 		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
@@ -42,7 +44,9 @@ namespace GameServer
 			{
 				["valid"] = true,
 				["userId"] = userId,
-				["contentVersion"] = Versions.CONTENT_VERSION,
+				// Section 11 of the catalogue is the one whose creature kinds are written (Bronto and
+				// Trice); sections 12 and 13 hold fewer or none, so their creatures can't be shown.
+				["contentVersion"] = CONTENT_VERSION,
 				["time"] = now,
 				["fbUid"] = string.Empty,
 				["firstName"] = string.Empty,
