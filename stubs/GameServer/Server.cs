@@ -236,6 +236,8 @@ namespace GameServer
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
+			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;
