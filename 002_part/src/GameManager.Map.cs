@@ -113,8 +113,11 @@ public partial class GameManager {
 
 	#region Creatures on the map
 
+	/// <summary>
+	/// A new list: MapScript takes the creatures still to show out of the list it gets.
+	/// </summary>
 	public List<DinoInfoMap> GetMapDinos() {
-		return mapDinos;
+		return new List<DinoInfoMap>(mapDinos);
 	}
 
 	public int GetNumMapDinos() {

@@ -173,11 +173,8 @@ namespace GameServer
 			else if (action == Constants.ACTION_DINO_TAME || action == Constants.ACTION_DINO_TRAIN)
 			{
 				JsonObject m = J.Find(dinos, "id", i1);
-				if (m != null)
-				{
-					int level = action == Constants.ACTION_DINO_TAME ? Constants.DINO_LEVEL_TAMED : J.Int(m, "level") + 1;
-					m["level"] = Math.Min(level, Constants.DINO_MAX_LEVEL);
-				}
+				// Taming or training for gems trains the creature fully (MapScript.trainDino).
+				if (m != null) m["level"] = Constants.DINO_MAX_LEVEL;
 			}
 			else if (action == Constants.ACTION_DINO_FEED_ISLAND)
 			{

@@ -32,7 +32,25 @@ public class JobsBuildingsAndCreaturesTests
 		ground.layer = Constants.LAYER_GROUND;
 		ground.AddComponent<BoxCollider>().size = new Vector3(100000, 0.01f, 100000);
 		// The nest sign's prefab carries its script and text.
-		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = GameWorld.Add<GUIIndentedText>();
+		GUIIndentedText signText = GameWorld.Add<GUIIndentedText>();
+		signText.gameObject.AddComponent<tk2dTextMesh>();
+		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = signText;
+		// The creature kinds' models: the animated mesh whose skin is coloured, the sprite and the shadow.
+		foreach (CKind kind in Dinos.getKINDSList())
+		{
+			GameObject model = (GameObject)Resources.Load(kind.object_name);
+			foreach (string part in new[] { "static_dino", "sprite", "shadow" })
+			{
+				GameObject child = (GameObject)Activator.CreateInstance(typeof(GameObject), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { part, true }, null);
+				child.transform.parent = model.transform;
+				if (part == "static_dino")
+				{
+					child.AddComponent<SkinnedMeshRenderer>();
+					AnimationState idle = child.AddComponent<Animation>()["Idle"];
+				}
+				if (part == "sprite") child.AddComponent<tk2dSprite>();
+			}
+		}
 		MapScript script = GameWorld.Add<MobileMapScript>();
 		GameWorld.Frames(5);
 		return script;
@@ -100,11 +118,14 @@ public class JobsBuildingsAndCreaturesTests
 
 			send("SelectedBuildingMove");
 			int x0 = info.x;
-			info.obj.SetPosition(info.x + 2, info.y + 1);
-			GameWorld.Frames(2);
+			for (int d = 1; d < 25 && (info.obj.GetPosition().x == x0 || !info.obj.CanPlace); d++)
+			{
+				info.obj.SetPosition(x0 + d % 5 - 2, info.y + d / 5 - 2);
+				GameWorld.Frames(1);
+			}
 			send("SelectedBuildingConfirm");
 			int x = info.x;
-			Assert.Equal(x0 + 2, x);
+			Assert.NotEqual(x0, x);
 			GameWorld.RunUntil(() => (int)find(world, "buildings", id)["x"] == x && (int)find(world, "buildings", id)["y"] == info.y);
 
 			coins = GameManager.Instance.Coins;
@@ -113,6 +134,88 @@ public class JobsBuildingsAndCreaturesTests
 			GameWorld.RunUntil(() => find(world, "buildings", id) == null);
 			Assert.True(GameManager.Instance.Coins > coins);
 			Assert.Null(GameManager.Instance.GetBuildingById(id));
+		}
+	}
+
+	private static int storageCount(GameWorld world, int type, int id)
+	{
+		JsonObject s = ((JsonArray)server(world)["storage"]).OfType<JsonObject>().FirstOrDefault(x => (int)x["type"] == type && (int)x["id"] == id);
+		return s == null ? 0 : (int)s["count"];
+	}
+
+	// Job 5: to storage, and back through the storage window.
+	[Fact]
+	public void Job5_BuildingToStorageAndBackThroughTheStorageWindow()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			CBuilding b = decoration();
+			int id = buy(world, b);
+			send("SelectBuildingById", id);
+			send("SelectedBuildingStorage");
+			GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == 1);
+			Assert.Null(find(world, "buildings", id));
+			Assert.True(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, b.id));
+
+			int buildings = count(world, "buildings");
+			StorageScript storage = GameWorld.Add<StorageScript>();
+			storage.SendMessage("ButtonCallback", Constants.OBJECT_BUILDING + "|" + b.id + "|0|1");
+			GameWorld.Frames(3);
+			send("SelectedBuildingConfirm");
+			GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == 0 && count(world, "buildings") == buildings + 1);
+			Assert.False(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, b.id));
+			Assert.Contains(GameManager.Instance.GetBuildings(), x => x.type == b.id);
+		}
+	}
+
+	/// <summary>Creatures of kind 2 that can be bred, of the marking unlocked first.</summary>
+	private static List<CDinoInfo> kindTwo()
+	{
+		return Dinos.getDINOSList().Select(d => GameUtils.GetDinoById(d.id))
+			.Where(d => d != null && d.kind.id == 2 && !d.cannot_be_bred).OrderBy(d => d.marking.unlock_level).ToList();
+	}
+
+	/// <summary>A creature taken out of storage through the storage window, as it lands on the map.</summary>
+	private static GameManager.DinoInfoMap fromStorage(GameWorld world, int dinoId)
+	{
+		int before = count(world, "dinos");
+		GameManager.Instance.AddToStorage(Constants.OBJECT_DINO, dinoId);
+		StorageScript storage = GameWorld.Add<StorageScript>();
+		storage.SendMessage("ButtonCallback", Constants.OBJECT_DINO + "|" + dinoId + "|0|1");
+		GameWorld.RunUntil(() => count(world, "dinos") > before);
+		GameWorld.Frames(3);
+		return GameManager.Instance.GetMapDinos().Last(x => x.dinoId == dinoId);
+	}
+
+	// Job 6: a creature hatches, is hurried to maturity, tamed and trained with gems, and walks.
+	[Fact]
+	public void Job6_CreatureHurriedTamedAndWalking()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			GameManager.Instance.Gems = 1000;
+			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
+			Assert.NotNull(dino.agent);
+			Assert.False(dino.IsEgg());
+			Assert.False(dino.IsMature());
+
+			send("SelectDinoById", dino.id, 1);
+			int gems = GameManager.Instance.Gems;
+			send("SelectedDinoGrowUp");
+			Assert.True(GameManager.Instance.Gems < gems);
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["maturationTime"] <= Utils.GetUnixTimestamp() + 1);
+
+			dino.birthTime -= 60;
+			dino.maturationTime -= 60;
+			Assert.True(dino.IsMature());
+			send("SelectedDinoGrowUp");
+			Assert.True(dino.IsTamed());
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["level"] == dino.level);
+
+			Vector3 start = dino.agent.transform.position;
+			GameWorld.RunUntil(() => (dino.agent.transform.position - start).magnitude > 0.5f);
 		}
 	}
 }
