@@ -22,6 +22,24 @@ public class JobsBuildingsAndCreaturesTests
 		public WindowEvent Last(string name) { return Events.LastOrDefault(w => w.name == name && w.action == "Open"); }
 	}
 
+	/// <summary>
+	/// The frame a window script sits in (the scenes hold it): named as its senders name it, it hands
+	/// the open event to the script and its close parameter to the opener's callback.
+	/// </summary>
+	private class Window : GUIWindowScript
+	{
+		public override void OpenWindow() { isShown = true; SendMessage("OnWindowOpen", SendMessageOptions.DontRequireReceiver); }
+		public override void CloseWindow() { isShown = false; SendMessage("OnWindowClose", SendMessageOptions.DontRequireReceiver); }
+	}
+
+	private static T window<T>(string name) where T : Component
+	{
+		T script = GameWorld.Add<T>();
+		script.gameObject.AddComponent<Window>().windowName = name;
+		GameWorld.Frames(2);
+		return script;
+	}
+
 	/// <summary>The map scene's parts: the map camera over the ground, and the map script.</summary>
 	private static MapScript map()
 	{
@@ -216,6 +234,59 @@ public class JobsBuildingsAndCreaturesTests
 
 			Vector3 start = dino.agent.transform.position;
 			GameWorld.RunUntil(() => (dino.agent.transform.position - start).magnitude > 0.5f);
+		}
+	}
+
+	// Job 6: the creature panel's buttons move a creature to another island and release it.
+	[Fact]
+	public void Job6_CreatureMovedAndReleasedFromItsPanel()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			Windows windows = new Windows();
+			EventManager.instance.AddListener(windows, "WindowEvent");
+			MoveWindowScript move = window<MoveWindowScript>("MoveWindow");
+			ControlDino panel = GameWorld.Add<ControlDino>();
+			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
+			int island = GameManager.Instance.GetIslandIdByMapDino(dino.id) == Map.ISLAND_1 ? Map.ISLAND_NURSERY : Map.ISLAND_1;
+
+			send("SelectDinoById", dino.id, 1);
+			panel.ButtonCallback("Move");
+			GameWorld.Frames(3);
+			Assert.True(move.GetComponent<Window>().IsOpen);
+			move.SendMessage("ButtonCallback", island.ToString());
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["nestId"] == dino.nestId);
+			Assert.Equal(island, GameManager.Instance.GetIslandIdByMapDino(dino.id));
+
+			int coins = GameManager.Instance.Coins;
+			send("SelectDinoById", dino.id, 1);
+			panel.ButtonCallback("Release");
+			GameWorld.Frames(3);
+			windows.Last("DialogWindow").callback(Constants.DIALOG_YES);
+			GameWorld.RunUntil(() => find(world, "dinos", dino.id) == null);
+			Assert.Null(GameManager.Instance.GetMapDinoById(dino.id));
+			Assert.True(GameManager.Instance.Coins > coins);
+		}
+	}
+
+	// Job 6: a bowl placed from the market feeds the hungry creatures of its island.
+	[Fact]
+	public void Job6_BowlFeedsTheHungryCreatures()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
+			dino.lastFeedingTime -= 100000;
+			find(world, "dinos", dino.id)["lastFeedingTime"] = dino.lastFeedingTime;
+			MapEvent look = new MapEvent("SelectCoords");
+			look.coords = GameManager.Instance.GetBuildingById(dino.nestId).GetCenterPositionMap();
+			EventManager.instance.QueueEvent(look);
+			GameWorld.Frames(120);
+			send("MapBuildingAdd", Buildings.BUILDING_DINO_FOOD_42);
+			send("SelectedBuildingConfirm");
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["lastFeedingTime"] > dino.lastFeedingTime);
 		}
 	}
 }
