@@ -32,9 +32,25 @@ public class JobsBuildingsAndCreaturesTests
 		public override void CloseWindow() { isShown = false; SendMessage("OnWindowClose", SendMessageOptions.DontRequireReceiver); }
 	}
 
-	private static T window<T>(string name) where T : Component
+	/// <summary>A scene object of the script; its texts carry the text mesh they write to.</summary>
+	private static T field<T>(object o, string name)
+	{
+		return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+	}
+
+	private static T add<T>() where T : Component
 	{
 		T script = GameWorld.Add<T>();
+		foreach (GUIIndentedText text in script.GetComponentsInChildren<GUIIndentedText>(true).Concat(UnityEngine.Object.FindObjectsOfType<GUIIndentedText>()))
+		{
+			if (text.GetComponent<tk2dTextMesh>() == null) text.gameObject.AddComponent<tk2dTextMesh>();
+		}
+		return script;
+	}
+
+	private static T window<T>(string name) where T : Component
+	{
+		T script = add<T>();
 		script.gameObject.AddComponent<Window>().windowName = name;
 		GameWorld.Frames(2);
 		return script;
@@ -53,10 +69,11 @@ public class JobsBuildingsAndCreaturesTests
 		GUIIndentedText signText = GameWorld.Add<GUIIndentedText>();
 		signText.gameObject.AddComponent<tk2dTextMesh>();
 		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = signText;
-		// The creature kinds' models: the animated mesh whose skin is coloured, the sprite and the shadow.
-		foreach (CKind kind in Dinos.getKINDSList())
+		// The breeding effect, and the creature kinds' models: the animated mesh whose skin is coloured,
+		// the sprite and the shadow.
+		((GameObject)Resources.Load("BreedingParticleSystem")).AddComponent<ParticleEmitter>();
+		foreach (GameObject model in Dinos.getKINDSList().SelectMany(k => new[] { k.object_name, k.object_name + "_static" }).Select(n => (GameObject)Resources.Load(n)))
 		{
-			GameObject model = (GameObject)Resources.Load(kind.object_name);
 			foreach (string part in new[] { "static_dino", "sprite", "shadow" })
 			{
 				GameObject child = (GameObject)Activator.CreateInstance(typeof(GameObject), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { part, true }, null);
@@ -287,6 +304,89 @@ public class JobsBuildingsAndCreaturesTests
 			send("MapBuildingAdd", Buildings.BUILDING_DINO_FOOD_42);
 			send("SelectedBuildingConfirm");
 			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["lastFeedingTime"] > dino.lastFeedingTime);
+		}
+	}
+
+	/// <summary>
+	/// Two grown, tamed creatures of kind 2 on the map, the player at the level their markings
+	/// unlock, and the breeding window in its frame: the first creature is selected and its panel's
+	/// Breed opens the window.
+	/// </summary>
+	private static BreedWindowScript breeding(GameWorld world, out GameManager.DinoInfoMap left, out GameManager.DinoInfoMap right)
+	{
+		map();
+		List<CDinoInfo> kinds = kindTwo();
+		left = fromStorage(world, kinds[0].id);
+		right = fromStorage(world, kinds[1].id);
+		foreach (GameManager.DinoInfoMap d in new[] { left, right })
+		{
+			d.birthTime -= 100000;
+			d.maturationTime -= 100000;
+			d.level = Constants.DINO_LEVEL_TAMED;
+		}
+		typeof(GameManager).GetField("level", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(GameManager.Instance, Math.Max(kinds[1].marking.unlock_level, Constants.MIN_BREED_POTION_LEVEL));
+		BreedWindowScript breed = window<BreedWindowScript>("BreedWindow");
+		breed.itemObj = add<BreedWindowItemScript>().gameObject;
+		BreedResultScript result = add<BreedResultScript>();
+		// A result shows up to two info icons: achievement and mission.
+		result.infoIcons = new[] { GameWorld.Add<tk2dSprite>(), GameWorld.Add<tk2dSprite>() };
+		breed.resultObj = result.gameObject;
+		send("SelectDinoById", left.id, 1);
+		GameWorld.Add<ControlDino>().ButtonCallback("Breed");
+		GameWorld.Frames(3);
+		Assert.True(breed.GetComponent<Window>().IsOpen);
+		breed.BreedItemCallback(right.id);
+		GameWorld.Frames(3);
+		return breed;
+	}
+
+	// Job 7: two creatures bred in the breeding window; the server draws the offspring.
+	[Fact]
+	public void Job7_BreedingLaysAnOffspringEggInTheNursery()
+	{
+		using (var world = new GameWorld())
+		{
+			GameManager.DinoInfoMap left, right;
+			BreedWindowScript breed = breeding(world, out left, out right);
+			int energy = GameManager.Instance.Energy;
+			breed.BreedButtonCallback("Normal");
+			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == 3);
+			GameManager.DinoInfoMap egg = GameManager.Instance.GetMapDinos().Last();
+			Assert.Equal(energy - Constants.BREED_ENERGY, GameManager.Instance.Energy);
+			Assert.Equal(Map.ISLAND_NURSERY, GameManager.Instance.GetIslandIdByMapDino(egg.id));
+			// One of the offspring the window showed.
+			List<int> shown = (List<int>)typeof(BreedWindowScript).GetMethod("getPossibleOffsprings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(breed, new object[] { left.dinoId, right.dinoId, false });
+			Assert.Contains(egg.dinoId, shown);
+			Assert.Equal(egg.dinoId, (int)find(world, "dinos", egg.id)["dinoId"]);
+			GameWorld.RunUntil(() => egg.agent != null);
+		}
+	}
+
+	// Job 7: a breeding potion chooses the offspring; the server lays the one chosen.
+	[Fact]
+	public void Job7_PotionChoosesTheOffspring()
+	{
+		using (var world = new GameWorld())
+		{
+			GameManager.DinoInfoMap left, right;
+			BreedWindowScript breed = breeding(world, out left, out right);
+			BreedPotionWindow potion = window<BreedPotionWindow>("BreedPotion");
+			BreedPotionItemScript template = add<BreedPotionItemScript>();
+			template.infoIcons = new[] { GameWorld.Add<tk2dSprite>(), GameWorld.Add<tk2dSprite>() };
+			potion.itemObj = template.gameObject;
+			breed.BreedButtonCallback("Potion");
+			GameWorld.Frames(3);
+			Assert.True(potion.GetComponent<Window>().IsOpen);
+
+			BreedPotionItemScript item = UnityEngine.Object.FindObjectsOfType<BreedPotionItemScript>().Last(x => x != template);
+			int chosen = field<int>(item, "_id");
+			GameManager.Instance.Gems = 1000;
+			item.SendMessage("ButtonCallback", string.Empty);
+			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == 3);
+			GameManager.DinoInfoMap egg = GameManager.Instance.GetMapDinos().Last();
+			Assert.Equal(chosen, egg.dinoId);
+			Assert.Equal(chosen, (int)find(world, "dinos", egg.id)["dinoId"]);
+			Assert.True(GameManager.Instance.Gems < 1000);
 		}
 	}
 }
