@@ -69,10 +69,10 @@ public class JobsBuildingsAndCreaturesTests
 		GUIIndentedText signText = GameWorld.Add<GUIIndentedText>();
 		signText.gameObject.AddComponent<tk2dTextMesh>();
 		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = signText;
-		// The breeding effect, and the creature kinds' models: the animated mesh whose skin is coloured,
+		// The breeding effect, and the creature kinds' models and eggs: the animated mesh whose skin is coloured,
 		// the sprite and the shadow.
 		((GameObject)Resources.Load("BreedingParticleSystem")).AddComponent<ParticleEmitter>();
-		foreach (GameObject model in Dinos.getKINDSList().SelectMany(k => new[] { k.object_name, k.object_name + "_static" }).Select(n => (GameObject)Resources.Load(n)))
+		foreach (GameObject model in Dinos.getKINDSList().SelectMany(k => new[] { k.object_name, k.object_name + "_static", "dino_egg" + k.id }).Select(n => (GameObject)Resources.Load(n)))
 		{
 			foreach (string part in new[] { "static_dino", "sprite", "shadow" })
 			{
@@ -132,7 +132,14 @@ public class JobsBuildingsAndCreaturesTests
 		return GameManager.Instance.GetBuildings().Last(x => x.type == b.id).id;
 	}
 
-	// Job 5: buy and place, rotate, move, sell.
+	/// <summary>The building panel's button, as its panel sends it.</summary>
+	private static void press(string button)
+	{
+		GameWorld.Add<ControlBuilding>().ButtonCallback(button);
+		GameWorld.Frames(3);
+	}
+
+	// Job 5: buy and place, then rotate, move and sell from the building's panel.
 	[Fact]
 	public void Job5_BuildingBoughtRotatedMovedAndSoldOnTheServer()
 	{
@@ -148,10 +155,10 @@ public class JobsBuildingsAndCreaturesTests
 			GameManager.BuildingInfo info = GameManager.Instance.GetBuildingById(id);
 			int rotation = info.rotation;
 			send("SelectBuildingById", id);
-			send("SelectedBuildingRotateControl");
+			press("Rotate");
 			GameWorld.RunUntil(() => (int)find(world, "buildings", id)["rotation"] != rotation);
 
-			send("SelectedBuildingMove");
+			press("Move");
 			int x0 = info.x;
 			for (int d = 1; d < 25 && (info.obj.GetPosition().x == x0 || !info.obj.CanPlace); d++)
 			{
@@ -165,7 +172,7 @@ public class JobsBuildingsAndCreaturesTests
 
 			coins = GameManager.Instance.Coins;
 			send("SelectBuildingById", id);
-			send("SelectedBuildingSell");
+			press("Sell");
 			GameWorld.RunUntil(() => find(world, "buildings", id) == null);
 			Assert.True(GameManager.Instance.Coins > coins);
 			Assert.Null(GameManager.Instance.GetBuildingById(id));
@@ -188,7 +195,7 @@ public class JobsBuildingsAndCreaturesTests
 			CBuilding b = decoration();
 			int id = buy(world, b);
 			send("SelectBuildingById", id);
-			send("SelectedBuildingStorage");
+			press("Storage");
 			GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == 1);
 			Assert.Null(find(world, "buildings", id));
 			Assert.True(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, b.id));
@@ -359,6 +366,15 @@ public class JobsBuildingsAndCreaturesTests
 			Assert.Contains(egg.dinoId, shown);
 			Assert.Equal(egg.dinoId, (int)find(world, "dinos", egg.id)["dinoId"]);
 			GameWorld.RunUntil(() => egg.agent != null);
+
+			// Job 6: the egg hatches when its time comes; the hatchling takes the egg's place.
+			Agent inEgg = egg.agent;
+			Assert.True(egg.IsEgg());
+			int eggTime = egg.HatchTimestamp() - egg.birthTime + 1;
+			egg.birthTime -= eggTime;
+			egg.maturationTime -= eggTime;
+			GameWorld.RunUntil(() => egg.agent != inEgg && egg.agent != null);
+			Assert.False(egg.IsEgg());
 		}
 	}
 
