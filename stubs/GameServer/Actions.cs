@@ -148,12 +148,16 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_GET_DINO_FROM_STORAGE)
 			{
+				// StorageScript puts it on the map hatched.
 				takeFromStorage(d, Constants.OBJECT_DINO, i1);
-				addDino(d, i1, i2, now, false);
+				addDino(d, i1, i2, now, true);
 			}
 			else if (action == Constants.ACTION_REMOVE_ITEM_FROM_STORAGE)
 			{
-				takeFromStorage(d, i2, i1);
+				// A discard drops the whole stack, as StorageScript does.
+				JsonArray storage = J.Arr(d, "storage");
+				JsonObject stack = storage.OfType<JsonObject>().FirstOrDefault(x => J.Int(x, "type") == i2 && J.Int(x, "id") == i1);
+				if (stack != null) storage.Remove(stack);
 			}
 			else if (action == Constants.ACTION_DINO_MOVE)
 			{

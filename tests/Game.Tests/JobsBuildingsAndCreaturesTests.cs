@@ -211,6 +211,51 @@ public class JobsBuildingsAndCreaturesTests
 		}
 	}
 
+	// Job 5: discarding from the storage window drops the whole stack, on the server too.
+	[Fact]
+	public void Job5_StorageDiscardDropsTheWholeStack()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			CBuilding b = decoration();
+			GameManager.Instance.Coins = 100000;
+			for (int i = 1; i <= 2; i++)
+			{
+				send("SelectBuildingById", buy(world, b));
+				press("Storage");
+				GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == i);
+			}
+			GameWorld.Add<StorageScript>().SendMessage("ButtonCallback", Constants.OBJECT_BUILDING + "|" + b.id + "|0|0");
+			GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == 0);
+			Assert.False(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, b.id));
+		}
+	}
+
+	// Job 5: a second unique building is refused before any charge or server action.
+	[Fact]
+	public void Job5_SecondUniqueBuildingIsRefused()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			Windows windows = new Windows();
+			EventManager.instance.AddListener(windows, "WindowEvent");
+			GameManager.Instance.Coins = 10000000;
+			GameManager.Instance.Gems = 100000;
+			CBuilding b = Buildings.getBUILDINGSList().First(x => x.unique_id > Buildings.UNIQUE_BUILDING_NONE && !x.temporary && x.can_be_bought);
+			buy(world, b);
+			int coins = GameManager.Instance.Coins, gems = GameManager.Instance.Gems, buildings = count(world, "buildings");
+			send("MapBuildingAdd", b.id);
+			send("SelectedBuildingConfirm");
+			GameWorld.Frames(90);
+			Assert.NotNull(windows.Last("DialogWindow"));
+			Assert.Equal(coins, GameManager.Instance.Coins);
+			Assert.Equal(gems, GameManager.Instance.Gems);
+			Assert.Equal(buildings, count(world, "buildings"));
+		}
+	}
+
 	/// <summary>Creatures of kind 2 that can be bred, of the marking unlocked first.</summary>
 	private static List<CDinoInfo> kindTwo()
 	{
