@@ -320,6 +320,9 @@ public class JobsBuildingsAndCreaturesTests
 			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
 			int island = GameManager.Instance.GetIslandIdByMapDino(dino.id) == Map.ISLAND_1 ? Map.ISLAND_NURSERY : Map.ISLAND_1;
 
+			// The nest sign reads "Free!" on empty nests only.
+			GameManager.BuildingInfo nest = GameManager.Instance.GetBuildingById(dino.nestId);
+			Assert.Null(field<NestSignScript>(nest.obj, "sign"));
 			send("SelectDinoById", dino.id, 1);
 			panel.ButtonCallback("Move");
 			GameWorld.Frames(3);
@@ -327,6 +330,7 @@ public class JobsBuildingsAndCreaturesTests
 			move.SendMessage("ButtonCallback", island.ToString());
 			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["nestId"] == dino.nestId);
 			Assert.Equal(island, GameManager.Instance.GetIslandIdByMapDino(dino.id));
+			GameWorld.RunUntil(() => field<NestSignScript>(nest.obj, "sign") != null);
 
 			int coins = GameManager.Instance.Coins;
 			send("SelectDinoById", dino.id, 1);
@@ -448,6 +452,52 @@ public class JobsBuildingsAndCreaturesTests
 			Assert.Equal(chosen, egg.dinoId);
 			Assert.Equal(chosen, (int)find(world, "dinos", egg.id)["dinoId"]);
 			Assert.True(GameManager.Instance.Gems < 1000);
+		}
+	}
+
+	// Job 7: breeding is refused while the nursery is full; the window does not open.
+	[Fact]
+	public void Job7_FullNurseryRefusesBreeding()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			Windows windows = new Windows();
+			EventManager.instance.AddListener(windows, "WindowEvent");
+			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
+			typeof(GameManager).GetField("level", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(GameManager.Instance, kindTwo()[0].marking.unlock_level);
+			foreach (int nest in GameManager.Instance.GetUnlockedNestsByIslandId(Map.ISLAND_NURSERY))
+			{
+				GameManager.Instance.AddMapDino(dino.dinoId, nest, false);
+			}
+			send("SelectDinoById", dino.id, 1);
+			GameWorld.Add<ControlDino>().ButtonCallback("Breed");
+			GameWorld.Frames(3);
+			Assert.NotNull(windows.Last("DialogWindow"));
+			Assert.Null(windows.Last("BreedWindow"));
+		}
+	}
+
+	// Job 7: the nests offer opens the market on the nest. (Its pictures need a creature of kind 1,
+	// which content section 11 lacks: OnWindowInit stops at the first picture.)
+	[Fact]
+	public void Job7_BuyNestsOpensTheMarketOnTheNest()
+	{
+		using (var world = new GameWorld())
+		{
+			map();
+			Windows windows = new Windows();
+			EventManager.instance.AddListener(windows, "WindowEvent");
+			BuyNestsScript offer = window<BuyNestsScript>("BuyNests");
+			// The popup's three pictures: a nest with a creature of each kind.
+			offer.imageAreas = new Rect[3];
+			EventManager.instance.QueueEvent(new WindowEvent("Open", "BuyNests"));
+			GameWorld.Frames(3);
+			Assert.True(offer.GetComponent<Window>().IsOpen);
+			offer.SendMessage("ButtonCallback", string.Empty);
+			GameWorld.Frames(3);
+			Assert.Equal(Buildings.BUILDING_NEST_21, windows.Last("Market").rewardParam);
+			Assert.False(offer.GetComponent<Window>().IsOpen);
 		}
 	}
 }
