@@ -32,12 +32,12 @@ public class JobsBuildingsAndCreaturesTests
 		public override void CloseWindow() { isShown = false; SendMessage("OnWindowClose", SendMessageOptions.DontRequireReceiver); }
 	}
 
-	/// <summary>A scene object of the script; its texts carry the text mesh they write to.</summary>
 	private static T field<T>(object o, string name)
 	{
 		return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 	}
 
+	/// <summary>A scene object of the script; its texts carry the text mesh they write to.</summary>
 	private static T add<T>() where T : Component
 	{
 		T script = GameWorld.Add<T>();
@@ -69,8 +69,8 @@ public class JobsBuildingsAndCreaturesTests
 		GUIIndentedText signText = GameWorld.Add<GUIIndentedText>();
 		signText.gameObject.AddComponent<tk2dTextMesh>();
 		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = signText;
-		// The breeding effect, and the creature kinds' models and eggs: the animated mesh whose skin is coloured,
-		// the sprite and the shadow.
+		// The breeding effect, and the creature kinds' models and eggs: the animated mesh whose skin
+		// is coloured, the sprite and the shadow.
 		((GameObject)Resources.Load("BreedingParticleSystem")).AddComponent<ParticleEmitter>();
 		foreach (GameObject model in Dinos.getKINDSList().SelectMany(k => new[] { k.object_name, k.object_name + "_static", "dino_egg" + k.id }).Select(n => (GameObject)Resources.Load(n)))
 		{
@@ -78,11 +78,8 @@ public class JobsBuildingsAndCreaturesTests
 			{
 				GameObject child = (GameObject)Activator.CreateInstance(typeof(GameObject), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { part, true }, null);
 				child.transform.parent = model.transform;
-				if (part == "static_dino")
-				{
-					child.AddComponent<SkinnedMeshRenderer>();
-					AnimationState idle = child.AddComponent<Animation>()["Idle"];
-				}
+				if (part == "static_dino") child.AddComponent<SkinnedMeshRenderer>();
+				if (part == "static_dino") child.AddComponent<Animation>()["Idle"].speed = 1f;
 				if (part == "sprite") child.AddComponent<tk2dSprite>();
 			}
 		}
