@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the game_data of a new player.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json.Nodes;
 
 namespace GameServer
@@ -18,6 +19,8 @@ namespace GameServer
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
+			// The catalogue's getters serve the section this server gives.
+			Versions.SetContentVersion(CONTENT_VERSION);
 			int level = 1;
 			CLevel levelInfo = Levels.getLEVELS()[level];
 
@@ -78,12 +81,100 @@ namespace GameServer
 				["friendTreasures"] = new JsonArray(),
 				["minigames"] = new JsonArray(),
 				["minigamesPlayed"] = new JsonArray(),
-				["dinoStore"] = new JsonArray(),
+				["dinoStore"] = dinoStore(),
+				["deal"] = deal(now),
+				["mission"] = mission(levelInfo, now),
 			};
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			return data;
+		}
+
+		private static readonly Random random = new Random();
+
+		/// <summary>The creatures the catalogue can show (kind, marking, colours and rarity written) and that can be bred.</summary>
+		private static List<int> shownDinos()
+		{
+			List<int> ids = new List<int>();
+			foreach (CDino x in Dinos.getDINOSList())
+			{
+				if (!x.cannot_be_bred && GameUtils.GetDinoById(x.id) != null) ids.Add(x.id);
+			}
+			return ids;
+		}
+
+		private static int pick(List<int> ids)
+		{
+			return ids[random.Next(ids.Count)];
+		}
+
+		/// <summary>Today's creature store: six creatures for coins (the quest arrows point into six places).</summary>
+		private static JsonArray dinoStore()
+		{
+			List<int> ids = shownDinos();
+			JsonArray store = new JsonArray();
+			while (store.Count < 6 && ids.Count > 0)
+			{
+				int id = pick(ids);
+				ids.Remove(id);
+				store.Add(new JsonObject { ["id"] = id, ["currency"] = Constants.CURRENCY_COINS });
+			}
+			return store;
+		}
+
+		/// <summary>
+		/// The week's item deal, as long as the catalogue's last deal week: MIN_DEAL_ITEMS items, creatures and
+		/// buildings for sale in turn, each at a discount from Deals' range for its type.
+		/// </summary>
+		private static JsonObject deal(int now)
+		{
+			CDeal last = Deals.getDEALSList().OrderBy(x => x.valid_from).Last();
+			List<int> dinos = shownDinos();
+			List<int> buildings = Buildings.getBUILDINGSList().Where(x => x.can_be_bought).Select(x => x.id).ToList();
+			JsonArray items = new JsonArray();
+			for (int k = 0; k < Deals.MIN_DEAL_ITEMS; k++)
+			{
+				bool dino = k % 2 == 0;
+				List<int> ids = dino ? dinos : buildings;
+				int id = pick(ids);
+				ids.Remove(id);
+				items.Add(new JsonObject
+				{
+					["type"] = dino ? Achievements.REWARD_DINO : Achievements.REWARD_BUILDING,
+					["id"] = id,
+					["discount"] = dino ? random.Next(Deals.DEAL_DISCOUNT_FROM_DINO, Deals.DEAL_DISCOUNT_TO_DINO + 1)
+						: random.Next(Deals.DEAL_DISCOUNT_FROM_BUILDING, Deals.DEAL_DISCOUNT_TO_BUILDING + 1),
+				});
+			}
+			return new JsonObject { ["validTo"] = now + last.valid_to - last.valid_from + 1, ["items"] = items };
+		}
+
+		/// <summary>
+		/// Arnie's mission: NUM_MISSION_DINOS creatures to bring within MISSION_RUN_TIME, for the level's base coins
+		/// times MISSION_COINS_COEF, as much xp, and MISSION_REWARD_GEMS gems.
+		/// </summary>
+		private static JsonObject mission(CLevel levelInfo, int now)
+		{
+			List<int> ids = shownDinos();
+			JsonArray dinos = new JsonArray();
+			for (int k = 0; k < Constants.NUM_MISSION_DINOS; k++) dinos.Add(pick(ids));
+			int coins = (int)Math.Round(levelInfo.base_coins * Constants.MISSION_COINS_COEF);
+			return new JsonObject
+			{
+				["type"] = random.Next(Constants.MISSION_TYPE_FROM, Constants.MISSION_TYPE_TO + 1),
+				["subType"] = random.Next(2),
+				["dinos"] = dinos,
+				["complete"] = new JsonArray(),
+				["validFrom"] = now,
+				["validUntil"] = now + Constants.MISSION_RUN_TIME,
+				["nextFrom"] = 0,
+				["rewardCoins"] = coins,
+				["rewardXp"] = coins,
+				["rewardType"] = Achievements.REWARD_GEMS,
+				["rewardParam"] = Constants.MISSION_REWARD_GEMS,
+				["wasViewed"] = false,
+			};
 		}
 
 		/// <summary>
