@@ -32,7 +32,7 @@ public class JobsMarketAndProgressTests
 	/// <summary>The window script T on a window named name, as its scene holds it, started.</summary>
 	private static T window<T>(string name) where T : Component
 	{
-		T script = GameWorld.Add<T>();
+		T script = parts(GameWorld.Add<T>(), false);
 		FlashWindowScript w = script.gameObject.AddComponent<FlashWindowScript>();
 		w.windowName = name;
 		w.animate = false;
@@ -41,24 +41,55 @@ public class JobsMarketAndProgressTests
 	}
 
 	/// <summary>
-	/// A prefab of T as the scene holds it: its parts are its children (so a copy gets its own), and
-	/// indented texts sit on text meshes.
+	/// Puts T's parts as the scene holds them: indented texts sit on text meshes; in a prefab the parts are
+	/// its children, so a copy gets its own.
 	/// </summary>
-	private static GameObject prefab<T>() where T : Component
+	private static T parts<T>(T script, bool children) where T : Component
 	{
-		T script = GameWorld.Add<T>();
 		foreach (System.Reflection.FieldInfo f in typeof(T).GetFields())
 		{
 			object v = f.GetValue(script);
+			System.Array one = v as System.Array;
+			if (one != null && one.Length == 1 && one.GetValue(0) is Component)
+			{
+				// Rows of icons hold more than one.
+				System.Array two = System.Array.CreateInstance(one.GetType().GetElementType(), 2);
+				two.SetValue(one.GetValue(0), 0);
+				two.SetValue(HostProgram.SceneObject(two.GetType().GetElementType(), f.Name), 1);
+				f.SetValue(script, v = two);
+			}
 			foreach (object o in v is System.Array ? (System.Array)v : new object[] { v })
 			{
 				GameObject go = o is Component ? ((Component)o).gameObject : o as GameObject;
 				if (go == null) continue;
-				go.transform.parent = script.transform;
+				if (children) go.transform.parent = script.transform;
 				if (o is GUIIndentedText && go.GetComponent<tk2dTextMesh>() == null) go.AddComponent<tk2dTextMesh>();
 			}
 		}
-		return script.gameObject;
+		return script;
+	}
+
+	private static GameObject prefab<T>() where T : Component
+	{
+		return parts(GameWorld.Add<T>(), true).gameObject;
+	}
+
+	/// <summary>The parts of the creature models that the art would give: the skinned body, its shadow and sprite.</summary>
+	private static void dinoArt()
+	{
+		foreach (CKind kind in Dinos.getKINDSList())
+		{
+			foreach (string model in new[] { kind.object_name, kind.object_name + "_static" })
+			{
+				GameObject go = (GameObject)Resources.Load(model);
+				if (go.GetComponentInChildren<SkinnedMeshRenderer>() != null) continue;
+				GameObject body = new GameObject("static_dino");
+				body.AddComponent<SkinnedMeshRenderer>();
+				body.transform.parent = go.transform;
+				new GameObject("shadow").transform.parent = go.transform;
+				go.AddComponent<tk2dSprite>();
+			}
+		}
 	}
 
 	private static void open(WindowEvent evt)
@@ -114,6 +145,47 @@ public class JobsMarketAndProgressTests
 			Assert.DoesNotContain(data.dinoStore, s => s.id == dinoId);
 			Assert.Contains(data.dinos, d => d.dinoId == dinoId);
 			Assert.Contains(dinoId, data.collection);
+		}
+	}
+
+	// Job 9: collection — the Dino Center counts the collection per kind; the collection, opened on a
+	// marking, expands a skin colour and clones a collected creature for coins.
+	[Fact]
+	public void CollectionClonesACollectedCreature()
+	{
+		using (var world = new GameWorld())
+		{
+			dinoArt();
+			// The language the start sets.
+			T.SetLanguage(Utils.GetLanguage());
+			Dialogs dialogs = new Dialogs();
+			CollectionScript collection = window<CollectionScript>("Collection");
+			collection.itemObj = prefab<CollectionItemScript>();
+			collection.scrollBarCollection = GameWorld.Add<MobileGUIScroller>();
+			int dinoId = GameManager.Instance.GetDinoStore()[0].id;
+			GameManager.Instance.AddDinoToCollection(dinoId);
+			CDinoInfo info = GameUtils.GetDinoById(dinoId);
+			open(new WindowEvent("Open", "Collection"));
+			Assert.Contains(T._(info.kind.name_plural) + ": ^" + Constants.TEXT_COLOR_HEADER + "1^d / ", collection.menuCollectionBot.text);
+
+			// Opened on the creature's marking, as the nest sign does; expanding its skin colour goes one level
+			// down, through the window's Call event, to the creatures of that marking and skin colour.
+			open(new WindowEvent("Open", "Collection", CollectionScript.LEVEL_SKIN_COLOR, info.marking.id) { forceState = true });
+			Assert.Equal(Dinos.getSKIN_COLORSList().Count(c => c.kind_id == info.kind.id), collection.scrollBarCollection.Items.Count);
+			collection.scrollBarCollection.Items.Select(o => o.GetComponent<CollectionItemScript>())
+				.First(i => i.titleTextGroup.TextMeshObj.text.StartsWith(T._(info.skin_color.name) + " "))
+				.SendMessage("ButtonCallback", "Expand");
+			GameWorld.Frames(3);
+			Assert.Equal(Dinos.getMARKING_COLORSList().Count(c => c.kind_id == info.kind.id), collection.scrollBarCollection.Items.Count);
+			CollectionItemScript item = collection.scrollBarCollection.Items.Select(o => o.GetComponent<CollectionItemScript>())
+				.First(i => i.titleTextBreed.TextMeshObj.text.StartsWith(info.GetColorName()));
+			int cost = Utils.PreciseRoundToInt(info.cost * Constants.COLLECTION_CLONE_DINO_COEF);
+			GameManager.Instance.Coins = cost;
+			item.SendMessage("ButtonCallback", "Clone");
+			GameWorld.Frames(3);
+			dialogs.Last.callback(Constants.DIALOG_YES);
+			Assert.Equal(0, GameManager.Instance.Coins);
+			Assert.Contains(stored().dinos, d => d.dinoId == dinoId);
 		}
 	}
 }
