@@ -52,11 +52,11 @@ public class JobsMarketAndProgressTests
 			System.Array one = v as System.Array;
 			if (one != null && one.Length == 1 && one.GetValue(0) is Component)
 			{
-				// Rows of icons hold more than one.
-				System.Array two = System.Array.CreateInstance(one.GetType().GetElementType(), 2);
-				two.SetValue(one.GetValue(0), 0);
-				two.SetValue(HostProgram.SceneObject(two.GetType().GetElementType(), f.Name), 1);
-				f.SetValue(script, v = two);
+				// Rows of icons and creatures hold up to eight.
+				System.Array row = System.Array.CreateInstance(one.GetType().GetElementType(), 8);
+				row.SetValue(one.GetValue(0), 0);
+				for (int i = 1; i < 8; i++) row.SetValue(HostProgram.SceneObject(row.GetType().GetElementType(), f.Name), i);
+				f.SetValue(script, v = row);
 			}
 			foreach (object o in v is System.Array ? (System.Array)v : new object[] { v })
 			{
@@ -186,6 +186,39 @@ public class JobsMarketAndProgressTests
 			dialogs.Last.callback(Constants.DIALOG_YES);
 			Assert.Equal(0, GameManager.Instance.Coins);
 			Assert.Contains(stored().dinos, d => d.dinoId == dinoId);
+		}
+	}
+
+	// Job 10: achievements — earning enough coins completes the coins achievement when the map asks the
+	// achievements window for a check; the done window shows it, grants its reward and tells the server.
+	// (The window's own list can't be built in content section 11: see the report.)
+	[Fact]
+	public void AchievementIsCompletedShownAndRewarded()
+	{
+		using (var world = new GameWorld())
+		{
+			AchievementsScript achievements = window<AchievementsScript>("Achievements");
+			achievements.itemObj = prefab<AchievementsItemScript>();
+			AchievementsDoneScript done = window<AchievementsDoneScript>("AchievementsDone");
+			done.itemObj = achievements.itemObj;
+			CAchievement coins = Achievements.ACHIEVEMENTS.Where(a => a.type == Achievements.ATYPE_COINS).OrderBy(a => a.numeric).First();
+			// The checks complete what a new player has already met; then the coins are earned.
+			EventManager.instance.QueueEvent(new ValueUpdateEvent("Achievements"));
+			GameWorld.Frames(3);
+			while (done.GetComponent<FlashWindowScript>().IsOpen) done.ButtonCallback("Close");
+			Assert.False(GameManager.Instance.IsAchievementCompleted(coins.id));
+			GameManager.Instance.Stats.AddCoinsEarned(coins.numeric);
+			int money = GameManager.Instance.Coins;
+
+			EventManager.instance.QueueEvent(new ValueUpdateEvent("Achievements"));
+			GameWorld.Frames(3);
+			Assert.True(GameManager.Instance.IsAchievementCompleted(coins.id));
+			Assert.True(done.GetComponent<FlashWindowScript>().IsOpen);
+			done.ButtonCallback("Close");
+			Assert.False(done.GetComponent<FlashWindowScript>().IsOpen);
+			// Its reward: a share of the level's base coins, and xp.
+			Assert.True(GameManager.Instance.Coins > money);
+			Assert.Contains(coins.id, stored().achievements);
 		}
 	}
 }
