@@ -221,4 +221,42 @@ public class JobsMarketAndProgressTests
 			Assert.Contains(coins.id, stored().achievements);
 		}
 	}
+
+	// Job 11: quests — at the game's start the quest bar shows an icon per active quest and opens the first
+	// quest as new (visited on the server); once it is done the bar opens it again and the window pays it.
+	[Fact]
+	public void QuestBarOpensTheFirstQuestAndItsRewardOnceDone()
+	{
+		using (var world = new GameWorld())
+		{
+			QuestWindowScript quest = window<QuestWindowScript>("QuestWindow");
+			quest.progressItemObj = prefab<QuestProgressItemScript>();
+			quest.rewardItemObj = prefab<RewardItemScript>();
+			FlashWindowScript questWindow = quest.GetComponent<FlashWindowScript>();
+			QuestBarScript bar = parts(GameWorld.Add<QuestBarScript>(), false);
+			bar.windowName = "QuestBar";
+			bar.questWindow = questWindow;
+			bar.iconPrefab = prefab<QuestIconScript>();
+			GameWorld.Frames(2);
+			QuestManager quests = GameManager.Instance.GetQuestManager();
+			int first = Quests.QUEST_FEED_DINOS_1;
+
+			EventManager.instance.TriggerEvent(new GameInitEvent());
+			GameWorld.Frames(3);
+			Assert.Equal(quests.GetActiveQuests().Select(q => q.id).OrderBy(x => x),
+				bar.GetComponentsInChildren<QuestIconScript>().Select(i => i.Id).OrderBy(x => x));
+			Assert.True(questWindow.IsOpen);
+			Assert.Contains(first, stored().questsVisited);
+			quest.SendMessage("ButtonCallback", "InitialOk");
+			Assert.Equal(first, quests.CurrentQuest);
+			Assert.False(questWindow.IsOpen);
+
+			int coins = GameManager.Instance.Coins;
+			quests.UpdateProgress(first, GameUtils.GetQuestById(first).progress_max);
+			GameWorld.RunUntil(() => questWindow.IsOpen);
+			Assert.Equal(coins + GameUtils.GetQuestCoins(first), GameManager.Instance.Coins);
+			Assert.Equal(0, quests.CurrentQuest);
+			Assert.Contains(first, stored().questsDone);
+		}
+	}
 }
