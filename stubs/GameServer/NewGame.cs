@@ -82,7 +82,6 @@ namespace GameServer
 				["minigames"] = new JsonArray(),
 				["minigamesPlayed"] = new JsonArray(),
 				["dinoStore"] = dinoStore(),
-				["deal"] = deal(now),
 				["mission"] = mission(levelInfo, now),
 			};
 			// The minigame queue holds the game to play next and the one after.
@@ -124,35 +123,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The week's item deal, as long as the catalogue's last deal week: MIN_DEAL_ITEMS items, creatures and
-		/// buildings for sale in turn, each at a discount from Deals' range for its type.
-		/// </summary>
-		private static JsonObject deal(int now)
-		{
-			CDeal last = Deals.getDEALSList().OrderBy(x => x.valid_from).Last();
-			List<int> dinos = shownDinos();
-			List<int> buildings = Buildings.getBUILDINGSList().Where(x => x.can_be_bought).Select(x => x.id).ToList();
-			JsonArray items = new JsonArray();
-			for (int k = 0; k < Deals.MIN_DEAL_ITEMS; k++)
-			{
-				bool dino = k % 2 == 0;
-				List<int> ids = dino ? dinos : buildings;
-				int id = pick(ids);
-				ids.Remove(id);
-				items.Add(new JsonObject
-				{
-					["type"] = dino ? Achievements.REWARD_DINO : Achievements.REWARD_BUILDING,
-					["id"] = id,
-					["discount"] = dino ? random.Next(Deals.DEAL_DISCOUNT_FROM_DINO, Deals.DEAL_DISCOUNT_TO_DINO + 1)
-						: random.Next(Deals.DEAL_DISCOUNT_FROM_BUILDING, Deals.DEAL_DISCOUNT_TO_BUILDING + 1),
-				});
-			}
-			return new JsonObject { ["validTo"] = now + last.valid_to - last.valid_from + 1, ["items"] = items };
-		}
-
-		/// <summary>
 		/// Arnie's mission: NUM_MISSION_DINOS creatures to bring within MISSION_RUN_TIME, for the level's base coins
-		/// times MISSION_COINS_COEF, as much xp, and MISSION_REWARD_GEMS gems.
+		/// and xp times MISSION_COINS_COEF, and MISSION_REWARD_GEMS gems.
 		/// </summary>
 		private static JsonObject mission(CLevel levelInfo, int now)
 		{
@@ -170,7 +142,7 @@ namespace GameServer
 				["validUntil"] = now + Constants.MISSION_RUN_TIME,
 				["nextFrom"] = 0,
 				["rewardCoins"] = coins,
-				["rewardXp"] = coins,
+				["rewardXp"] = (int)Math.Round(levelInfo.xp * Constants.MISSION_COINS_COEF),
 				["rewardType"] = Achievements.REWARD_GEMS,
 				["rewardParam"] = Constants.MISSION_REWARD_GEMS,
 				["wasViewed"] = false,

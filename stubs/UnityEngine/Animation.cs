@@ -5,7 +5,8 @@ namespace UnityEngine
 {
 	public sealed class Animation : Behaviour
 	{
-		readonly List<AnimationState> m_States = new List<AnimationState>();
+		// Not readonly, so a copy made by Instantiate keeps the clips of its original.
+		List<AnimationState> m_States = new List<AnimationState>();
 		readonly List<string> m_Queue = new List<string>();
 
 		public bool playAutomatically { get; set; } = true;

@@ -74,7 +74,10 @@ public class JobsMarketAndProgressTests
 		return parts(GameWorld.Add<T>(), true).gameObject;
 	}
 
-	/// <summary>The parts of the creature models that the art would give: the skinned body, its shadow and sprite.</summary>
+	/// <summary>
+	/// The parts of the creature models (and Arnie) that the art would give: the skinned body, its shadow,
+	/// sprite and animation.
+	/// </summary>
 	private static void dinoArt()
 	{
 		foreach (CKind kind in Dinos.getKINDSList())
@@ -88,8 +91,11 @@ public class JobsMarketAndProgressTests
 				body.transform.parent = go.transform;
 				new GameObject("shadow").transform.parent = go.transform;
 				go.AddComponent<tk2dSprite>();
+				go.AddComponent<Animation>()["Idle"].name = "Idle";
 			}
 		}
+		GameObject arnie = (GameObject)Resources.Load("arnie");
+		if (arnie.GetComponent<Animation>() == null) arnie.AddComponent<Animation>()["Idle"].name = "Idle";
 	}
 
 	private static void open(WindowEvent evt)
@@ -257,6 +263,55 @@ public class JobsMarketAndProgressTests
 			Assert.Equal(coins + GameUtils.GetQuestCoins(first), GameManager.Instance.Coins);
 			Assert.Equal(0, quests.CurrentQuest);
 			Assert.Contains(first, stored().questsDone);
+		}
+	}
+
+	// Job 12: missions — the mission window lists Arnie's six creatures and tells the server it was seen;
+	// each place is filled with gems; Send starts the finale, which completes the mission and pays it.
+	[Fact]
+	public void MissionIsFilledSentAndRewarded()
+	{
+		using (var world = new GameWorld())
+		{
+			dinoArt();
+			Dialogs dialogs = new Dialogs();
+			MissionScript mission = window<MissionScript>("Mission");
+			mission.itemObj = prefab<MissionItemScript>();
+			parts(mission.rewardItem, false);
+			GameManager.MissionInfo info = GameManager.Instance.GetMission();
+			Assert.True(info.IsRunning());
+
+			open(new WindowEvent("Open", "Mission"));
+			Assert.True(stored().mission.wasViewed);
+			List<GameObject> places = mission.contBar.Items;
+			Assert.Equal(Constants.NUM_MISSION_DINOS, places.Count);
+			Assert.True(mission.sendButton.Grayed);
+			GameManager.Instance.Gems = Constants.NUM_MISSION_DINOS * Constants.MISSION_FILL_GEMS;
+			foreach (GameObject place in places)
+			{
+				place.SendMessage("ButtonCallback", "Complete");
+				GameWorld.Frames(3);
+				dialogs.Last.callback(Constants.DIALOG_YES);
+			}
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.False(mission.sendButton.Grayed);
+			Assert.Equal(Constants.NUM_MISSION_DINOS, stored().mission.complete.Count);
+
+			// Send asks the map for the finale (MapScript's "MissionFinaleState" starts it).
+			int coins = GameManager.Instance.Coins;
+			mission.SendMessage("ButtonCallback", "Send");
+			MissionFinale finale = GameWorld.Add<MissionFinale>();
+			foreach (GameObject cont in finale.exhibitionConts.Concat(finale.danceConts))
+			{
+				for (int i = 1; i <= Constants.NUM_MISSION_DINOS + 1; i++) new GameObject("_dino" + i).transform.parent = cont.transform;
+			}
+			finale.Init();
+			Assert.False(info.IsRunning());
+			GameWorld.Frames(7 * 60);
+			Assert.Equal("Mission accomplished!", dialogs.Last.title);
+			Assert.Equal(info.rewardCoins + coins, GameManager.Instance.Coins);
+			Assert.Equal(info.rewardParam, GameManager.Instance.Gems);
+			Assert.False(stored().mission.validUntil > 0);
 		}
 	}
 }
