@@ -358,6 +358,9 @@ namespace GameServer
 				mission["complete"] = new JsonArray();
 				mission["validFrom"] = 0;
 				mission["validUntil"] = 0;
+				// The next one may come after the wait MissionFinale counts too.
+				bool questDone = J.Ints(J.Arr(d, "questsDone")).Contains(Quests.QUEST_ARNIES_MISSIONS_26);
+				mission["nextFrom"] = now + (questDone ? Constants.MISSION_COMPLETED_WAIT_TIME : Constants.MISSION_COMPLETED_WAIT_TIME_INITIAL);
 			}
 			else if (action == Constants.ACTION_MISSION_FILL_DINO)
 			{

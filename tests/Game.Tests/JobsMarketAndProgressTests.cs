@@ -311,7 +311,9 @@ public class JobsMarketAndProgressTests
 			Assert.Equal("Mission accomplished!", dialogs.Last.title);
 			Assert.Equal(info.rewardCoins + coins, GameManager.Instance.Coins);
 			Assert.Equal(info.rewardParam, GameManager.Instance.Gems);
-			Assert.False(stored().mission.validUntil > 0);
+			GameManager.MissionInfo after = stored().mission;
+			Assert.False(after.IsRunning());
+			Assert.InRange(after.nextFrom, info.nextFrom - 2, info.nextFrom + 2);
 		}
 	}
 }
