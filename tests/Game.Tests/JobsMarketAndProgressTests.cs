@@ -154,6 +154,64 @@ public class JobsMarketAndProgressTests
 		}
 	}
 
+	// Job 8: a building above the level is unlocked for gems only when they are paid.
+	[Fact]
+	public void MarketUnlocksABuildingAboveTheLevelOnlyForItsGems()
+	{
+		using (var world = new GameWorld())
+		{
+			Dialogs dialogs = new Dialogs();
+			MarketScript market = window<MarketScript>("Market");
+			open(new WindowEvent("Open", "Market"));
+			CBuilding building = Buildings.getBUILDINGSList().First(b => b.can_be_bought && b.level > GameManager.Instance.Level && b.currency == Constants.CURRENCY_COINS);
+			int cost = GameUtils.GetBuildingUnlockCost(building.id);
+			Assert.True(cost > 0);
+			string click = Constants.OBJECT_BUILDING + "|" + building.id + "|1|0";
+
+			GameManager.Instance.Gems = cost - 1;
+			market.SendMessage("ButtonCallback", click);
+			GameWorld.Frames(3);
+			dialogs.Last.callback(Constants.DIALOG_YES);
+			Assert.False(GameManager.Instance.IsBuildingTypeUnlocked(building.id));
+			Assert.Equal(cost - 1, GameManager.Instance.Gems);
+
+			GameManager.Instance.Gems = cost;
+			market.SendMessage("ButtonCallback", click);
+			GameWorld.Frames(3);
+			dialogs.Last.callback(Constants.DIALOG_YES);
+			Assert.True(GameManager.Instance.IsBuildingTypeUnlocked(building.id));
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.Contains(building.id, stored().unlockedBuildings);
+		}
+	}
+
+	// Job 8: a creature no longer in the store is refused; one the store sells for gems costs the premium price.
+	[Fact]
+	public void MarketChecksTheStoreOfferAndItsCurrencyOnClick()
+	{
+		using (var world = new GameWorld())
+		{
+			Dialogs dialogs = new Dialogs();
+			MarketScript market = window<MarketScript>("Market");
+			open(new WindowEvent("Open", "Market"));
+			List<GameManager.DinostoreInfo> store = GameManager.Instance.GetDinoStore();
+			int gone = Dinos.getDINOSList().First(d => GameUtils.GetDinoById(d.id) != null && !GameManager.Instance.IsDinoInDinoStore(d.id)).id;
+			market.SendMessage("ButtonCallback", Constants.OBJECT_DINO + "|" + gone + "|0|0");
+			GameWorld.Frames(3);
+			Assert.Equal("Offer Expired!", dialogs.Last.title);
+
+			store[0].currency = Constants.CURRENCY_GEMS;
+			GameManager.Instance.Gems = Constants.DINO_STORE_PREMIUM_COST;
+			int coins = GameManager.Instance.Coins;
+			market.SendMessage("ButtonCallback", Constants.OBJECT_DINO + "|" + store[0].id + "|0|0");
+			GameWorld.Frames(3);
+			dialogs.Last.callback(Constants.DIALOG_YES);
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.Equal(coins, GameManager.Instance.Coins);
+			Assert.Contains(GameManager.Instance.GetMapDinos(), d => d.dinoId == store[0].id);
+		}
+	}
+
 	// Job 9: collection — the Dino Center counts the collection per kind; the collection, opened on a
 	// marking, expands a skin colour and clones a collected creature for coins.
 	[Fact]
