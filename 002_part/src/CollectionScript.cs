@@ -87,7 +87,7 @@ public class CollectionScript : MonoBehaviour
             // marking is shown, so the dino can always be found in the list.
             if (evt.param > 0)
             {
-                CDinoInfo dinoInfo = GameUtils.GetDinoById(evt.param);
+                CDinoInfo dinoInfo = GameUtils.GetDinoById(evt.param2);
                 if (dinoInfo != null && (dinoInfo.marking.unlock_level <= GameManager.Instance.Level && GameManager.Instance.Level < Constants.SHOW_ALL_COLLECTION_DINOS_FROM_LEVEL))
                 {
                     this.restrictDinos = true;
