@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+public class JobsSocialAndCurrencyTests
+{
+	static GameManager GM { get { return GameManager.Instance; } }
+
+	// A window script as its scene holds it: on the window object that carries its name.
+	static T Window<T>(string name) where T : Component
+	{
+		// The window prefab's background carries the collider its window reads.
+		GameObject background = (GameObject)Resources.Load("MobileWindowBackground");
+		if (background.GetComponent<BoxCollider>() == null) background.AddComponent<BoxCollider>();
+		T script = Add<T>();
+		MobileWindowScript window = script.gameObject.AddComponent<MobileWindowScript>();
+		window.windowName = name;
+		window.animate = false;
+		GameWorld.Frames(2);
+		return script;
+	}
+
+	// A scene object whose indented texts sit on text meshes, as in the scene.
+	static T Add<T>() where T : Component
+	{
+		T script = GameWorld.Add<T>();
+		Texts(script, 4);
+		return script;
+	}
+
+	static void Texts(object target, int depth)
+	{
+		if (depth == 0 || target == null) return;
+		if (target is GUIIndentedText && ((Component)target).GetComponent<tk2dTextMesh>() == null) ((Component)target).gameObject.AddComponent<tk2dTextMesh>();
+		foreach (var field in target.GetType().GetFields())
+		{
+			if (typeof(MonoBehaviour).IsAssignableFrom(field.FieldType)) Texts(field.GetValue(target), depth - 1);
+		}
+	}
+
+	static void Open(string name, WindowEvent evt = null)
+	{
+		evt = evt ?? new WindowEvent("Open", name);
+		EventManager.instance.QueueEvent(evt);
+		GameWorld.Frames(3);
+	}
+
+	static bool IsOpen(Component script)
+	{
+		return script.GetComponent<MobileWindowScript>().IsOpen;
+	}
+
+	static void Call(Component script, string method, params object[] args)
+	{
+		script.GetType().GetMethod(method, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(script, args);
+	}
+
+	// Job 13: level up opens the level-up window, which grants the level's reward; the top bar and
+	// the currency texts follow the values.
+	[Fact]
+	public void LevelUpOpensTheNewLevelWindowAndTheBarsFollow()
+	{
+		using (var world = new GameWorld())
+		{
+			NewLevelScript newLevel = Window<NewLevelScript>("NewLevel");
+			newLevel.rewardItemObj = Add<RewardItemScript>().gameObject;
+			newLevel.itemObj = Add<NewLevelItem>().gameObject;
+			TopBarScript bar = GameWorld.Add<TopBarScript>();
+			CurrencyTextScript currency = GameWorld.Add<CurrencyTextScript>();
+			GameWorld.Frames(2);
+			EventManager.instance.TriggerEvent(new GameInitEvent());
+
+			// Level 12 rewards gems.
+			CLevel twelve = GameUtils.GetLevel(12);
+			Assert.Equal(Achievements.REWARD_GEMS, twelve.reward_type);
+			int coins = GM.Coins, gems = GM.Gems, xp = 0;
+			for (int l = 1; l < 12; l++) xp += GameUtils.GetLevel(l).xp;
+			GM.AddXp(xp);
+			GameWorld.Frames(90);
+
+			Assert.Equal(12, GM.Level);
+			Assert.True(IsOpen(newLevel));
+			Assert.Equal(gems + twelve.reward_value, GM.Gems);
+			Assert.Equal("12", bar.levelText.Text);
+			Assert.Equal(Utils.FormatNumber(GM.Coins), bar.coinsText.Text);
+			Assert.Equal(Utils.FormatNumber(GM.Coins), currency.coinsText.Text);
+			Assert.True(GM.Coins > coins);
+		}
+	}
+
+	// Job 14: the energy window buys energy for gems; asking friends opens the send-gift window with
+	// an energy request.
+	[Fact]
+	public void BuyEnergyForGemsAndAskFriends()
+	{
+		using (var world = new GameWorld())
+		{
+			BuyEnergyScript buy = Window<BuyEnergyScript>("BuyEnergy");
+			buy.itemObj = Add<BuyEnergyItemScript>().gameObject;
+			SendGiftScript send = Window<SendGiftScript>("SendGift");
+			AskEnergyWindowScript ask = Window<AskEnergyWindowScript>("AskEnergyWindow");
+
+			WindowEvent evt = new WindowEvent("Open", "BuyEnergy");
+			evt.isOut = true;
+			Open("BuyEnergy", evt);
+			Assert.True(IsOpen(buy));
+			Assert.Equal(Gifts.getBUY_ENERGYList().Count, buy.buyCont.Items.Count);
+
+			CBuyEnergy small = Gifts.getBUY_ENERGY()[Gifts.BUY_ENERGY_SMALL];
+			GM.Gems = small.cost;
+			int energy = GM.Energy;
+			Call(buy, "ItemCallback", Gifts.BUY_ENERGY_SMALL.ToString());
+			GameWorld.Frames(3);
+			Assert.Equal(0, GM.Gems);
+			Assert.Equal(energy + small.param, GM.Energy);
+			Assert.False(IsOpen(buy));
+
+			Open("AskEnergyWindow");
+			Call(ask, "ButtonCallback", "Ask");
+			GameWorld.Frames(5);
+			Assert.False(IsOpen(ask));
+			Assert.True(IsOpen(send));
+		}
+	}
+}
