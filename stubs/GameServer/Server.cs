@@ -32,7 +32,8 @@ namespace GameServer
 		private readonly object sync = new object();
 		private readonly Dictionary<int, Player> players = new Dictionary<int, Player>();
 		private readonly Dictionary<string, Player> sessions = new Dictionary<string, Player>();
-		private int nextUserId = 1;
+		// User id FRIEND_HELPER is the game's own helper friend, never a player.
+		private int nextUserId = Constants.FRIEND_HELPER + 1;
 
 		public int Port { get; private set; }
 		public string Url { get { return "http://127.0.0.1:" + Port + "/dinos/"; } }

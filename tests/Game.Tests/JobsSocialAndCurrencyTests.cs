@@ -123,4 +123,74 @@ public class JobsSocialAndCurrencyTests
 			Assert.True(IsOpen(send));
 		}
 	}
+
+	// Another player on the server stand-in, not loaded: {id, hash}.
+	static string[] Register()
+	{
+		HttpManager.HttpRequestResult reply = null;
+		ConnectionManager.Instance.GetGameDataRegister(r => reply = r);
+		GameWorld.RunUntil(() => reply != null);
+		var d = (Dictionary<string, object>)Json.Deserialize(reply.text);
+		return new string[] { d["param1"].ToString(), (string)d["param2"] };
+	}
+
+	// A later start of that player on this device: it logs in and its game data is loaded.
+	static void LogIn(string[] player)
+	{
+		MobilePrefs.Instance.UserId = int.Parse(player[0]);
+		MobilePrefs.Instance.AuthHash = player[1];
+		HttpManager.HttpRequestResult reply = null;
+		ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, player[1], string.Empty);
+		GameWorld.RunUntil(() => reply != null);
+		GameWorld.MobileInit("LogInCallbackDelayed", reply);
+		GameWorld.Frames(30);
+	}
+
+	// Runs frames until the server stand-in has answered an action batch.
+	static void ServerActions(GameWorld world, int batches = 1)
+	{
+		int seen = 0;
+		world.Server.Log = line => { if (line.StartsWith("action ->")) seen++; };
+		GameWorld.RunUntil(() => seen >= batches);
+	}
+
+	// Job 15: a gift chosen in the gifts window is sent through the send-gift window to a friend,
+	// who finds it among the requests on the next start and accepts it.
+	[Fact]
+	public void GiftSentReachesTheFriendWhoAcceptsIt()
+	{
+		using (var world = new GameWorld())
+		{
+			string[] friend = Register();
+			int me = GM.UserId;
+			GM.GetFriends().Add(new GameManager.FriendInfo { id = int.Parse(friend[0]), firstName = "Bea" });
+			GiftsScript gifts = Window<GiftsScript>("Gifts");
+			SendGiftScript send = Window<SendGiftScript>("SendGift");
+
+			Call(gifts, "ButtonCallback", Gifts.GIFT_COINS + "|" + Gifts.GIFT_COINS_AMOUNT + "|0");
+			GameWorld.Frames(5);
+			Assert.True(IsOpen(send));
+			Call(send, "ButtonCallback", "Send");
+			ServerActions(world);
+			Assert.True(GM.GetFriendsSentGift(int.Parse(friend[0])).gift);
+
+			LogIn(friend);
+			Assert.Equal(int.Parse(friend[0]), GM.UserId);
+			GameManager.RequestInfo gift = Assert.Single(GM.GetRequests());
+			Assert.Equal(me, gift.senderId);
+			Assert.Equal(Gifts.GIFT_COINS, gift.param1);
+
+			RequestsScript requests = Window<RequestsScript>("Requests");
+			requests.itemObj = Add<RequestItemScript>().gameObject;
+			requests.scrollBar = Add<MobileGUIScroller>();
+			Open("Requests");
+			RequestItemScript item = requests.scrollBar.Items[0].GetComponent<RequestItemScript>();
+			int coins = GM.Coins;
+			Call(item, "ButtonCallback", "Accept");
+			ServerActions(world);
+			Assert.Equal(coins + Gifts.GIFT_COINS_AMOUNT, GM.Coins);
+			LogIn(friend);
+			Assert.Empty(GM.GetRequests());
+		}
+	}
 }
