@@ -16,7 +16,8 @@ using UnityEngine;
 ///             (empty when there is none). Reply: result, sid, game_data; an unknown uid or a
 ///             wrong hash gives RESULT_NOT_REGISTERED.
 ///   gamedata  fields version, platform, sid (Config.SESSION_ID, given by the web page). Reply:
-///             result, sid, game_data.
+///             result, sid, game_data. With fid (a friend's user id, for a visit) the reply is that
+///             friend's game_data, without sid.
 ///   action    fields version, platform, sid, uid, hash, seq, actions, state. seq numbers the batches
 ///             of a session from 1; a batch whose seq the server has already answered (a retry) gets
 ///             the same reply again and is not applied twice. actions is a JSON array, one object per
@@ -115,13 +116,14 @@ public sealed class ConnectionManager : SafeDestroyScript
 	}
 
 	/// <summary>
-	/// Loads the game data of the session the web page gave; a failure shows the error dialog and
-	/// does not call back.
+	/// Loads the game data of the session the web page gave, or of the friend friendId for a visit;
+	/// a failure shows the error dialog and does not call back.
 	/// </summary>
-	public void GetGameData(GameDataCallback callback)
+	public void GetGameData(GameDataCallback callback, int friendId = 0)
 	{
 		List<WWWRequestParam> p = baseParams();
 		p.Add(new WWWRequestParam("sid", Config.SESSION_ID));
+		if (friendId > 0) p.Add(new WWWRequestParam("fid", friendId.ToString()));
 		send("gamedata", p, delegate(HttpManager.HttpRequestResult result)
 		{
 			if (result.resultType != HttpManager.HttpRequestResultType.Callback)

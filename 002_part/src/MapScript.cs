@@ -53,6 +53,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 	protected bool moving;
 	protected bool movedBuilding;
 	protected bool friendActive;
+	private GameManager.GameData friendData;
 	protected MapBuildings mapBuildings;
 	protected bool hasMoved;
 
@@ -442,6 +443,13 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 			closeGoHomeBar();
 
 		} else if (evt.type.Equals("FriendInit")) {
+			// The friend's (param) game data is loaded first; the event comes again once it is here.
+			if (friendData == null || friendData.userId != evt.param) {
+				ConnectionManager.Instance.GetGameData(delegate(GameManager.GameData data) { friendData = data; EventManager.instance.QueueEvent(evt); }, evt.param);
+				return;
+			}
+			GameManager.Friend.Initialize(friendData, true);
+			friendData = null;
 			if (friendActive) {
 				EventManager.instance.TriggerEvent(new MapEvent("FriendExit"));
 			}

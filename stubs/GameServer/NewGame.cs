@@ -80,6 +80,9 @@ namespace GameServer
 				["minigamesPlayed"] = new JsonArray(),
 				["dinoStore"] = new JsonArray(),
 			};
+			// The reward of the first treasure chest found on a friend's island; each one opened
+			// draws the next (ACTION_FRIEND_COLLECT).
+			J.Arr(data, "friendTreasures").Add(new JsonObject { ["type"] = Achievements.REWARD_COINS, ["param"] = levelInfo.friend_coins });
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));

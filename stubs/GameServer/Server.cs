@@ -200,6 +200,18 @@ namespace GameServer
 				{
 					return result(Constants.RESULT_NOT_LOGGED_IN);
 				}
+				// A visit: the session's player asks for a friend's (fid) game data.
+				Player f;
+				if (intField(form, "fid") > 0)
+				{
+					if (!sessions.ContainsKey(sid) || !players.TryGetValue(intField(form, "fid"), out f))
+					{
+						return result(Constants.RESULT_INVALID_INPUT);
+					}
+					JsonObject visit = result(Constants.RESULT_OK);
+					visit["game_data"] = f.Data.DeepClone();
+					return visit;
+				}
 				if (!sessions.TryGetValue(sid, out p))
 				{
 					return register(sid);
@@ -237,6 +249,8 @@ namespace GameServer
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
+			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;

@@ -193,4 +193,43 @@ public class JobsSocialAndCurrencyTests
 			Assert.Empty(GM.GetRequests());
 		}
 	}
+
+	// Job 16: visiting a friend loads the friend's island from the server; its treasure chests,
+	// one per energy the friend has left, give the treasure the server drew.
+	[Fact]
+	public void VisitAFriendAndOpenATreasure()
+	{
+		using (var world = new GameWorld())
+		{
+			string[] friend = Register();
+			int friendId = int.Parse(friend[0]);
+			GM.GetFriends().Add(new GameManager.FriendInfo { id = friendId, firstName = "Bea", energy = 2 });
+			// The scene's cameras, then the map with its friend map prefab.
+			GUIManager.Instance.mapCamera = GameWorld.Add<Camera>();
+			GUIManager.Instance.guiCamera = GameWorld.Add<Camera>();
+			MapScript map = Add<MapScript>();
+			map.friendObj = Add<FriendMapScript>().gameObject;
+			GameWorld.Frames(5);
+
+			EventManager.instance.QueueEvent(new MapEvent("FriendInit", friendId));
+			GameWorld.RunUntil(() => GameManager.Friend.UserId == friendId);
+			GameWorld.Frames(2);
+			FriendMapScript visit = null;
+			foreach (FriendMapScript f in UnityEngine.Object.FindObjectsOfType(typeof(FriendMapScript))) if (f.gameObject != map.friendObj) visit = f;
+			var chests = (List<GameObject>)typeof(FriendMapScript).GetField("treasures", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(visit);
+			Assert.Equal(2, chests.Count);
+
+			GameManager.FriendTreasureInfo first = GM.FriendTreasures[0];
+			int coins = GM.Coins;
+			TreasureScript chest = chests[0].AddComponent<TreasureScript>();
+			chest.anim = chests[0].AddComponent<Animation>();
+			chest.Collect();
+			Assert.Equal(1, GM.GetFriendById(friendId).energy);
+			GameWorld.Frames(70);
+			Assert.Equal(coins + first.param, GM.Coins);
+			// The server's reply brings the next treasure.
+			GameWorld.RunUntil(() => GM.FriendTreasures.Count == 1);
+			Assert.NotSame(first, GM.FriendTreasures[0]);
+		}
+	}
 }
