@@ -232,4 +232,43 @@ public class JobsSocialAndCurrencyTests
 			Assert.NotSame(first, GM.FriendTreasures[0]);
 		}
 	}
+
+	// The window events sent, as "action name".
+	class WindowEvents : IEventListener
+	{
+		public readonly List<string> Seen = new List<string>();
+		public WindowEvents() { EventManager.instance.AddListener(this, "WindowEvent"); }
+		public void HandleEvent(IEvent e) { WindowEvent w = (WindowEvent)e; Seen.Add(w.action + " " + w.name + " " + w.title); }
+	}
+
+	// Job 16: the friends list shows the friends; inviting opens the send-gift window with an
+	// invitation; connecting the social account is refused (no sign-in here) with a dialog.
+	[Fact]
+	public void FriendsListInviteAndConnect()
+	{
+		using (var world = new GameWorld())
+		{
+			GM.GetFriends().Add(new GameManager.FriendInfo { id = 77, firstName = "Bea" });
+			FriendsScript friends = Window<FriendsScript>("Friends");
+			friends.itemObj = Add<FriendItemScript>().gameObject;
+			friends.scrollBar = Add<MobileGUIScroller>();
+			InviteFriendsScript invite = Window<InviteFriendsScript>("InviteFriends");
+			SendGiftScript send = Window<SendGiftScript>("SendGift");
+			ConnectFacebookWindowScript connect = Window<ConnectFacebookWindowScript>("ConnectFacebookWindow");
+			WindowEvents events = new WindowEvents();
+
+			Open("Friends");
+			Assert.Contains(friends.scrollBar.Items, i => i.GetComponent<FriendItemScript>() != null && i.GetComponent<FriendItemScript>().friend.id == 77);
+
+			Call(invite, "AskCallback", "Invite");
+			GameWorld.Frames(3);
+			Assert.True(IsOpen(send));
+
+			MobilePrefs.Instance.IsAgeCriteriaMet = true;
+			EventManager.instance.TriggerEvent(new WindowEvent("Call", "ConnectFacebookWindow", "Connect"));
+			GameWorld.Frames(5);
+			Assert.Contains("Open DialogWindow " + T._("Couldn't connect"), events.Seen);
+			Assert.Equal(string.Empty, GM.Fbuid);
+		}
+	}
 }
