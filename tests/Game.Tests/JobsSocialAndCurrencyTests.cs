@@ -241,6 +241,31 @@ public class JobsSocialAndCurrencyTests
 		public void HandleEvent(IEvent e) { WindowEvent w = (WindowEvent)e; Seen.Add(w.action + " " + w.name + " " + w.title); }
 	}
 
+	// Job 14: spending more energy than there is offers the energy window as out of energy; an
+	// offer the gems don't cover buys nothing and the window stays.
+	[Fact]
+	public void OutOfEnergyOffersEnergyAndTooFewGemsBuyNothing()
+	{
+		using (var world = new GameWorld())
+		{
+			BuyEnergyScript buy = Window<BuyEnergyScript>("BuyEnergy");
+			buy.itemObj = Add<BuyEnergyItemScript>().gameObject;
+			int energy = GM.Energy;
+			Assert.False(GM.AddEnergy(-energy - 1));
+			GameWorld.Frames(3);
+			Assert.True(IsOpen(buy));
+			Assert.Equal(T._("Out of Energy!"), buy.titleText.Text);
+
+			GM.Gems = Gifts.getBUY_ENERGY()[Gifts.BUY_ENERGY_MAX].cost - 1;
+			int max = GM.MaxEnergy;
+			Call(buy, "ItemCallback", Gifts.BUY_ENERGY_MAX.ToString());
+			GameWorld.Frames(3);
+			Assert.Equal(max, GM.MaxEnergy);
+			Assert.Equal(energy, GM.Energy);
+			Assert.True(IsOpen(buy));
+		}
+	}
+
 	// Job 16: the friends list shows the friends; inviting opens the send-gift window with an
 	// invitation; connecting the social account is refused (no sign-in here) with a dialog.
 	[Fact]
@@ -269,6 +294,47 @@ public class JobsSocialAndCurrencyTests
 			GameWorld.Frames(5);
 			Assert.Contains("Open DialogWindow " + T._("Couldn't connect"), events.Seen);
 			Assert.Equal(string.Empty, GM.Fbuid);
+		}
+	}
+
+	// Job 17: gems bought through the store: billing answers unpaid, so no gems and a failure
+	// dialog; a purchase the test lets succeed adds the pack's gems and goes to the server.
+	[Fact]
+	public void BuyGemsThroughTheStore()
+	{
+		using (var world = new GameWorld())
+		{
+			try
+			{
+				BuyCurrencyScript buy = Window<BuyCurrencyScript>("BuyCurrency");
+				WindowEvents events = new WindowEvents();
+				WindowEvent evt = new WindowEvent("Open", "BuyCurrency");
+				evt.message = "Gems";
+				Open("BuyCurrency", evt);
+				Assert.True(IsOpen(buy));
+
+				CCurrencyBuyGems pack = Gifts.getCURRENCY_BUY_GEMSList()[0];
+				int gems = GM.Gems;
+				buy.GemBuyCallback(pack.id.ToString());
+				GameWorld.Frames(5);
+				Assert.Equal(gems, GM.Gems);
+				Assert.Contains("Open DialogWindow " + T._("Purchase Failed!"), events.Seen);
+
+				GoogleIAB.TestPurchasesSucceed = true;
+				buy.GemBuyCallback(pack.id.ToString());
+				GameWorld.Frames(5);
+				Assert.Equal(gems + BuyCurrencyItemScript.GetGemsByType(pack.id), GM.Gems);
+				Assert.Equal(GM.Gems - gems, GM.GemsBought);
+				// The server can't confirm the receipt, so it stays on the device to be sent again.
+				ServerActions(world);
+				GameWorld.Frames(5);
+				Assert.Single(MobilePrefs.Instance.IAPDataGoogle);
+			}
+			finally
+			{
+				GoogleIAB.TestPurchasesSucceed = false;
+				GoogleIABManager.ClearAllEventListeners();
+			}
 		}
 	}
 }
