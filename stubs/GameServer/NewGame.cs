@@ -15,12 +15,10 @@ namespace GameServer
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, the nests of every island
 		/// area standing (love nests in the nursery), two minigames queued, this version's popup not yet
-		/// seen, and nothing else yet.
+		/// seen, today's creature store, Arnie's first mission, and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
-			// The catalogue's getters serve the section this server gives.
-			Versions.SetContentVersion(CONTENT_VERSION);
 			int level = 1;
 			CLevel levelInfo = Levels.getLEVELS()[level];
 
@@ -81,7 +79,7 @@ namespace GameServer
 				["friendTreasures"] = new JsonArray(),
 				["minigames"] = new JsonArray(),
 				["minigamesPlayed"] = new JsonArray(),
-				["dinoStore"] = dinoStore(),
+				["dinoStore"] = new JsonArray(),
 				["mission"] = mission(levelInfo, now),
 			};
 			// The reward of the first treasure chest found on a friend's island; each one opened
@@ -90,6 +88,7 @@ namespace GameServer
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
+			DailyStore(data, now);
 			return data;
 		}
 
@@ -98,6 +97,8 @@ namespace GameServer
 		/// <summary>The creatures the catalogue can show (kind, marking, colours and rarity written) and that can be bred.</summary>
 		private static List<int> shownDinos()
 		{
+			// The catalogue's getters serve the section this server gives.
+			Versions.SetContentVersion(CONTENT_VERSION);
 			List<int> ids = new List<int>();
 			foreach (CDino x in Dinos.getDINOSList())
 			{
@@ -111,9 +112,13 @@ namespace GameServer
 			return ids[random.Next(ids.Count)];
 		}
 
-		/// <summary>Today's creature store: six creatures for coins (the quest arrows point into six places).</summary>
-		private static JsonArray dinoStore()
+		/// <summary>
+		/// Today's creature store, drawn again once DINO_STORE_REFRESH_TIME has passed since the last one: six
+		/// creatures for coins (the quest arrows point into six places).
+		/// </summary>
+		public static void DailyStore(JsonObject d, int now)
 		{
+			if (J.Int(d, "dinoStoreTime") + Constants.DINO_STORE_REFRESH_TIME > now) return;
 			List<int> ids = shownDinos();
 			JsonArray store = new JsonArray();
 			while (store.Count < 6 && ids.Count > 0)
@@ -122,7 +127,8 @@ namespace GameServer
 				ids.Remove(id);
 				store.Add(new JsonObject { ["id"] = id, ["currency"] = Constants.CURRENCY_COINS });
 			}
-			return store;
+			d["dinoStore"] = store;
+			d["dinoStoreTime"] = now;
 		}
 
 		/// <summary>

@@ -244,6 +244,7 @@ namespace GameServer
 			{
 				sessions.Remove(p.Sid);
 			}
+			NewGame.DailyStore(p.Data, Now());
 			p.Sid = sid ?? newToken();
 			p.LastSeq = 0;
 			p.LastReply = null;
