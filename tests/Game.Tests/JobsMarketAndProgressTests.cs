@@ -324,6 +324,31 @@ public class JobsMarketAndProgressTests
 		}
 	}
 
+	// Job 11: a quest step is finished for its gems only when they are paid; then the quest is done.
+	[Fact]
+	public void QuestStepIsFinishedForGemsOnlyWhenPaid()
+	{
+		using (var world = new GameWorld())
+		{
+			QuestWindowScript window = window<QuestWindowScript>("QuestWindow");
+			window.progressItemObj = prefab<QuestProgressItemScript>();
+			parts(window.progressQuestChainReward, false);
+			CQuest quest = Quests.getQUESTSList().First(q => q.progress_finish > 0 && q.progress_max2 == 0 && q.progress_type == Quests.PROGRESS_TYPE_BREED);
+			GameManager.Instance.GetQuestManager().GetQuestInfo(quest.id).isNew = false;
+			open(new WindowEvent("Open", "QuestWindow", quest.id));
+			GameObject step = window.progressItemsCont.Items[0];
+
+			GameManager.Instance.Gems = quest.progress_finish - 1;
+			step.SendMessage("ButtonCallback", "Finish");
+			Assert.False(GameManager.Instance.GetQuestManager().IsQuestDone(quest.id));
+			GameManager.Instance.Gems = quest.progress_finish;
+			step.SendMessage("ButtonCallback", "Finish");
+			Assert.True(GameManager.Instance.GetQuestManager().IsQuestDone(quest.id));
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.Contains(quest.id, stored().questsDone);
+		}
+	}
+
 	// Job 12: missions — the mission window lists Arnie's six creatures and tells the server it was seen;
 	// each place is filled with gems; Send starts the finale, which completes the mission and pays it.
 	[Fact]
