@@ -608,12 +608,12 @@ builder.Add(5, new CRarity(5, 0.005f, 10f, 1.9f, 3f, "Legendary", 139, 7, "fd820
 
     /// <summary>
     /// Builds KINDS11 the same way as the rarity table: it fills a local dictionary once, then
-    /// publishes it. var5 and var6 add to the same dictionary; the catalogue holds no filler for
-    /// kind 1 in this section.
+    /// publishes it. var4, var5 and var6 add to the same dictionary.
     /// </summary>
     private static void initKINDS11() {
 if (KINDS11 == null) {
 System.Collections.Generic.Dictionary<int, CKind> thing = new System.Collections.Generic.Dictionary<int, CKind>();
+var4(thing);
 var5(thing);
 var6(thing);
 KINDS11 = thing;

@@ -45,8 +45,8 @@ namespace GameServer
 			{
 				["valid"] = true,
 				["userId"] = userId,
-				// Section 11 of the catalogue is the one whose creature kinds are written (Bronto and
-				// Trice); sections 12 and 13 hold fewer or none, so their creatures can't be shown.
+				// Section 11 of the catalogue is the one that holds all three creature kinds; sections
+				// 12 and 13 lack kind fillers, so their creatures can't be shown.
 				["contentVersion"] = CONTENT_VERSION,
 				["time"] = now,
 				["fbUid"] = string.Empty,

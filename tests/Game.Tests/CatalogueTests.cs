@@ -12,7 +12,7 @@ public class CatalogueTests
 		var t = new List<object[]>();
 		void add(string name, Func<ICollection> get, int rows) { t.Add(new object[] { name, get, rows }); }
 		add("RARITIES", Dinos.getRARITIES, 5);
-		add("KINDS11", Dinos.getKINDS11, 2);
+		add("KINDS11", Dinos.getKINDS11, 3);
 		add("KINDS12", Dinos.getKINDS12, 1);
 		add("KINDS13", Dinos.getKINDS13, 0);
 		add("MARKINGS11", Dinos.getMARKINGS11, 35);
