@@ -555,10 +555,11 @@ namespace GameServer
 			return list;
 		}
 
-		/// <summary>A creature of the rarity that can be had now (not a limited one), or 0.</summary>
+		/// <summary>A creature of the rarity that can be had now (not a limited one) and whose kind the
+		/// catalogue holds, or 0.</summary>
 		private static int randomDino(int rarity, int now)
 		{
-			List<int> ids = Dinos.getDINOSList().Where(x => x.rarity == rarity && !x.cannot_be_bred).Select(x => x.id).ToList();
+			List<int> ids = Dinos.getDINOSList().Where(x => x.rarity == rarity && !x.cannot_be_bred && Dinos.getKINDS().ContainsKey(x.kind)).Select(x => x.id).ToList();
 			return ids.Count == 0 ? 0 : ids[random.Next(ids.Count)];
 		}
 
