@@ -9,6 +9,27 @@ using Xunit;
 /// </summary>
 public class JobsWheelMinigamesDealsTests
 {
+	public JobsWheelMinigamesDealsTests()
+	{
+		// Window counters and the minigame flags are static: start from none open.
+		GUIWindowScript.ClearAll();
+		MinigameManager.ClearAll();
+	}
+
+	/// <summary>The text mesh that each indented text of a script sits on in its scene.</summary>
+	private static void textMeshes(Component script)
+	{
+		foreach (System.Reflection.FieldInfo f in script.GetType().GetFields())
+		{
+			object v = f.GetValue(script);
+			GUIIndentedText text = (v as GUIIndentedText) ?? (v as RewardItemScript)?.rewardText;
+			if (text != null && text.GetComponent<tk2dTextMesh>() == null) text.gameObject.AddComponent<tk2dTextMesh>();
+			foreach (object o in (v as System.Array) ?? new object[0])
+			{
+				if (o is RewardItemScript r && r.rewardText.GetComponent<tk2dTextMesh>() == null) r.rewardText.gameObject.AddComponent<tk2dTextMesh>();
+			}
+		}
+	}
 	/// <summary>
 	/// A window script on a mobile window carrying the name the senders use; the window background
 	/// the mobile window loads gets the collider its art has.
@@ -18,6 +39,7 @@ public class JobsWheelMinigamesDealsTests
 		GameObject background = (GameObject)Resources.Load("MobileWindowBackground");
 		if (background.GetComponent<BoxCollider>() == null) background.AddComponent<BoxCollider>();
 		T script = GameWorld.Add<T>();
+		textMeshes(script);
 		MobileWindowScript w = script.gameObject.AddComponent<MobileWindowScript>();
 		w.windowName = name;
 		w.animate = false;
@@ -77,6 +99,76 @@ public class JobsWheelMinigamesDealsTests
 			Assert.Equal(0, GameManager.Instance.FreeGambling);
 			Assert.Equal(Constants.GAMBLING_COST_LEGENDARY_DISCOUNT - 1, GameManager.Instance.Gems);
 			Assert.True(win.luckyWheel.button.Grayed);
+		}
+	}
+
+	// Job 19: minigames. The games' own scene scripts (MinigameDinoLanes*, MinigameFlyingDinos*,
+	// MinigameRunJumpDino*) build the creature's model, which is art and not here; the game is
+	// played through the events those scripts send to MinigameManager.
+	[Fact]
+	public void ChosenMinigameTamesTheCreatureAndEndsThroughTheResultDialog()
+	{
+		using (var world = new GameWorld())
+		{
+			MinigameManager manager = GameWorld.Add<MinigameManager>();
+			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
+			MinigameEvent cont = new MinigameEvent("SetCont");
+			cont.go = new GameObject("MinigameCont");
+			EventManager.instance.TriggerEvent(cont);
+			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0];
+			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, Utils.GetFreeNest(false), true));
+			MinigameEvent select = new MinigameEvent("Dino");
+			select.dinoId = dino.id;
+			EventManager.instance.TriggerEvent(select);
+			int energy = GameManager.Instance.Energy, coins = GameManager.Instance.Coins;
+
+			GameWorld.Add<SelectMinigameWindowScript>().ButtonCallback("RocketRide");
+			GameWorld.Frames(60);
+			Assert.True(MinigameManager.MINIGAME_RUNNING);
+			Assert.Equal(energy - Constants.MINIGAME_ENERGY, GameManager.Instance.Energy);
+			Assert.Equal(1, GameManager.Instance.GetMinigameCount(Constants.MINIGAME_ROCKET));
+
+			for (int i = 0; i < dino.GetInfo().tame_xp; i++)
+			{
+				EventManager.instance.TriggerEvent(new MinigameEvent("AddScore", false));
+			}
+			Assert.Equal(Constants.DINO_LEVEL_TAMED, dino.level);
+			Assert.True(GameManager.Instance.Coins > coins);
+
+			endThroughDialog(dialog);
+		}
+	}
+
+	/// <summary>Runs the game's time out, then answers the result dialog's "Exit".</summary>
+	private static void endThroughDialog(MinigameDialogWindowScript dialog)
+	{
+		for (int i = 0; i < 70; i++) EngineLoop.RunFrame(0.5f);
+		Assert.True(dialog.gameObject.activeSelf);
+		System.Threading.Thread.Sleep(500);
+		dialog.ButtonCallback("No");
+		for (int i = 0; i < 10; i++) EngineLoop.RunFrame(0.5f);
+		Assert.False(MinigameManager.MINIGAME_RUNNING);
+	}
+
+	[Fact]
+	public void FullyTrainedCreaturesGameEndsWithTheTricksItKnows()
+	{
+		using (var world = new GameWorld())
+		{
+			GameWorld.Add<MinigameManager>();
+			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
+			MinigameEvent cont = new MinigameEvent("SetCont");
+			cont.go = new GameObject("MinigameCont");
+			EventManager.instance.TriggerEvent(cont);
+			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(Dinos.getKINDS()[Dinos.DINO_KIND_BRONTO].dinos_common[0], Utils.GetFreeNest(false), true));
+			dino.level = Constants.DINO_MAX_LEVEL;
+			MinigameEvent select = new MinigameEvent("Dino");
+			select.dinoId = dino.id;
+			EventManager.instance.TriggerEvent(select);
+			MinigameEvent start = new MinigameEvent("StartMinigame");
+			start.minigameId = Constants.MINIGAME_FLYING;
+			EventManager.instance.TriggerEvent(start);
+			endThroughDialog(dialog);
 		}
 	}
 }
