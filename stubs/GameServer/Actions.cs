@@ -442,6 +442,53 @@ namespace GameServer
 			return new JsonObject { ["rewardType"] = type, ["rewardParam"] = param };
 		}
 
+		/// <summary>
+		/// The offers a log-in brings once due: an item deal as long as a catalogue deal week, of
+		/// Deals.MIN_DEAL_ITEMS creatures and buildings at discounts within Deals' ranges; and every
+		/// MYSTERY_BOX_INTERVAL a mystery box, its reward one of its items.
+		/// </summary>
+		public static void Offers(JsonObject d, int now)
+		{
+			JsonObject deal = J.Obj(d, "deal");
+			if (J.Int(deal, "validTo") <= now)
+			{
+				CDeal week = Deals.getDEALSList()[0];
+				JsonArray items = new JsonArray();
+				for (int k = 0; k < Deals.MIN_DEAL_ITEMS; k++)
+				{
+					bool dino = k % 2 == 0;
+					int id = dino ? randomDino(Dinos.getRARITIES().Keys.ElementAt(k / 2 % Dinos.getRARITIES().Count), now)
+						: randomBuilding(k % 4 == 1 ? Buildings.BTYPE_NATURE : Buildings.BTYPE_DECORATIONS, k / 2 % 2 == 1);
+					int discount = dino ? random.Next(Deals.DEAL_DISCOUNT_FROM_DINO, Deals.DEAL_DISCOUNT_TO_DINO + 1)
+						: random.Next(Deals.DEAL_DISCOUNT_FROM_BUILDING, Deals.DEAL_DISCOUNT_TO_BUILDING + 1);
+					if (id > 0) items.Add(new JsonObject { ["type"] = dino ? Achievements.REWARD_DINO : Achievements.REWARD_BUILDING, ["id"] = id, ["discount"] = discount });
+				}
+				deal["validTo"] = now + week.valid_to - week.valid_from + 1;
+				deal["items"] = items;
+				d["showPopupDeal"] = true;
+			}
+			JsonObject box = J.Obj(d, "mysteryBox");
+			if (J.Int(box, "rewardType") == Achievements.REWARD_NONE && J.Int(d, "mysteryBoxNext") <= now)
+			{
+				JsonArray items = new JsonArray();
+				foreach (int rarity in new[] { Dinos.RARITY_RARE, Dinos.RARITY_ENDANGERED, Dinos.RARITY_LEGENDARY })
+				{
+					int id = randomDino(rarity, now);
+					if (id > 0) items.Add(new JsonObject { ["type"] = Achievements.REWARD_DINO, ["id"] = id, ["discount"] = 0 });
+				}
+				foreach (int type in new[] { Buildings.BTYPE_NATURE, Buildings.BTYPE_DECORATIONS })
+				{
+					int id = randomBuilding(type, true);
+					if (id > 0) items.Add(new JsonObject { ["type"] = Achievements.REWARD_BUILDING, ["id"] = id, ["discount"] = 0 });
+				}
+				JsonObject reward = (JsonObject)items[random.Next(items.Count)];
+				box["rewardType"] = J.Int(reward, "type");
+				box["rewardId"] = J.Int(reward, "id");
+				box["items"] = items;
+				d["mysteryBoxNext"] = now + Constants.MYSTERY_BOX_INTERVAL;
+			}
+		}
+
 		private static int nextRequestId = 1;
 
 		/// <summary>The requests waiting for the player, as game_data's "requests" list.</summary>

@@ -236,6 +236,7 @@ namespace GameServer
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			Actions.Offers(p.Data, Now());
 			p.Data["requests"] = Actions.RequestList(p);
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;

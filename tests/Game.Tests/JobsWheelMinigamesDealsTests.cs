@@ -16,6 +16,14 @@ public class JobsWheelMinigamesDealsTests
 		MinigameManager.ClearAll();
 	}
 
+	/// <summary>A part of a window (its prefab), with the text meshes its texts sit on.</summary>
+	private static T part<T>() where T : Component
+	{
+		T script = GameWorld.Add<T>();
+		textMeshes(script);
+		return script;
+	}
+
 	/// <summary>The text mesh that each indented text of a script sits on in its scene.</summary>
 	private static void textMeshes(Component script)
 	{
@@ -66,7 +74,7 @@ public class JobsWheelMinigamesDealsTests
 				wheel.itemObj = GameWorld.Add<GamblingWheelItem>().gameObject;
 				wheel.flareObj = GameWorld.Add<tk2dSprite>().gameObject;
 			}
-			win.resultObj = GameWorld.Add<GamblingResultScript>().gameObject;
+			win.resultObj = part<GamblingResultScript>().gameObject;
 			GameManager.Instance.Gems = 20;
 			GameManager.Instance.FreeGambling = 0;
 			open(new WindowEvent("Open", "GamblingWindow"));
@@ -169,6 +177,59 @@ public class JobsWheelMinigamesDealsTests
 			start.minigameId = Constants.MINIGAME_FLYING;
 			EventManager.instance.TriggerEvent(start);
 			endThroughDialog(dialog);
+		}
+	}
+
+	/// <summary>
+	/// The player's game_data as the server stand-in holds it once the queued actions have gone
+	/// (read by logging in again, after which the game's session is the new one).
+	/// </summary>
+	private static Dictionary<string, object> serverData()
+	{
+		bool sent = false;
+		ActionData none = new ActionData();
+		none.action = Constants.ACTION_NONE;
+		ConnectionManager.Instance.QueueAction(none, r => sent = true);
+		GameWorld.RunUntil(() => sent);
+		HttpManager.HttpRequestResult reply = null;
+		ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, MobilePrefs.Instance.AuthHash, null);
+		GameWorld.RunUntil(() => reply != null);
+		return (Dictionary<string, object>)((Dictionary<string, object>)Json.Deserialize(reply.text))["game_data"];
+	}
+
+	private static int count(Dictionary<string, object> data, int type, int id)
+	{
+		foreach (Dictionary<string, object> s in (List<object>)data["storage"])
+		{
+			if ((long)s["type"] == type && (long)s["id"] == id) return (int)(long)s["count"];
+		}
+		return 0;
+	}
+
+	// Job 20: mystery box; daily reward.
+	[Fact]
+	public void OpenedMysteryBoxChargesGemsAndStoresItsRewardOnBothSides()
+	{
+		using (var world = new GameWorld())
+		{
+			GameManager.MysteryBox info = GameManager.Instance.MysteryBoxInfo;
+			Assert.NotEqual(Achievements.REWARD_NONE, info.rewardType);
+			Assert.Contains(info.items, x => x.type == info.rewardType && x.id == info.rewardId);
+			MysteryBoxScript box = window<MysteryBoxScript>("MysteryBoxWindow");
+			box.resultObj = part<MysteryBoxResultScript>().gameObject;
+			open(new WindowEvent("Open", "MysteryBoxWindow"));
+			GameManager.Instance.Gems = Constants.MYSTERY_BOX_OPEN_GEMS + 1;
+
+			box.SendMessage("ButtonCallback", "Open");
+			int type = info.rewardType == Achievements.REWARD_DINO ? Constants.OBJECT_DINO : Constants.OBJECT_BUILDING;
+			Assert.Equal(1, GameManager.Instance.Gems);
+			Assert.Equal(1, GameManager.Instance.AmountInStorage(type, info.rewardId));
+			for (int i = 0; i < 20; i++) EngineLoop.RunFrame(0.2f);
+			// Closing after opening sends no decline.
+			box.SendMessage("ShouldCloseCallback", string.Empty);
+			Dictionary<string, object> data = serverData();
+			Assert.Equal(1, count(data, type, info.rewardId));
+			Assert.Equal(0L, ((Dictionary<string, object>)data["mysteryBox"])["rewardType"]);
 		}
 	}
 }
