@@ -416,6 +416,10 @@ namespace GameServer
 					putInStorage(d, i1 == Bundles.BUNDLE_DINOS ? Constants.OBJECT_DINO : Constants.OBJECT_BUILDING, id);
 				}
 				r["intList"] = items;
+				foreach (int[] item in catalogueBundle(i1, i2))
+				{
+					putInStorage(d, item[0], item[1]);
+				}
 			}
 			else if (action == Constants.ACTION_GAMBLING_WHEEL)
 			{
@@ -636,6 +640,31 @@ namespace GameServer
 				ids.Add(randomDino(random.Next(2) == 0 ? Dinos.RARITY_RARE : Dinos.RARITY_ENDANGERED, now));
 			}
 			return ids.Where(x => x > 0).ToList();
+		}
+
+		/// <summary>
+		/// The contents of the bundles that BundleWindowScript lays out from the catalogue, as {object
+		/// type, id}: the nests, the statues of the kind param, the starter pack's lighthouse and
+		/// creatures.
+		/// </summary>
+		private static List<int[]> catalogueBundle(int bundleId, int param)
+		{
+			List<int[]> items = new List<int[]>();
+			if (bundleId == Bundles.BUNDLE_NESTS)
+			{
+				items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_LOVE_NEST_35 });
+				for (int k = 0; k < 4; k++) items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21 });
+			}
+			else if (bundleId == Bundles.BUNDLE_STATUES && Bundles.getBUNDLE_STATUES_ITEMS().ContainsKey(param))
+			{
+				foreach (int id in Bundles.getBUNDLE_STATUES_ITEMS()[param].buildings) items.Add(new int[] { Constants.OBJECT_BUILDING, id });
+			}
+			else if (bundleId == Bundles.BUNDLE_STARTER)
+			{
+				items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_GATED_RED_LIGHTHOUSE_86 });
+				foreach (int id in Bundles.getBUNDLE_ITEMS()[bundleId].parameters.Where(x => Dinos.getDINOS().ContainsKey(x))) items.Add(new int[] { Constants.OBJECT_DINO, id });
+			}
+			return items;
 		}
 
 		/// <summary>Five premium nature and decoration buildings.</summary>

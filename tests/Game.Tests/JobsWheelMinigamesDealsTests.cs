@@ -232,4 +232,149 @@ public class JobsWheelMinigamesDealsTests
 			Assert.Equal(0L, ((Dictionary<string, object>)data["mysteryBox"])["rewardType"]);
 		}
 	}
+
+	[Fact]
+	public void DailyWindowOpensFirstAndShowsTodaysReward()
+	{
+		using (var world = new GameWorld())
+		{
+			// What the server sends as game_data "daily" (the stand-in has no daily amounts: the
+			// catalogue holds none).
+			GameManager.DailyInfo info = GameManager.Instance.DailyRewards;
+			info.day = 2;
+			info.gems = 1;
+			info.energy = 3;
+			info.nextMidnight = Utils.GetUnixTimestamp() + 3600;
+			GameManager.Instance.ShowPopupVersion = false;
+			DailyWindowScript daily = window<DailyWindowScript>("DailyWindow");
+			int days = Constants.MAX_DAILY_VALUE;
+			daily.daySprites = new tk2dSprite[days];
+			daily.tickSprites = new tk2dSprite[days];
+			daily.dayTexts = new tk2dTextMesh[days];
+			for (int i = 0; i < days; i++)
+			{
+				daily.daySprites[i] = GameWorld.Add<tk2dSprite>();
+				daily.tickSprites[i] = GameWorld.Add<tk2dSprite>();
+				daily.dayTexts[i] = GameWorld.Add<tk2dTextMesh>();
+			}
+			daily.itemObj = part<RewardItemScript>().gameObject;
+
+			MobileInitScript.ShowFirstWindow();
+			GameWorld.Frames(3);
+			Assert.Equal("Today", daily.dayTexts[1].Text);
+			Assert.Equal("Tomorrow", daily.dayTexts[2].Text);
+			Assert.True(daily.tickSprites[1].Enabled);
+			Assert.False(daily.tickSprites[2].Enabled);
+			Assert.Equal(2, daily.rewardCont.Items.Count);
+		}
+	}
+
+	private static void levelTo(int level)
+	{
+		while (GameManager.Instance.Level < level) GameManager.Instance.AddXp(GameUtils.GetLevel(GameManager.Instance.Level).xp);
+	}
+
+	private static List<object> serverList(Dictionary<string, object> data, string key)
+	{
+		return (List<object>)data[key];
+	}
+
+	// Job 21: deals, bundles, starter pack, limited creature.
+	[Fact]
+	public void NewDealsPopupShowsTheServersDealAndIsAcknowledgedOnClose()
+	{
+		using (var world = new GameWorld())
+		{
+			GameManager.DealInfo deal = GameManager.Instance.GetActiveDeal();
+			Assert.NotNull(deal);
+			Assert.True(GameManager.Instance.ShowPopupDeal);
+			levelTo(Constants.SHOW_INITIAL_POPUPS_FROM_LEVEL);
+			GameManager.Instance.ShowPopupVersion = false;
+			NewDealsWindowScript deals = window<NewDealsWindowScript>("NewDealsWindow");
+			deals.itemObj = part<NewDealItem>().gameObject;
+			MobileInitScript.ShowFirstWindow();
+			GameWorld.Frames(3);
+			// Buildings come first (a creature's tile needs its model, which is art).
+			Assert.Equal(System.Math.Min(5, deal.items.FindAll(x => x.type == Achievements.REWARD_BUILDING).Count), deals.itemCont.Items.Count);
+
+			deals.SendMessage("ButtonCallback", "Get");
+			GameWorld.Frames(3);
+			Assert.False(deals.gameObject.activeSelf);
+			Assert.False((bool)serverData()["showPopupDeal"]);
+		}
+	}
+
+	[Fact]
+	public void BoughtNestsBundleIsStoredOnBothSidesAndItsCoinsCredited()
+	{
+		using (var world = new GameWorld())
+		{
+			BundleWindowScript bundle = window<BundleWindowScript>("BundleWindow");
+			bundle.rewards5 = new RewardItemScript[5];
+			for (int i = 0; i < 5; i++) bundle.rewards5[i] = part<RewardItemScript>();
+			MarketBundleItemScript card = part<MarketBundleItemScript>();
+			// The card's creature previews are models, which are art.
+			card.dinos = new MarketBundleDino[0];
+			card.Init(Bundles.BUNDLE_NESTS, 0);
+			int cost = Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_NESTS].cost, coins = GameManager.Instance.Coins;
+			GameManager.Instance.Gems = cost;
+			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
+			GameWorld.Frames(3);
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.True(GameManager.Instance.Coins > coins);
+			Assert.Equal(4, GameManager.Instance.AmountInStorage(Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21));
+			Dictionary<string, object> data = serverData();
+			Assert.Equal(4, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21));
+			Assert.Equal(1, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_LOVE_NEST_35));
+		}
+	}
+
+	[Fact]
+	public void StarterPackPopupOffersThePackOnceInTheMarket()
+	{
+		using (var world = new GameWorld())
+		{
+			DealPopupWindowScript popup = window<DealPopupWindowScript>("DealPopupWindow");
+			WindowEvent market = null;
+			EventManager.instance.AddListener(new Listener(e => { if (((WindowEvent)e).name == "Market") market = (WindowEvent)e; }), "WindowEvent");
+			open(new WindowEvent("Open", "DealPopupWindow", DealPopupWindowScript.TYPE_STARTER_PACK));
+			popup.SendMessage("ButtonCallback", "Show");
+			GameWorld.Frames(3);
+			Assert.Equal(Bundles.BUNDLE_STARTER, market.rewardParam);
+			Assert.False(GameManager.Instance.GetBSettings(Constants.SETTINGS_BSHOW_STARTER));
+		}
+	}
+
+	[Fact]
+	public void LimitedCreaturesLastChanceBuysItIntoANestOnBothSides()
+	{
+		using (var world = new GameWorld())
+		{
+			int dinoId = Dinos.getDINOSList().Find(x => x.cannot_be_bred && Dinos.getKINDS().ContainsKey(x.kind)).id;
+			// What the server sends as game_data "limitedDinoIdFinal" (the stand-in offers none).
+			GameManager.Instance.LimitedDinoIdFinal = dinoId;
+			levelTo(Constants.SHOW_INITIAL_POPUPS_FROM_LEVEL);
+			GameManager.Instance.ShowPopupVersion = false;
+			GameManager.Instance.Gems = Constants.CANNOT_BE_BRED_UNLOCK_ENABLED_COST;
+			LimitedDinoScript limited = window<LimitedDinoScript>("LimitedDinoWindow");
+			MobileInitScript.ShowFirstWindow();
+			GameWorld.Frames(3);
+			Assert.True(limited.closeButton.Enabled);
+
+			limited.SendMessage("ButtonCallback", "Button");
+			Assert.Equal(0, GameManager.Instance.Gems);
+			Assert.True(GameManager.Instance.IsDinoInCollection(dinoId));
+			Assert.Equal(0, GameManager.Instance.LimitedDinoIdFinal);
+			Dictionary<string, object> data = serverData();
+			Assert.Contains(serverList(data, "dinos"), x => (long)((Dictionary<string, object>)x)["dinoId"] == dinoId);
+			Assert.Equal(0L, data["limitedDinoIdFinal"]);
+		}
+	}
+
+	private class Listener : IEventListener
+	{
+		private readonly System.Action<IEvent> handle;
+		public Listener(System.Action<IEvent> handle) { this.handle = handle; }
+		public void HandleEvent(IEvent e) { handle(e); }
+	}
 }
