@@ -23,10 +23,11 @@ public class InitializeSceneScript : MonoBehaviour {
 		} else {
 			DestroyImmediate(map.GetComponent<MobileMapScript>());
 		}
-		// Hands the minigame container to listeners through the event system.
+		// Hands the minigame container to listeners through the event system, queued so that
+		// MinigameManager, which listens from its Start, gets it.
 		MinigameEvent me = new MinigameEvent("SetCont");
 		me.go = minigameCont;
-		EventManager.instance.TriggerEvent(me);
+		EventManager.instance.QueueEvent(me);
 
 	}
 

@@ -423,6 +423,8 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_GAMBLING_WHEEL)
 			{
+				// The game spends a free spin first whenever it has one.
+				if (J.Int(d, "freeGambling") > 0) d["freeGambling"] = J.Int(d, "freeGambling") - 1;
 				gamblingWheel(d, i1 == 0, r, now);
 			}
 		}

@@ -119,10 +119,9 @@ public class JobsWheelMinigamesDealsTests
 		using (var world = new GameWorld())
 		{
 			MinigameManager manager = GameWorld.Add<MinigameManager>();
+			// The scene's start, loaded with the manager, hands the minigame container over.
+			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
-			MinigameEvent cont = new MinigameEvent("SetCont");
-			cont.go = new GameObject("MinigameCont");
-			EventManager.instance.TriggerEvent(cont);
 			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0];
 			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, Utils.GetFreeNest(false), true));
 			MinigameEvent select = new MinigameEvent("Dino");
@@ -164,10 +163,8 @@ public class JobsWheelMinigamesDealsTests
 		using (var world = new GameWorld())
 		{
 			GameWorld.Add<MinigameManager>();
+			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
-			MinigameEvent cont = new MinigameEvent("SetCont");
-			cont.go = new GameObject("MinigameCont");
-			EventManager.instance.TriggerEvent(cont);
 			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(Dinos.getKINDS()[Dinos.DINO_KIND_BRONTO].dinos_common[0], Utils.GetFreeNest(false), true));
 			dino.level = Constants.DINO_MAX_LEVEL;
 			MinigameEvent select = new MinigameEvent("Dino");
