@@ -204,8 +204,22 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_MINIGAME_RESULTS)
 			{
-				// Sent after a game with creature intParam1; intParam4 tells that it got tamed.
+				// Sent after a game with creature intParam1; intParam2 is the xp it earned since the
+				// last report, which levels it as the game does (tame_xp to tame it, DINO_TAME_XP_COEF
+				// times that for each trick, no xp at the top level); intParam4 tells that it got tamed.
 				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null && Dinos.getDINOS().ContainsKey(J.Int(m, "dinoId")))
+				{
+					int tameXp = Dinos.getDINOS()[J.Int(m, "dinoId")].tame_xp;
+					int level = J.Int(m, "level"), xp = J.Int(m, "xp") + i2;
+					while (level < Constants.DINO_MAX_LEVEL && xp >= (level < Constants.DINO_LEVEL_TAMED ? tameXp : tameXp * Constants.DINO_TAME_XP_COEF))
+					{
+						xp -= level < Constants.DINO_LEVEL_TAMED ? tameXp : tameXp * Constants.DINO_TAME_XP_COEF;
+						level++;
+					}
+					m["level"] = level;
+					m["xp"] = level >= Constants.DINO_MAX_LEVEL ? 0 : xp;
+				}
 				if (i4 > 0 && m != null && J.Int(m, "level") < Constants.DINO_LEVEL_TAMED)
 				{
 					m["level"] = Constants.DINO_LEVEL_TAMED;

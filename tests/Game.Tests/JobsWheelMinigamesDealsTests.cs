@@ -122,8 +122,14 @@ public class JobsWheelMinigamesDealsTests
 			// The scene's start, loaded with the manager, hands the minigame container over.
 			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
-			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0];
-			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, Utils.GetFreeNest(false), true));
+			// A creature taken into a nest from the collection, on both sides.
+			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0], nest = Utils.GetFreeNest(false);
+			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, nest, true));
+			ActionData unlock = new ActionData();
+			unlock.action = Constants.ACTION_UNLOCK_COLLECTION_DINO;
+			unlock.intParam1 = dinoId;
+			unlock.intParam2 = nest;
+			ConnectionManager.Instance.QueueAction(unlock);
 			MinigameEvent select = new MinigameEvent("Dino");
 			select.dinoId = dino.id;
 			EventManager.instance.TriggerEvent(select);
@@ -139,10 +145,16 @@ public class JobsWheelMinigamesDealsTests
 			{
 				EventManager.instance.TriggerEvent(new MinigameEvent("AddScore", false));
 			}
+			// Two points more, towards the first trick.
+			EventManager.instance.TriggerEvent(new MinigameEvent("AddScore", false));
+			EventManager.instance.TriggerEvent(new MinigameEvent("AddScore", false));
 			Assert.Equal(Constants.DINO_LEVEL_TAMED, dino.level);
 			Assert.True(GameManager.Instance.Coins > coins);
 
 			endThroughDialog(dialog);
+			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(serverData(), "dinos")[0];
+			Assert.Equal((long)Constants.DINO_LEVEL_TAMED, stored["level"]);
+			Assert.Equal((long)dino.xp, stored["xp"]);
 		}
 	}
 
