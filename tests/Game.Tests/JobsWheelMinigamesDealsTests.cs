@@ -89,6 +89,12 @@ public class JobsWheelMinigamesDealsTests
 			// The wheels stay locked until the result popup closes (a creature's popup needs its
 			// model, which is art and not here).
 			Assert.True(win.luckyWheel.button.Grayed);
+			Dictionary<string, object> data = serverData();
+			Assert.Equal(GameManager.Instance.GetStorage().Count, serverList(data, "storage").Count);
+			foreach (GameManager.StorageInfo s in GameManager.Instance.GetStorage())
+			{
+				Assert.Equal(s.count, count(data, s.type, s.id));
+			}
 		}
 	}
 
