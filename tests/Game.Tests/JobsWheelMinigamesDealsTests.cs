@@ -249,6 +249,21 @@ public class JobsWheelMinigamesDealsTests
 	}
 
 	[Fact]
+	public void MysteryBoxClosedUnopenedIsDeclinedWithoutReward()
+	{
+		using (var world = new GameWorld())
+		{
+			MysteryBoxScript box = window<MysteryBoxScript>("MysteryBoxWindow");
+			open(new WindowEvent("Open", "MysteryBoxWindow"));
+			box.SendMessage("ShouldCloseCallback", string.Empty);
+			GameWorld.Frames(3);
+			Dictionary<string, object> data = serverData();
+			Assert.Equal(0L, ((Dictionary<string, object>)data["mysteryBox"])["rewardType"]);
+			Assert.Empty(serverList(data, "storage"));
+		}
+	}
+
+	[Fact]
 	public void DailyWindowOpensFirstAndShowsTodaysReward()
 	{
 		using (var world = new GameWorld())
