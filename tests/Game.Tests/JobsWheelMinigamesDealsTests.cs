@@ -38,6 +38,7 @@ public class JobsWheelMinigamesDealsTests
 			}
 		}
 	}
+
 	/// <summary>
 	/// A window script on a mobile window carrying the name the senders use; the window background
 	/// the mobile window loads gets the collider its art has.
@@ -59,6 +60,42 @@ public class JobsWheelMinigamesDealsTests
 	{
 		EventManager.instance.QueueEvent(e);
 		GameWorld.Frames(3);
+	}
+
+	/// <summary>
+	/// The player's game_data as the server stand-in holds it once the queued actions have gone
+	/// (read by logging in again, after which the game's session is the new one).
+	/// </summary>
+	private static Dictionary<string, object> serverData()
+	{
+		bool sent = false;
+		ActionData none = new ActionData();
+		none.action = Constants.ACTION_NONE;
+		ConnectionManager.Instance.QueueAction(none, r => sent = true);
+		GameWorld.RunUntil(() => sent);
+		HttpManager.HttpRequestResult reply = null;
+		ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, MobilePrefs.Instance.AuthHash, null);
+		GameWorld.RunUntil(() => reply != null);
+		return (Dictionary<string, object>)((Dictionary<string, object>)Json.Deserialize(reply.text))["game_data"];
+	}
+
+	private static int count(Dictionary<string, object> data, int type, int id)
+	{
+		foreach (Dictionary<string, object> s in (List<object>)data["storage"])
+		{
+			if ((long)s["type"] == type && (long)s["id"] == id) return (int)(long)s["count"];
+		}
+		return 0;
+	}
+
+	private static void levelTo(int level)
+	{
+		while (GameManager.Instance.Level < level) GameManager.Instance.AddXp(GameUtils.GetLevel(GameManager.Instance.Level).xp);
+	}
+
+	private static List<object> serverList(Dictionary<string, object> data, string key)
+	{
+		return (List<object>)data[key];
 	}
 
 	// Job 18: the gambling wheel.
@@ -124,7 +161,7 @@ public class JobsWheelMinigamesDealsTests
 	{
 		using (var world = new GameWorld())
 		{
-			MinigameManager manager = GameWorld.Add<MinigameManager>();
+			GameWorld.Add<MinigameManager>();
 			// The scene's start, loaded with the manager, hands the minigame container over.
 			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
@@ -193,32 +230,6 @@ public class JobsWheelMinigamesDealsTests
 			EventManager.instance.TriggerEvent(start);
 			endThroughDialog(dialog);
 		}
-	}
-
-	/// <summary>
-	/// The player's game_data as the server stand-in holds it once the queued actions have gone
-	/// (read by logging in again, after which the game's session is the new one).
-	/// </summary>
-	private static Dictionary<string, object> serverData()
-	{
-		bool sent = false;
-		ActionData none = new ActionData();
-		none.action = Constants.ACTION_NONE;
-		ConnectionManager.Instance.QueueAction(none, r => sent = true);
-		GameWorld.RunUntil(() => sent);
-		HttpManager.HttpRequestResult reply = null;
-		ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, MobilePrefs.Instance.AuthHash, null);
-		GameWorld.RunUntil(() => reply != null);
-		return (Dictionary<string, object>)((Dictionary<string, object>)Json.Deserialize(reply.text))["game_data"];
-	}
-
-	private static int count(Dictionary<string, object> data, int type, int id)
-	{
-		foreach (Dictionary<string, object> s in (List<object>)data["storage"])
-		{
-			if ((long)s["type"] == type && (long)s["id"] == id) return (int)(long)s["count"];
-		}
-		return 0;
 	}
 
 	// Job 20: mystery box; daily reward.
@@ -297,16 +308,6 @@ public class JobsWheelMinigamesDealsTests
 			Assert.False(daily.tickSprites[2].Enabled);
 			Assert.Equal(2, daily.rewardCont.Items.Count);
 		}
-	}
-
-	private static void levelTo(int level)
-	{
-		while (GameManager.Instance.Level < level) GameManager.Instance.AddXp(GameUtils.GetLevel(GameManager.Instance.Level).xp);
-	}
-
-	private static List<object> serverList(Dictionary<string, object> data, string key)
-	{
-		return (List<object>)data[key];
 	}
 
 	// Job 21: deals, bundles, starter pack, limited creature.
