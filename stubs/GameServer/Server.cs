@@ -250,6 +250,7 @@ namespace GameServer
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			Actions.Offers(p.Data, Now());
 			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
 			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
