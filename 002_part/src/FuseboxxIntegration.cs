@@ -61,7 +61,11 @@ public class FuseboxxIntegration : SafeDestroyScript {
         FuseAPI.CheckAdAvailable();
     }
 
-    private void adAvailabilityResponse(int isAdAvailable, int hasError){}
+    private bool isAdAvailable = false;
+
+    private void adAvailabilityResponse(int isAdAvailable, int hasError){
+        this.isAdAvailable = isAdAvailable == 1 && hasError == 0;
+    }
 
     private void adWillClose() { }
 
@@ -72,9 +76,11 @@ public class FuseboxxIntegration : SafeDestroyScript {
     }
 
     /// <summary>
-    /// Always returns true, whether or not an ad was shown.
+    /// Returns whether an ad was available to show.
     /// </summary>
     public bool ShowInterstitial() {
+        if (!isAdAvailable)
+            return false;
         FuseAPI.ShowAd();
         return true;
     }

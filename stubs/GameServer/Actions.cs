@@ -374,6 +374,10 @@ namespace GameServer
 				else if (i1 == Constants.EVENT_WEEKLY_RESULTS) J.Obj(d, "weeklyResults")["valid"] = false;
 				else if (i1 == Constants.EVENT_MISSION_VIEWED) J.Obj(d, "mission")["wasViewed"] = true;
 			}
+			else if (action == Constants.ACTION_SAVE_SETTINGS)
+			{
+				d["settings"] = i1;
+			}
 			else if (action == Constants.ACTION_LOST_DINO_REMOVE)
 			{
 				d["lostDinoId"] = 0;
