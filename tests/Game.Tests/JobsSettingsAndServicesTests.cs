@@ -51,10 +51,9 @@ public class JobsSettingsAndServicesTests
 		GameObject background = Resources.Load<GameObject>("MobileWindowBackground");
 		if (background.GetComponent<BoxCollider>() == null) background.AddComponent<BoxCollider>();
 		T script = GameWorld.Add<T>();
-		foreach (FieldInfo field in typeof(T).GetFields())
+		foreach (GUIIndentedText indented in UnityEngine.Object.FindObjectsOfType<GUIIndentedText>())
 		{
-			GUIIndentedText indented = field.GetValue(script) as GUIIndentedText;
-			if (indented != null) indented.gameObject.AddComponent<tk2dTextMesh>();
+			if (indented.GetComponent<tk2dTextMesh>() == null) indented.gameObject.AddComponent<tk2dTextMesh>();
 		}
 		MobileWindowScript frame = script.gameObject.AddComponent<MobileWindowScript>();
 		frame.windowName = name;
