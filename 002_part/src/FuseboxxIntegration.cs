@@ -67,7 +67,9 @@ public class FuseboxxIntegration : SafeDestroyScript {
         this.isAdAvailable = isAdAvailable == 1 && hasError == 0;
     }
 
-    private void adWillClose() { }
+    private void adWillClose() {
+        FuseAPI.CheckAdAvailable();
+    }
 
     private void UnRegisterActions() {
         FuseAPI.SessionStartReceived -= sessionStarted;

@@ -93,7 +93,7 @@ public class JobsSettingsAndServicesTests
 	// Job 22: the screenshot of the map into the gallery, and the Facebook log out that no
 	// signed-out player is offered.
 	[Fact]
-	public void SettingsScreenshotIsSavedAndClosesTheWindowAndLogOutNeedsASession()
+	public void SettingsScreenshotIsSavedAndLogOutClearsTheFacebookIdOnTheServer()
 	{
 		using (var world = new GameWorld())
 		{
@@ -111,11 +111,18 @@ public class JobsSettingsAndServicesTests
 			Assert.True(new FileInfo(file).Length > 0);
 			Assert.Contains("saved to album", text);
 
+			// Not signed in (the sign-in stand-in), the Facebook button asks nothing; the dialog's
+			// YES logs out here and on the server.
 			win = openWindow<MobileSettingsWindowScript>("SettingsWindow2");
 			GameManager.Instance.Fbuid = "12345";
+			stored(world)["fbUid"] = "12345";
 			win.SendMessage("ButtonCallback", "Facebook");
 			GameWorld.Frames(2);
 			Assert.Equal("12345", GameManager.Instance.Fbuid);
+			typeof(MobileSettingsWindowScript).GetMethod("doLogOutFacebook", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(win, new object[] { Constants.DIALOG_YES });
+			Assert.Equal(string.Empty, GameManager.Instance.Fbuid);
+			Assert.False(isOpen(win));
+			GameWorld.RunUntil(() => stored(world)["fbUid"].GetValue<string>() == string.Empty);
 		}
 	}
 
@@ -270,7 +277,8 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 25: local notifications are rebuilt from the settings when the game pauses.
+	// Job 25: local notifications, rebuilt from the settings when the game pauses and cleared on
+	// resume (MapScript.OnApplicationPause calls these).
 	[Fact]
 	public void NotificationsFollowTheSettingsAndFallInTheDaytime()
 	{
@@ -279,6 +287,8 @@ public class JobsSettingsAndServicesTests
 			NotificationManager.Instance.InitNotificationsFromSettings();
 			Assert.True(NotificationsAndroid.Scheduled.Count >= 16);
 			Assert.All(NotificationsAndroid.Scheduled, n => Assert.InRange(n.fireTime.AddSeconds(1).Hour, 9, 22));
+			NotificationManager.Instance.ClearAllNotifications();
+			Assert.Empty(NotificationsAndroid.Scheduled);
 
 			GameManager.Instance.SetBSettings(Constants.SETTINGS_BNOTIFICATION_NEWS, false);
 			NotificationManager.Instance.InitNotificationsFromSettings();
