@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.Json.Nodes;
 using UnityEngine;
@@ -274,6 +275,26 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal("0 / " + (nests + next.nests.Count) + "\nDinos", sign.Text);
 			GameWorld.RunUntil(() => storedInt(world, "coins") == coins - next.cost);
 			Assert.Contains(stored(world)["islands"].AsArray(), i => i["id"].GetValue<int>() == Map.ISLAND_1 && i["unlock"].GetValue<int>() == 2);
+		}
+	}
+
+	// Job 25: an expansion above the player's level is bought for gems, only when they suffice.
+	[Fact]
+	public void IslandExpansionAboveThePlayersLevelTakesGems()
+	{
+		using (var world = new GameWorld())
+		{
+			IslandUnlockItemScript card = GameWorld.Add<IslandUnlockItemScript>();
+			card.Init(Map.ISLAND_2);
+			Assert.Contains("Requires level", card.requiredLevelText.Text);
+			card.SendMessage("ButtonCallback", "UnlockLevel");
+			Assert.Equal(0, GameManager.Instance.GetIsland(Map.ISLAND_2).unlock);
+
+			GameManager.Instance.Gems = Constants.ISLAND_UNLOCK_LEVEL_GEMS;
+			card.SendMessage("ButtonCallback", "UnlockLevel");
+			Assert.Equal(1, GameManager.Instance.GetIsland(Map.ISLAND_2).unlock);
+			Assert.Equal(0, GameManager.Instance.Gems);
+			GameWorld.RunUntil(() => stored(world)["islands"].AsArray().Any(i => i["id"].GetValue<int>() == Map.ISLAND_2 && i["unlock"].GetValue<int>() == 1));
 		}
 	}
 
