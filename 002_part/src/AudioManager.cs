@@ -124,7 +124,7 @@ public sealed class AudioMgr: MonoBehaviour {
 		// UpdateMusic.
 		GameObject tempObj = new GameObject("Music");
 		music = tempObj.AddComponent<AudioSource>();
-		music.clip = Resources.Load("music") as AudioClip;
+		music.clip = Resources.Load("music", typeof(AudioClip)) as AudioClip;
 		music.volume = 0.3f;
 		music.loop = true;
 		music.playOnAwake = false;
@@ -277,7 +277,7 @@ public sealed class AudioMgr: MonoBehaviour {
 		public AudioClip clip {
 			get {
 				if(_clip == null) {
-					_clip =Resources.Load(clipName) as AudioClip;
+					_clip =Resources.Load(clipName, typeof(AudioClip)) as AudioClip;
 				}
 				return _clip;
 			}

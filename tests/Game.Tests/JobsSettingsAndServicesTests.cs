@@ -86,6 +86,7 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal(!sound, win.soundItem.Selected);
 			Assert.Equal(!sound, GameManager.Instance.GetBSettings(Constants.SETTINGS_BSOUNDS));
 			Assert.Equal(!music, GameManager.Instance.GetBSettings(Constants.SETTINGS_BMUSIC));
+			Assert.Equal(!music, GameObject.Find("Music").GetComponent<AudioSource>().isPlaying);
 			int expected = Constants.SETTINGS_INITIAL_VALUE ^ (1 << Constants.SETTINGS_BSOUNDS) ^ (1 << Constants.SETTINGS_BMUSIC);
 			GameWorld.RunUntil(() => storedInt(world, "settings") == expected);
 		}
