@@ -191,6 +191,8 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal(building, Assert.Single(GameManager.Instance.GetStorage()).id);
 			GameWorld.RunUntil(() => storedInt(world, "videoReward", "rewardType") == Achievements.REWARD_NONE);
 			Assert.Single(stored(world)["storage"].AsArray());
+			// The offer taken, the top bar icon fades out and goes.
+			GameWorld.RunUntil(() => icon == null);
 		}
 	}
 
