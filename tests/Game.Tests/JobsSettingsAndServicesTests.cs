@@ -76,7 +76,8 @@ public class JobsSettingsAndServicesTests
 		{
 			bool sound = GameManager.Instance.GetBSettings(Constants.SETTINGS_BSOUNDS);
 			bool music = GameManager.Instance.GetBSettings(Constants.SETTINGS_BMUSIC);
-			MobileSettingsWindowScript win = openWindow<MobileSettingsWindowScript>("SettingsWindow");
+			MobileBottomBarScript bottomBar = GameWorld.Add<MobileBottomBarScript>();
+			MobileSettingsWindowScript win = openWindow<MobileSettingsWindowScript>("SettingsWindow", () => bottomBar.ButtonCallback("Settings"));
 			Assert.Equal("ID: " + GameManager.Instance.UserId, win.idText.Text);
 			Assert.Equal(sound, win.soundItem.Selected);
 
