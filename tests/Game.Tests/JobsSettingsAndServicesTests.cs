@@ -209,9 +209,11 @@ public class JobsSettingsAndServicesTests
 			GameManager.Instance.WeeklyResults.valid = true;
 			GameManager.Instance.WeeklyResults.weeklyDinosBred = 2;
 			stored(world)["weeklyResults"] = new JsonObject { ["valid"] = true, ["weeklyDinosBred"] = 2 };
-			MapScript map = (MapScript)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(typeof(MapScript));
-			MethodInfo init = typeof(MapScript).GetMethod("initWeeklyResults", BindingFlags.NonPublic | BindingFlags.Instance);
-			WeeklyResultsScript win = openWindow<WeeklyResultsScript>("WeeklyResultsWindow", () => init.Invoke(map, new object[] { 0 }));
+			GUIManager.Instance.mapCamera = new GameObject("MapCamera").AddComponent<Camera>();
+			WeeklyResultsScript win = openWindow<WeeklyResultsScript>("WeeklyResultsWindow", () => {
+				GameWorld.Add<MapScript>();
+				GameWorld.Frames(12);
+			});
 			Assert.Contains("Dinos hatched: 2", win.mainText.TextMeshObj.Text);
 
 			win.ButtonCallback("Share");
@@ -302,21 +304,23 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 25: local notifications, rebuilt from the settings when the game pauses and cleared on
-	// resume (MapScript.OnApplicationPause calls these).
+	// Job 25: local notifications, rebuilt from the settings when the game pauses on the map and
+	// cleared on resume.
 	[Fact]
 	public void NotificationsFollowTheSettingsAndFallInTheDaytime()
 	{
 		using (var world = new GameWorld())
 		{
-			NotificationManager.Instance.InitNotificationsFromSettings();
+			GameWorld.Add<MapScript>();
+			GameWorld.Frames(3);
+			EngineLoop.SendApplicationPause(true);
 			Assert.True(NotificationsAndroid.Scheduled.Count >= 16);
 			Assert.All(NotificationsAndroid.Scheduled, n => Assert.InRange(n.fireTime.AddSeconds(1).Hour, 9, 22));
-			NotificationManager.Instance.ClearAllNotifications();
+			EngineLoop.SendApplicationPause(false);
 			Assert.Empty(NotificationsAndroid.Scheduled);
 
 			GameManager.Instance.SetBSettings(Constants.SETTINGS_BNOTIFICATION_NEWS, false);
-			NotificationManager.Instance.InitNotificationsFromSettings();
+			EngineLoop.SendApplicationPause(true);
 			Assert.Empty(NotificationsAndroid.Scheduled);
 		}
 	}
