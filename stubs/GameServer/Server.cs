@@ -39,7 +39,7 @@ namespace GameServer
 		public string Url { get { return "http://127.0.0.1:" + Port + "/dinos/"; } }
 		public string StatusUrl { get { return Url + "status"; } }
 
-		/// <summary>While true the status URL answers "down" (maintenance).</summary>
+		/// <summary>While true the status URL answers "down" and nothing else is answered (maintenance).</summary>
 		public bool Down { get; set; }
 
 		public Action<string> Log = delegate { };
@@ -84,6 +84,12 @@ namespace GameServer
 			if (command == "status")
 			{
 				await write(ctx, "text/plain", Down ? "down" : "up");
+				return;
+			}
+			if (Down)
+			{
+				// In maintenance nothing else is answered.
+				ctx.Response.StatusCode = 503;
 				return;
 			}
 			Dictionary<string, string> form = await readForm(ctx.Request);

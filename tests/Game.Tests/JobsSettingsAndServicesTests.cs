@@ -325,21 +325,23 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 25: while the status page says down, queued actions wait; once it is up they are sent.
+	// Job 25: a failed action request starts the status checks; while the status page says down,
+	// queued actions wait, and once it says up they are sent.
 	[Fact]
 	public void ServerDownHoldsTheActionsUntilTheStatusPageSaysUp()
 	{
 		using (var world = new GameWorld())
 		{
 			world.Server.Down = true;
-			ServerStatusManager.Instance.CheckStatus();
-			GameWorld.RunUntil(() => !ServerStatusManager.Instance.IsUp);
 			GameManager.Instance.SetBSettings(Constants.SETTINGS_BSOUNDS, false);
 			GameManager.Instance.CommitSettings();
+			GameWorld.RunUntil(() => !ServerStatusManager.Instance.IsUp);
+			GameManager.Instance.CommitSettings();
 			GameWorld.Frames(120);
+			world.Server.Down = false;
+			GameWorld.Frames(60);
 			Assert.Equal(Constants.SETTINGS_INITIAL_VALUE, storedInt(world, "settings"));
 
-			world.Server.Down = false;
 			EngineLoop.RunFrame(31f);
 			GameWorld.RunUntil(() => ServerStatusManager.Instance.IsUp);
 			GameWorld.RunUntil(() => storedInt(world, "settings") != Constants.SETTINGS_INITIAL_VALUE);
