@@ -233,18 +233,14 @@ namespace GameServer
 			{
 				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
 				if (island != null) island["unlock"] = J.Int(island, "unlock") + 1;
+				// The next expansion starts with an empty crew, as on the client.
+				for (int k = 1; island != null && k <= 4; k++) island["friend" + k] = Constants.FRIEND_NONE;
 			}
 			else if (action == Constants.ACTION_ISLAND_FILL_POSITION)
 			{
+				// intParam2 is the crew slot (1-4) the helper fills.
 				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
-				for (int k = 1; island != null && k <= 4; k++)
-				{
-					if (J.Int(island, "friend" + k) == 0)
-					{
-						island["friend" + k] = i2;
-						break;
-					}
-				}
+				if (island != null && i2 >= 1 && i2 <= 4) island["friend" + i2] = Constants.FRIEND_HELPER;
 			}
 			else if (action == Constants.ACTION_QUEST_PROGRESS)
 			{

@@ -304,6 +304,28 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
+	// Job 25: a crew slot of the next expansion filled with the helper for gems (the web card's
+	// slots), kept by the server until the expansion is bought.
+	[Fact]
+	public void IslandCrewSlotFilledForGemsIsKeptUntilTheExpansion()
+	{
+		using (var world = new GameWorld())
+		{
+			IslandUnlockItemScript card = GameWorld.Add<IslandUnlockItemScript>();
+			card.Init(Map.ISLAND_1);
+			GameManager.Instance.Gems = Constants.ISLAND_FRIEND_FILL_GEMS;
+			card.SendMessage("ButtonCallback", "Friend3Fill");
+			Assert.Equal(Constants.FRIEND_HELPER, GameManager.Instance.GetIsland(Map.ISLAND_1).friend3);
+			Func<string, int> crew = slot => stored(world)["islands"].AsArray().First(i => i["id"].GetValue<int>() == Map.ISLAND_1)[slot].GetValue<int>();
+			GameWorld.RunUntil(() => crew("friend3") == Constants.FRIEND_HELPER);
+			Assert.Equal(Constants.FRIEND_NONE, crew("friend1"));
+
+			card.SendMessage("ButtonCallback", "Expand");
+			Assert.Equal(Constants.FRIEND_NONE, GameManager.Instance.GetIsland(Map.ISLAND_1).friend3);
+			GameWorld.RunUntil(() => crew("friend3") == Constants.FRIEND_NONE);
+		}
+	}
+
 	// Job 25: local notifications, rebuilt from the settings when the game pauses on the map and
 	// cleared on resume.
 	[Fact]
