@@ -347,6 +347,25 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
+	// Job 25: analytics stay silent for a player who did not meet the age criterion.
+	[Fact]
+	public void AnalyticsLogNothingWithoutTheAgeCriterion()
+	{
+		using (var world = new GameWorld())
+		{
+			MobilePrefs.Instance.IsAgeCriteriaMet = false;
+			try
+			{
+				string text = log(() => {
+					AnalyticsManager.Instance.Init();
+					AnalyticsManager.Instance.EventCoinsSpend(50, "island_unlock", 1);
+				});
+				Assert.DoesNotContain("Flurry", text);
+			}
+			finally { MobilePrefs.Instance.IsAgeCriteriaMet = true; }
+		}
+	}
+
 	// Job 25: a failed action request starts the status checks; while the status page says down,
 	// queued actions wait, and once it says up they are sent.
 	[Fact]
