@@ -109,6 +109,7 @@ public class JobsSettingsAndServicesTests
 				win.SendMessage("ButtonCallback", "Screenshot");
 				GameWorld.Frames(40);
 			});
+			EngineLoop.SetScreenSize(1024, 768);
 			Assert.True(File.Exists(file), text);
 			Assert.False(isOpen(win));
 			Assert.True(new FileInfo(file).Length > 0);
@@ -197,8 +198,8 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 24: last week's results (MapScript's initWeeklyResults opens WeeklyResultsWindow), shared
-	// and acknowledged.
+	// Job 24: last week's results (the map's start has initWeeklyResults open WeeklyResultsWindow),
+	// shared and acknowledged.
 	[Fact]
 	public void WeeklyResultsShowThePlaceAndAreAcknowledgedOnClose()
 	{
