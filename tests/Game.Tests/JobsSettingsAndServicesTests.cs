@@ -302,6 +302,17 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal(1, GameManager.Instance.GetIsland(Map.ISLAND_2).unlock);
 			Assert.Equal(0, GameManager.Instance.Gems);
 			GameWorld.RunUntil(() => stored(world)["islands"].AsArray().Any(i => i["id"].GetValue<int>() == Map.ISLAND_2 && i["unlock"].GetValue<int>() == 1));
+
+			// The card offers the last expansion, then none.
+			int last = Map.getISLANDS()[Map.ISLAND_2].unlocks.Count;
+			GameManager.Instance.GetIsland(Map.ISLAND_2).unlock = last - 1;
+			card = GameWorld.Add<IslandUnlockItemScript>();
+			card.Init(Map.ISLAND_2);
+			Assert.Equal("Expansion " + last + " of " + last, card.nextUnlockText.Text);
+			GameManager.Instance.GetIsland(Map.ISLAND_2).unlock = last;
+			card = GameWorld.Add<IslandUnlockItemScript>();
+			card.Init(Map.ISLAND_2);
+			Assert.Equal("Completely Unlocked", card.nextUnlockText.Text);
 		}
 	}
 
