@@ -205,8 +205,22 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_MINIGAME_RESULTS)
 			{
-				// Sent after a game with creature intParam1; intParam4 tells that it got tamed.
+				// Sent after a game with creature intParam1; intParam2 is the xp it earned since the
+				// last report, which levels it as the game does (tame_xp to tame it, DINO_TAME_XP_COEF
+				// times that for each trick, no xp at the top level); intParam4 tells that it got tamed.
 				JsonObject m = J.Find(dinos, "id", i1);
+				if (m != null && Dinos.getDINOS().ContainsKey(J.Int(m, "dinoId")))
+				{
+					int tameXp = Dinos.getDINOS()[J.Int(m, "dinoId")].tame_xp;
+					int level = J.Int(m, "level"), xp = J.Int(m, "xp") + i2;
+					while (level < Constants.DINO_MAX_LEVEL && xp >= (level < Constants.DINO_LEVEL_TAMED ? tameXp : tameXp * Constants.DINO_TAME_XP_COEF))
+					{
+						xp -= level < Constants.DINO_LEVEL_TAMED ? tameXp : tameXp * Constants.DINO_TAME_XP_COEF;
+						level++;
+					}
+					m["level"] = level;
+					m["xp"] = level >= Constants.DINO_MAX_LEVEL ? 0 : xp;
+				}
 				if (i4 > 0 && m != null && J.Int(m, "level") < Constants.DINO_LEVEL_TAMED)
 				{
 					m["level"] = Constants.DINO_LEVEL_TAMED;
@@ -234,18 +248,14 @@ namespace GameServer
 			{
 				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
 				if (island != null) island["unlock"] = J.Int(island, "unlock") + 1;
+				// The next expansion starts with an empty crew, as on the client.
+				for (int k = 1; island != null && k <= 4; k++) island["friend" + k] = Constants.FRIEND_NONE;
 			}
 			else if (action == Constants.ACTION_ISLAND_FILL_POSITION)
 			{
+				// intParam2 is the crew slot (1-4) the helper fills.
 				JsonObject island = J.Find(J.Arr(d, "islands"), "id", i1);
-				for (int k = 1; island != null && k <= 4; k++)
-				{
-					if (J.Int(island, "friend" + k) == 0)
-					{
-						island["friend" + k] = i2;
-						break;
-					}
-				}
+				if (island != null && i2 >= 1 && i2 <= 4) island["friend" + i2] = Constants.FRIEND_HELPER;
 			}
 			else if (action == Constants.ACTION_QUEST_PROGRESS)
 			{
@@ -359,6 +369,9 @@ namespace GameServer
 				mission["complete"] = new JsonArray();
 				mission["validFrom"] = 0;
 				mission["validUntil"] = 0;
+				// The next one may come after the wait MissionFinale counts too.
+				bool questDone = J.Ints(J.Arr(d, "questsDone")).Contains(Quests.QUEST_ARNIES_MISSIONS_26);
+				mission["nextFrom"] = now + (questDone ? Constants.MISSION_COMPLETED_WAIT_TIME : Constants.MISSION_COMPLETED_WAIT_TIME_INITIAL);
 			}
 			else if (action == Constants.ACTION_MISSION_FILL_DINO)
 			{
@@ -374,6 +387,10 @@ namespace GameServer
 				else if (i1 == Constants.EVENT_LIMITED_DINO_FINAL) d["limitedDinoIdFinal"] = 0;
 				else if (i1 == Constants.EVENT_WEEKLY_RESULTS) J.Obj(d, "weeklyResults")["valid"] = false;
 				else if (i1 == Constants.EVENT_MISSION_VIEWED) J.Obj(d, "mission")["wasViewed"] = true;
+			}
+			else if (action == Constants.ACTION_SAVE_SETTINGS)
+			{
+				d["settings"] = i1;
 			}
 			else if (action == Constants.ACTION_LOST_DINO_REMOVE)
 			{
@@ -417,9 +434,15 @@ namespace GameServer
 					putInStorage(d, i1 == Bundles.BUNDLE_DINOS ? Constants.OBJECT_DINO : Constants.OBJECT_BUILDING, id);
 				}
 				r["intList"] = items;
+				foreach (int[] item in catalogueBundle(i1, i2))
+				{
+					putInStorage(d, item[0], item[1]);
+				}
 			}
 			else if (action == Constants.ACTION_GAMBLING_WHEEL)
 			{
+				// The game spends a free spin first whenever it has one.
+				if (J.Int(d, "freeGambling") > 0) d["freeGambling"] = J.Int(d, "freeGambling") - 1;
 				gamblingWheel(d, i1 == 0, r, now);
 			}
 		}
@@ -441,6 +464,53 @@ namespace GameServer
 				param = random.Next(Constants.MINIGAME_REWARD_TYPE_GEMS_FROM, Constants.MINIGAME_REWARD_TYPE_GEMS_TO + 1);
 			}
 			return new JsonObject { ["rewardType"] = type, ["rewardParam"] = param };
+		}
+
+		/// <summary>
+		/// The offers a log-in brings once due: an item deal as long as a catalogue deal week, of
+		/// Deals.MIN_DEAL_ITEMS creatures and buildings at discounts within Deals' ranges; and every
+		/// MYSTERY_BOX_INTERVAL a mystery box, its reward one of its items.
+		/// </summary>
+		public static void Offers(JsonObject d, int now)
+		{
+			JsonObject deal = J.Obj(d, "deal");
+			if (J.Int(deal, "validTo") <= now)
+			{
+				CDeal week = Deals.getDEALSList()[0];
+				JsonArray items = new JsonArray();
+				for (int k = 0; k < Deals.MIN_DEAL_ITEMS; k++)
+				{
+					bool dino = k % 2 == 0;
+					int id = dino ? randomDino(Dinos.getRARITIES().Keys.ElementAt(k / 2 % Dinos.getRARITIES().Count), now)
+						: randomBuilding(k % 4 == 1 ? Buildings.BTYPE_NATURE : Buildings.BTYPE_DECORATIONS, k / 2 % 2 == 1);
+					int discount = dino ? random.Next(Deals.DEAL_DISCOUNT_FROM_DINO, Deals.DEAL_DISCOUNT_TO_DINO + 1)
+						: random.Next(Deals.DEAL_DISCOUNT_FROM_BUILDING, Deals.DEAL_DISCOUNT_TO_BUILDING + 1);
+					if (id > 0) items.Add(new JsonObject { ["type"] = dino ? Achievements.REWARD_DINO : Achievements.REWARD_BUILDING, ["id"] = id, ["discount"] = discount });
+				}
+				deal["validTo"] = now + week.valid_to - week.valid_from + 1;
+				deal["items"] = items;
+				d["showPopupDeal"] = true;
+			}
+			JsonObject box = J.Obj(d, "mysteryBox");
+			if (J.Int(box, "rewardType") == Achievements.REWARD_NONE && J.Int(d, "mysteryBoxNext") <= now)
+			{
+				JsonArray items = new JsonArray();
+				foreach (int rarity in new[] { Dinos.RARITY_RARE, Dinos.RARITY_ENDANGERED, Dinos.RARITY_LEGENDARY })
+				{
+					int id = randomDino(rarity, now);
+					if (id > 0) items.Add(new JsonObject { ["type"] = Achievements.REWARD_DINO, ["id"] = id, ["discount"] = 0 });
+				}
+				foreach (int type in new[] { Buildings.BTYPE_NATURE, Buildings.BTYPE_DECORATIONS })
+				{
+					int id = randomBuilding(type, true);
+					if (id > 0) items.Add(new JsonObject { ["type"] = Achievements.REWARD_BUILDING, ["id"] = id, ["discount"] = 0 });
+				}
+				JsonObject reward = (JsonObject)items[random.Next(items.Count)];
+				box["rewardType"] = J.Int(reward, "type");
+				box["rewardId"] = J.Int(reward, "id");
+				box["items"] = items;
+				d["mysteryBoxNext"] = now + Constants.MYSTERY_BOX_INTERVAL;
+			}
 		}
 
 		private static int nextRequestId = 1;
@@ -556,10 +626,11 @@ namespace GameServer
 			return list;
 		}
 
-		/// <summary>A creature of the rarity that can be had now (not a limited one), or 0.</summary>
+		/// <summary>A creature of the rarity that can be had now (not a limited one) and whose kind the
+		/// catalogue holds, or 0.</summary>
 		private static int randomDino(int rarity, int now)
 		{
-			List<int> ids = Dinos.getDINOSList().Where(x => x.rarity == rarity && !x.cannot_be_bred).Select(x => x.id).ToList();
+			List<int> ids = Dinos.getDINOSList().Where(x => x.rarity == rarity && !x.cannot_be_bred && Dinos.getKINDS().ContainsKey(x.kind)).Select(x => x.id).ToList();
 			return ids.Count == 0 ? 0 : ids[random.Next(ids.Count)];
 		}
 
@@ -589,6 +660,31 @@ namespace GameServer
 				ids.Add(randomDino(random.Next(2) == 0 ? Dinos.RARITY_RARE : Dinos.RARITY_ENDANGERED, now));
 			}
 			return ids.Where(x => x > 0).ToList();
+		}
+
+		/// <summary>
+		/// The contents of the bundles that BundleWindowScript lays out from the catalogue, as {object
+		/// type, id}: the nests, the statues of the kind param, the starter pack's lighthouse and
+		/// creatures.
+		/// </summary>
+		private static List<int[]> catalogueBundle(int bundleId, int param)
+		{
+			List<int[]> items = new List<int[]>();
+			if (bundleId == Bundles.BUNDLE_NESTS)
+			{
+				items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_LOVE_NEST_35 });
+				for (int k = 0; k < 4; k++) items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21 });
+			}
+			else if (bundleId == Bundles.BUNDLE_STATUES && Bundles.getBUNDLE_STATUES_ITEMS().ContainsKey(param))
+			{
+				foreach (int id in Bundles.getBUNDLE_STATUES_ITEMS()[param].buildings) items.Add(new int[] { Constants.OBJECT_BUILDING, id });
+			}
+			else if (bundleId == Bundles.BUNDLE_STARTER)
+			{
+				items.Add(new int[] { Constants.OBJECT_BUILDING, Buildings.BUILDING_GATED_RED_LIGHTHOUSE_86 });
+				foreach (int id in Bundles.getBUNDLE_ITEMS()[bundleId].parameters.Where(x => Dinos.getDINOS().ContainsKey(x))) items.Add(new int[] { Constants.OBJECT_DINO, id });
+			}
+			return items;
 		}
 
 		/// <summary>Five premium nature and decoration buildings.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the game_data of a new player.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json.Nodes;
 
 namespace GameServer
@@ -14,7 +15,7 @@ namespace GameServer
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, the nests of every island
 		/// area standing (love nests in the nursery), two minigames queued, this version's popup not yet
-		/// seen, and nothing else yet.
+		/// seen, today's creature store, Arnie's first mission, and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
@@ -44,8 +45,8 @@ namespace GameServer
 			{
 				["valid"] = true,
 				["userId"] = userId,
-				// Section 11 of the catalogue is the one whose creature kinds are written (Bronto and
-				// Trice); sections 12 and 13 hold fewer or none, so their creatures can't be shown.
+				// Section 11 of the catalogue is the one that holds all three creature kinds; sections
+				// 12 and 13 lack kind fillers, so their creatures can't be shown.
 				["contentVersion"] = CONTENT_VERSION,
 				["time"] = now,
 				["fbUid"] = string.Empty,
@@ -79,11 +80,82 @@ namespace GameServer
 				["minigames"] = new JsonArray(),
 				["minigamesPlayed"] = new JsonArray(),
 				["dinoStore"] = new JsonArray(),
+				["mission"] = mission(levelInfo, now),
 			};
+			// The reward of the first treasure chest found on a friend's island; each one opened
+			// draws the next (ACTION_FRIEND_COLLECT).
+			J.Arr(data, "friendTreasures").Add(new JsonObject { ["type"] = Achievements.REWARD_COINS, ["param"] = levelInfo.friend_coins });
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
+			DailyStore(data, now);
 			return data;
+		}
+
+		private static readonly Random random = new Random();
+
+		/// <summary>The creatures the catalogue can show (kind, marking, colours and rarity written) and that can be bred.</summary>
+		private static List<int> shownDinos()
+		{
+			// The catalogue's getters serve the section this server gives.
+			Versions.SetContentVersion(CONTENT_VERSION);
+			List<int> ids = new List<int>();
+			foreach (CDino x in Dinos.getDINOSList())
+			{
+				if (!x.cannot_be_bred && GameUtils.GetDinoById(x.id) != null) ids.Add(x.id);
+			}
+			return ids;
+		}
+
+		private static int pick(List<int> ids)
+		{
+			return ids[random.Next(ids.Count)];
+		}
+
+		/// <summary>
+		/// Today's creature store, drawn again once DINO_STORE_REFRESH_TIME has passed since the last one: six
+		/// creatures for coins (the quest arrows point into six places).
+		/// </summary>
+		public static void DailyStore(JsonObject d, int now)
+		{
+			if (J.Int(d, "dinoStoreTime") + Constants.DINO_STORE_REFRESH_TIME > now) return;
+			List<int> ids = shownDinos();
+			JsonArray store = new JsonArray();
+			while (store.Count < 6 && ids.Count > 0)
+			{
+				int id = pick(ids);
+				ids.Remove(id);
+				store.Add(new JsonObject { ["id"] = id, ["currency"] = Constants.CURRENCY_COINS });
+			}
+			d["dinoStore"] = store;
+			d["dinoStoreTime"] = now;
+		}
+
+		/// <summary>
+		/// Arnie's mission: NUM_MISSION_DINOS creatures to bring within MISSION_RUN_TIME, for the level's base coins
+		/// and xp times MISSION_COINS_COEF, and MISSION_REWARD_GEMS gems.
+		/// </summary>
+		private static JsonObject mission(CLevel levelInfo, int now)
+		{
+			List<int> ids = shownDinos();
+			JsonArray dinos = new JsonArray();
+			for (int k = 0; k < Constants.NUM_MISSION_DINOS; k++) dinos.Add(pick(ids));
+			int coins = (int)Math.Round(levelInfo.base_coins * Constants.MISSION_COINS_COEF);
+			return new JsonObject
+			{
+				["type"] = random.Next(Constants.MISSION_TYPE_FROM, Constants.MISSION_TYPE_TO + 1),
+				["subType"] = random.Next(2),
+				["dinos"] = dinos,
+				["complete"] = new JsonArray(),
+				["validFrom"] = now,
+				["validUntil"] = now + Constants.MISSION_RUN_TIME,
+				["nextFrom"] = 0,
+				["rewardCoins"] = coins,
+				["rewardXp"] = (int)Math.Round(levelInfo.xp * Constants.MISSION_COINS_COEF),
+				["rewardType"] = Achievements.REWARD_GEMS,
+				["rewardParam"] = Constants.MISSION_REWARD_GEMS,
+				["wasViewed"] = false,
+			};
 		}
 
 		/// <summary>

@@ -32,13 +32,14 @@ namespace GameServer
 		private readonly object sync = new object();
 		private readonly Dictionary<int, Player> players = new Dictionary<int, Player>();
 		private readonly Dictionary<string, Player> sessions = new Dictionary<string, Player>();
-		private int nextUserId = 1;
+		// User id FRIEND_HELPER is the game's own helper friend, never a player.
+		private int nextUserId = Constants.FRIEND_HELPER + 1;
 
 		public int Port { get; private set; }
 		public string Url { get { return "http://127.0.0.1:" + Port + "/dinos/"; } }
 		public string StatusUrl { get { return Url + "status"; } }
 
-		/// <summary>While true the status URL answers "down" (maintenance).</summary>
+		/// <summary>While true the status URL answers "down" and nothing else is answered (maintenance).</summary>
 		public bool Down { get; set; }
 
 		public Action<string> Log = delegate { };
@@ -83,6 +84,12 @@ namespace GameServer
 			if (command == "status")
 			{
 				await write(ctx, "text/plain", Down ? "down" : "up");
+				return;
+			}
+			if (Down)
+			{
+				// In maintenance nothing else is answered.
+				ctx.Response.StatusCode = 503;
 				return;
 			}
 			Dictionary<string, string> form = await readForm(ctx.Request);
@@ -199,6 +206,18 @@ namespace GameServer
 				{
 					return result(Constants.RESULT_NOT_LOGGED_IN);
 				}
+				// A visit: the session's player asks for a friend's (fid) game data.
+				Player f;
+				if (intField(form, "fid") > 0)
+				{
+					if (!sessions.ContainsKey(sid) || !players.TryGetValue(intField(form, "fid"), out f))
+					{
+						return result(Constants.RESULT_INVALID_INPUT);
+					}
+					JsonObject visit = result(Constants.RESULT_OK);
+					visit["game_data"] = f.Data.DeepClone();
+					return visit;
+				}
 				if (!sessions.TryGetValue(sid, out p))
 				{
 					return register(sid);
@@ -231,11 +250,13 @@ namespace GameServer
 			{
 				sessions.Remove(p.Sid);
 			}
+			NewGame.DailyStore(p.Data, Now());
 			p.Sid = sid ?? newToken();
 			p.LastSeq = 0;
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			Actions.Offers(p.Data, Now());
 			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
 			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
