@@ -475,8 +475,8 @@ public class JobsBuildingsAndCreaturesTests
 		}
 	}
 
-	// Job 7: the nests offer opens the market on the nest. (Its pictures need a creature of kind 1,
-	// which content section 11 lacks: OnWindowInit stops at the first picture.)
+	// Job 7: the nests offer shows a nest with a creature of each kind, and opens the market on the
+	// nest.
 	[Fact]
 	public void Job7_BuyNestsOpensTheMarketOnTheNest()
 	{
@@ -491,6 +491,7 @@ public class JobsBuildingsAndCreaturesTests
 			EventManager.instance.QueueEvent(new WindowEvent("Open", "BuyNests"));
 			GameWorld.Frames(3);
 			Assert.True(offer.GetComponent<Window>().IsOpen);
+			Assert.Equal(3, field<List<GameObject>>(offer, "nestObjs").Count);
 			offer.SendMessage("ButtonCallback", string.Empty);
 			GameWorld.Frames(3);
 			Assert.Equal(Buildings.BUILDING_NEST_21, windows.Last("Market").rewardParam);
