@@ -20,6 +20,7 @@ public class JobsBuildingsAndCreaturesTests
 		public readonly List<WindowEvent> Events = new List<WindowEvent>();
 		public void HandleEvent(IEvent e) { Events.Add((WindowEvent)e); }
 		public WindowEvent Last(string name) { return Events.LastOrDefault(w => w.name == name && w.action == "Open"); }
+		public static Windows Listen() { Windows w = new Windows(); EventManager.instance.AddListener(w, "WindowEvent"); return w; }
 	}
 
 	/// <summary>
@@ -236,8 +237,7 @@ public class JobsBuildingsAndCreaturesTests
 		using (var world = new GameWorld())
 		{
 			map();
-			Windows windows = new Windows();
-			EventManager.instance.AddListener(windows, "WindowEvent");
+			Windows windows = Windows.Listen();
 			GameManager.Instance.Coins = 10000000;
 			GameManager.Instance.Gems = 100000;
 			CBuilding b = Buildings.getBUILDINGSList().First(x => x.unique_id > Buildings.UNIQUE_BUILDING_NONE && !x.temporary && x.can_be_bought);
@@ -251,6 +251,11 @@ public class JobsBuildingsAndCreaturesTests
 			Assert.Equal(gems, GameManager.Instance.Gems);
 			Assert.Equal(buildings, count(world, "buildings"));
 		}
+	}
+
+	private static void setLevel(int level)
+	{
+		typeof(GameManager).GetField("level", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(GameManager.Instance, level);
 	}
 
 	/// <summary>Creatures of kind 2 that can be bred, of the marking unlocked first.</summary>
@@ -272,7 +277,7 @@ public class JobsBuildingsAndCreaturesTests
 		return GameManager.Instance.GetMapDinos().Last(x => x.dinoId == dinoId);
 	}
 
-	// Job 6: a creature hatches, is hurried to maturity, tamed and trained with gems, and walks.
+	// Job 6: a hatchling from storage is hurried to maturity, tamed and trained with gems, and walks.
 	[Fact]
 	public void Job6_CreatureHurriedTamedAndWalking()
 	{
@@ -310,8 +315,7 @@ public class JobsBuildingsAndCreaturesTests
 		using (var world = new GameWorld())
 		{
 			map();
-			Windows windows = new Windows();
-			EventManager.instance.AddListener(windows, "WindowEvent");
+			Windows windows = Windows.Listen();
 			MoveWindowScript move = window<MoveWindowScript>("MoveWindow");
 			ControlDino panel = GameWorld.Add<ControlDino>();
 			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
@@ -377,7 +381,7 @@ public class JobsBuildingsAndCreaturesTests
 			d.maturationTime -= 100000;
 			d.level = Constants.DINO_LEVEL_TAMED;
 		}
-		typeof(GameManager).GetField("level", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(GameManager.Instance, Math.Max(kinds[1].marking.unlock_level, Constants.MIN_BREED_POTION_LEVEL));
+		setLevel(Math.Max(kinds[1].marking.unlock_level, Constants.MIN_BREED_POTION_LEVEL));
 		BreedWindowScript breed = window<BreedWindowScript>("BreedWindow");
 		breed.itemObj = add<BreedWindowItemScript>().gameObject;
 		BreedResultScript result = add<BreedResultScript>();
@@ -459,10 +463,9 @@ public class JobsBuildingsAndCreaturesTests
 		using (var world = new GameWorld())
 		{
 			map();
-			Windows windows = new Windows();
-			EventManager.instance.AddListener(windows, "WindowEvent");
+			Windows windows = Windows.Listen();
 			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
-			typeof(GameManager).GetField("level", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(GameManager.Instance, kindTwo()[0].marking.unlock_level);
+			setLevel(kindTwo()[0].marking.unlock_level);
 			foreach (int nest in GameManager.Instance.GetUnlockedNestsByIslandId(Map.ISLAND_NURSERY))
 			{
 				GameManager.Instance.AddMapDino(dino.dinoId, nest, false);
@@ -483,8 +486,7 @@ public class JobsBuildingsAndCreaturesTests
 		using (var world = new GameWorld())
 		{
 			map();
-			Windows windows = new Windows();
-			EventManager.instance.AddListener(windows, "WindowEvent");
+			Windows windows = Windows.Listen();
 			BuyNestsScript offer = window<BuyNestsScript>("BuyNests");
 			// The popup's three pictures: a nest with a creature of each kind.
 			offer.imageAreas = new Rect[3];
