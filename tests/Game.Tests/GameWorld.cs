@@ -63,6 +63,17 @@ public sealed class GameWorld : IDisposable
 		Assert.True(done());
 	}
 
+	/// <summary>True once ConnectionManager has no action queued or waiting for its reply.</summary>
+	public static bool ActionsSettled()
+	{
+		foreach (string list in new string[] { "queue", "sending" })
+		{
+			var actions = (System.Collections.ICollection)typeof(ConnectionManager).GetField(list, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ConnectionManager.Instance);
+			if (actions != null && actions.Count > 0) return false;
+		}
+		return true;
+	}
+
 	/// <summary>A script as its scene holds it, with blank placeholders in its public fields.</summary>
 	public static T Add<T>() where T : Component
 	{

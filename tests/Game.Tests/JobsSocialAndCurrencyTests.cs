@@ -151,7 +151,7 @@ public class JobsSocialAndCurrencyTests
 	{
 		int seen = 0;
 		world.Server.Log = line => { if (line.StartsWith("action ->")) seen++; };
-		GameWorld.RunUntil(() => seen >= batches);
+		GameWorld.RunUntil(() => seen >= batches && GameWorld.ActionsSettled());
 	}
 
 	// Job 15: a gift chosen in the gifts window is sent through the send-gift window to a friend,
