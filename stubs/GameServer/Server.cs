@@ -23,8 +23,8 @@ namespace GameServer
 {
 	/// <summary>
 	/// The server: register, login, gamedata, action and status under /dinos/ (the protocol is
-	/// described in ConnectionManager.cs). Players live in memory while it runs. Start(0) picks a free
-	/// port, for tests.
+	/// described in ConnectionManager.cs). Players live in memory while it runs, and in DataFile when
+	/// one is given, so a later run still knows them. Start(0) picks a free port, for tests.
 	/// </summary>
 	public class Server
 	{
@@ -43,8 +43,12 @@ namespace GameServer
 
 		public Action<string> Log = delegate { };
 
+		/// <summary>A JSON file the players are read from at Start and written to after each change.</summary>
+		public string DataFile;
+
 		public void Start(int port)
 		{
+			load();
 			WebApplicationBuilder builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { Args = new string[0] });
 			builder.Logging.ClearProviders();
 			builder.WebHost.ConfigureKestrel(o => o.Listen(IPAddress.Loopback, port));
@@ -90,6 +94,7 @@ namespace GameServer
 			lock (sync)
 			{
 				reply = answer(command, form);
+				save();
 			}
 			if (reply == null)
 			{
@@ -317,6 +322,34 @@ namespace GameServer
 					p.Data[key] = J.Int(state, key);
 				}
 			}
+		}
+
+		private void load()
+		{
+			if (DataFile == null || !File.Exists(DataFile))
+			{
+				return;
+			}
+			foreach (JsonNode n in (JsonArray)JsonNode.Parse(File.ReadAllText(DataFile)))
+			{
+				Player p = new Player { Id = J.Int((JsonObject)n, "id"), Hash = (string)n["hash"], Data = (JsonObject)n["data"].DeepClone() };
+				players[p.Id] = p;
+				nextUserId = Math.Max(nextUserId, p.Id + 1);
+			}
+		}
+
+		private void save()
+		{
+			if (DataFile == null)
+			{
+				return;
+			}
+			JsonArray list = new JsonArray();
+			foreach (Player p in players.Values)
+			{
+				list.Add(new JsonObject { ["id"] = p.Id, ["hash"] = p.Hash, ["data"] = p.Data.DeepClone() });
+			}
+			File.WriteAllText(DataFile, list.ToJsonString());
 		}
 
 		internal Player GetPlayer(int id)
