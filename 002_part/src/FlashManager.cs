@@ -100,6 +100,11 @@ public sealed class FlashManager : MonoBehaviour
 	public void SetParams(object param)
 	{
 		Utils.DebugLog("SetParams");
+		// The page sends its parameters as JSON text: game_data (itself JSON text) and driver_info.
+		System.Collections.Generic.Dictionary<string, object> p = Json.Deserialize(param as string) as System.Collections.Generic.Dictionary<string, object>;
+		GAME_DATA = Json.Deserializer.SafeString(p, "game_data", string.Empty);
+		DRIVER_INFO = Json.Deserializer.SafeString(p, "driver_info", string.Empty);
+		paramsInitialized = true;
 		
 		Utils.DebugLog(DRIVER_INFO);
 	}
