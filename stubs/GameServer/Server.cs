@@ -241,6 +241,8 @@ namespace GameServer
 			p.LastReply = null;
 			sessions[p.Sid] = p;
 			p.Data["time"] = Now();
+			// The mobile map reloads the game once this time passes: a day after the login.
+			p.Data["refreshAt"] = Now() + 86400;
 			p.Data["requests"] = Actions.RequestList(p);
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;

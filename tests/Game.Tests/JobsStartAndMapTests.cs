@@ -181,4 +181,153 @@ public class JobsStartAndMapTests
 			Assert.Equal(Achievements.REWARD_GEMS, init.rewardType);
 		}
 	}
+
+	/// <summary>
+	/// The map scene's parts that aren't scripts: the map camera with its control, the GUI camera
+	/// and the ground the map's rays hit.
+	/// </summary>
+	private static CameraControlScript mapScene()
+	{
+		Camera camera = GameWorld.Add<Camera>();
+		CameraControlScript control = camera.gameObject.AddComponent<CameraControlScript>();
+		GUIManager.Instance.mapCamera = camera;
+		GUIManager.Instance.guiCamera = GameWorld.Add<Camera>();
+		GameObject ground = new GameObject("Ground");
+		ground.layer = Constants.LAYER_GROUND;
+		ground.AddComponent<BoxCollider>().size = new Vector3(1000, 0.01f, 1000);
+		return control;
+	}
+
+	private static Dictionary<int, IslandData> islands(MapScript map)
+	{
+		return (Dictionary<int, IslandData>)typeof(MapScript).GetField("islandData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(map);
+	}
+
+	private static void drag(Vector2 from, Vector2 to)
+	{
+		EngineLoop.SetMousePosition(from);
+		EngineLoop.SetMouseButton(0, true);
+		GameWorld.Frames(1);
+		for (int i = 1; i <= 4; i++)
+		{
+			EngineLoop.SetMousePosition(Vector2.Lerp(from, to, i / 4f));
+			GameWorld.Frames(1);
+		}
+		EngineLoop.SetMouseButton(0, false);
+		GameWorld.Frames(1);
+	}
+
+	// Job 4: the map builds its islands and fog from the player's data; drag scrolls, pinch zooms.
+	[Fact]
+	public void MapBuildsIslandsAndFogThenScrollsAndZoomsTheCamera()
+	{
+		using (new GameWorld())
+		{
+			CameraControlScript camera = mapScene();
+			MobileMapScript map = GameWorld.Add<MobileMapScript>();
+			GameWorld.Frames(3);
+
+			Dictionary<int, IslandData> built = islands(map);
+			Assert.Equal(Map.getISLANDSList().Count, built.Count);
+			Assert.Equal(1, built[Map.ISLAND_1].unlock);
+			Assert.Equal(0, built[3].unlock);
+			// A new player starts on the first island; fog covers each island with locked areas.
+			Assert.True(built[Map.ISLAND_1].isActiveImportant);
+			Assert.Equal(built.Count, map.fogContainer.transform.childCount);
+			Assert.Equal(0, built[Map.ISLAND_NURSERY].fogParent.transform.childCount);
+			Assert.Equal(1, built[3].fogParent.transform.childCount);
+
+			Vector2 start = camera.target;
+			drag(new Vector2(500, 300), new Vector2(900, 300));
+			Assert.True(camera.target.x < start.x - 1);
+
+			EngineLoop.SetTouches(new UnityEngine.Touch { fingerId = 0, position = new Vector2(450, 300), phase = TouchPhase.Began }, new UnityEngine.Touch { fingerId = 1, position = new Vector2(550, 300), phase = TouchPhase.Began });
+			GameWorld.Frames(1);
+			EngineLoop.SetTouches(new UnityEngine.Touch { fingerId = 0, position = new Vector2(300, 300), phase = TouchPhase.Moved }, new UnityEngine.Touch { fingerId = 1, position = new Vector2(700, 300), phase = TouchPhase.Moved });
+			GameWorld.Frames(1);
+			EngineLoop.SetTouches();
+			Assert.True(camera.zoomCoef < 0.5f);
+		}
+	}
+
+	// Job 4: a tap on a building selects it and shows its controls; a tap on bare ground hides them.
+	[Fact]
+	public void TapOnABuildingSelectsItAndShowsItsControls()
+	{
+		using (new GameWorld())
+		{
+			CameraControlScript camera = mapScene();
+			MobileMapScript map = GameWorld.Add<MobileMapScript>();
+			ControlsScript controls = GameWorld.Add<ControlsScript>();
+			controls.windowName = "BuildingControls";
+			GameWorld.Frames(3);
+
+			// The building's art (not in the repository) carries the collider that clicks hit.
+			BuildingScript building = GameManager.Instance.GetBuildingById(1).obj;
+			GameObject art = new GameObject("Art");
+			art.layer = Constants.LAYER_BUILDINGS;
+			art.transform.parent = building.transform;
+			art.transform.localPosition = Vector3.zero;
+			art.AddComponent<BoxCollider>().size = new Vector3(2, 2, 2);
+			camera.SetPosition(new Vector2(building.transform.position.x, building.transform.position.z));
+			GameWorld.Frames(2);
+
+			Vector3 screen = GUIManager.Instance.mapCamera.WorldToScreenPoint(building.transform.position);
+			drag(screen, screen);
+			GameWorld.Frames(2);
+			Assert.Equal(35, controls.id);
+
+			drag(screen + new Vector3(0, 200, 0), screen + new Vector3(0, 200, 0));
+			GameWorld.Frames(2);
+			Assert.False((bool)typeof(ControlsScript).GetField("isShown", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(controls));
+		}
+	}
+
+	// Job 4: the web map: the mouse wheel zooms by the camera's levels, which the settings keep.
+	[Fact]
+	public void WebMapWheelZoomsByLevelsAndKeepsTheLevelInTheSettings()
+	{
+		using (new GameWorld())
+		{
+			CameraControlScript camera = mapScene();
+			GameWorld.Add<FlashMapScript>();
+			GameWorld.Frames(3);
+
+			for (int i = 0; i < 3; i++)
+			{
+				EngineLoop.SetAxis("Mouse ScrollWheel", 1);
+				GameWorld.Frames(1);
+				EngineLoop.SetAxis("Mouse ScrollWheel", 0);
+				GameWorld.Frames(1);
+			}
+			// Three notches up stop at the last of the three levels.
+			Assert.Equal(2, GameManager.Instance.GetIntSettings(Constants.SETTINGS_IZOOM_START, Constants.SETTINGS_IZOOM_LENGTH));
+
+			Vector2 start = camera.target;
+			drag(new Vector2(500, 300), new Vector2(500, 500));
+			Assert.NotEqual(start, camera.target);
+		}
+	}
+
+	// Job 4: unlocking an island area lifts its fog.
+	[Fact]
+	public void UnlockingAnIslandAreaLiftsItsFog()
+	{
+		using (new GameWorld())
+		{
+			mapScene();
+			MobileMapScript map = GameWorld.Add<MobileMapScript>();
+			GameWorld.Frames(3);
+			IslandData island = islands(map)[Map.ISLAND_1];
+			CIsland0unlocks second = island.info.unlocks[2];
+			int x = island.info.startx + second.startx, y = island.info.starty + second.starty;
+			Assert.False(island.IsUnlocked(x, y));
+
+			EventManager.instance.TriggerEvent(new ValueUpdateEvent("IslandUnlock", Map.ISLAND_1));
+			GameWorld.Frames(2);
+
+			Assert.Equal(2, island.unlock);
+			Assert.True(island.IsUnlocked(x, y));
+		}
+	}
 }
