@@ -250,9 +250,10 @@ public class JobsStartAndMapTests
 		}
 	}
 
-	// Job 4: a tap on a building selects it and shows its controls; a tap on bare ground hides them.
+	// Job 4: the sectors in view show their buildings; a tap on a building selects it and shows its
+	// controls; a tap on bare ground hides them.
 	[Fact]
-	public void TapOnABuildingSelectsItAndShowsItsControls()
+	public void ScrolledToABuildingItShowsAndATapSelectsItAndShowsItsControls()
 	{
 		using (new GameWorld())
 		{
@@ -261,9 +262,12 @@ public class JobsStartAndMapTests
 			ControlsScript controls = GameWorld.Add<ControlsScript>();
 			controls.windowName = "BuildingControls";
 			GameWorld.Frames(3);
+			BuildingScript near = GameManager.Instance.GetBuildingById(11).obj;
+			Assert.True(near.gameObject.activeSelf);
 
 			// The building's art (not in the repository) carries the collider that clicks hit.
 			BuildingScript building = GameManager.Instance.GetBuildingById(1).obj;
+			Assert.False(building.gameObject.activeSelf);
 			GameObject art = new GameObject("Art");
 			art.layer = Constants.LAYER_BUILDINGS;
 			art.transform.parent = building.transform;
@@ -271,6 +275,8 @@ public class JobsStartAndMapTests
 			art.AddComponent<BoxCollider>().size = new Vector3(2, 2, 2);
 			camera.SetPosition(new Vector2(building.transform.position.x, building.transform.position.z));
 			GameWorld.Frames(2);
+			Assert.True(building.gameObject.activeSelf);
+			Assert.False(near.gameObject.activeSelf);
 
 			Vector3 screen = GUIManager.Instance.mapCamera.WorldToScreenPoint(building.transform.position);
 			drag(screen, screen);
