@@ -336,4 +336,31 @@ public class JobsStartAndMapTests
 			Assert.True(island.IsUnlocked(x, y));
 		}
 	}
+
+	// Job 4: a view with no unlocked land brings up the go-home bar; its button flies the camera
+	// home and hides it.
+	[Fact]
+	public void AwayFromTheIslandsTheGoHomeBarShowsAndFliesTheCameraHome()
+	{
+		using (new GameWorld())
+		{
+			var windows = new Recorder("WindowEvent");
+			CameraControlScript camera = mapScene();
+			GameWorld.Add<MobileMapScript>();
+			GoHomeBar bar = GameWorld.Add<GoHomeBar>();
+			bar.windowName = "GoHomeBar";
+			GameWorld.Frames(3);
+			Rect bounds = GameManager.Instance.GetIslandBounds();
+			camera.SetPosition(new Vector2(bounds.xMin, bounds.yMin));
+			GameWorld.Frames(60);
+			Assert.DoesNotContain("Show GoHomeBar", windows.Windows());
+			GameWorld.Frames(90);
+			Assert.Contains("Show GoHomeBar", windows.Windows());
+
+			bar.SendMessage("ButtonCallback", "");
+			GameWorld.Frames(120);
+			Assert.Equal(Utils.MapToWorldCoords(MapScript.NURSERY_MID_POINT), camera.target);
+			Assert.Equal("Hide GoHomeBar", windows.Windows()[windows.Events.Count - 1]);
+		}
+	}
 }
