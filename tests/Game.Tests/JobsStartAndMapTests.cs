@@ -30,6 +30,17 @@ public class JobsStartAndMapTests
 		}
 	}
 
+	/// <summary>
+	/// As a new run of the app on the device: the prefs are read again from the stored file and the
+	/// age gate runs again.
+	/// </summary>
+	private static void relaunch()
+	{
+		typeof(MobilePrefs).GetField("s_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		EngineLoop.PersistentDataPath = EngineLoop.PersistentDataPath;
+		MobileInitScript.AGE_GATE_PASSED = false;
+	}
+
 	/// <summary>The start scene's object, woken as the scene wakes it; the server is the test's.</summary>
 	private static MobileInitScript mobileStart(GameWorld world)
 	{
@@ -46,7 +57,7 @@ public class JobsStartAndMapTests
 	{
 		using (var world = new GameWorld(register: false))
 		{
-			MobileInitScript.AGE_GATE_PASSED = false;
+			relaunch();
 			var inits = new Recorder("GameInitEvent");
 			var windows = new Recorder("WindowEvent");
 			NewInThisVersionScript news = GameWorld.Add<NewInThisVersionScript>();
@@ -72,6 +83,7 @@ public class JobsStartAndMapTests
 
 			// The second start finds the stored id and hash and logs in as the same player.
 			windows.Events.Clear();
+			relaunch();
 			mobileStart(world);
 			Assert.Equal(id, GameManager.Instance.UserId);
 			Assert.Equal(id, MobilePrefs.Instance.UserId);
@@ -87,6 +99,7 @@ public class JobsStartAndMapTests
 	{
 		using (var world = new GameWorld(register: false))
 		{
+			relaunch();
 			MobilePrefs.Instance.UserId = 4242;
 			MobilePrefs.Instance.AuthHash = "forgotten";
 			MobilePrefs.Instance.IsUserRegistered = true;
