@@ -58,7 +58,8 @@ public sealed class FlashManager : MonoBehaviour
 	
 	public void MouseWheel(object param)
 	{
-		
+		// The page's wheel turn: its sign zooms the map, or turns the building being placed.
+		EventManager.instance.QueueEvent(new MapEvent("MouseWheel", System.Math.Sign(System.Convert.ToDouble(param, System.Globalization.CultureInfo.InvariantCulture))));
 	}
 	
 	public bool ExternalCall(string functionName, string parameters)

@@ -302,13 +302,15 @@ public class JobsStartAndMapTests
 		}
 	}
 
-	// Job 4: the web map: the mouse wheel zooms by the camera's levels, which the settings keep.
+	// Job 4: the web map: the mouse wheel (the engine's or the page's) zooms by the camera's levels,
+	// which the settings keep; a drag scrolls.
 	[Fact]
 	public void WebMapWheelZoomsByLevelsAndKeepsTheLevelInTheSettings()
 	{
 		using (new GameWorld())
 		{
 			CameraControlScript camera = mapScene();
+			new GameObject("FlashManager").AddComponent<FlashManager>();
 			GameWorld.Add<FlashMapScript>();
 			GameWorld.Frames(3);
 
@@ -321,6 +323,10 @@ public class JobsStartAndMapTests
 			}
 			// Three notches up stop at the last of the three levels.
 			Assert.Equal(2, GameManager.Instance.GetIntSettings(Constants.SETTINGS_IZOOM_START, Constants.SETTINGS_IZOOM_LENGTH));
+			// The page's own wheel goes through the map's MouseWheel event.
+			FlashManager.Instance.MouseWheel("-3");
+			GameWorld.Frames(3);
+			Assert.Equal(1, GameManager.Instance.GetIntSettings(Constants.SETTINGS_IZOOM_START, Constants.SETTINGS_IZOOM_LENGTH));
 
 			Vector2 start = camera.target;
 			drag(new Vector2(500, 300), new Vector2(500, 500));
