@@ -159,6 +159,22 @@ public class JobsStartAndMapTests
 		}
 	}
 
+	// Job 2: a reload of the web start (after a refresh) asks the server, whatever the page gave.
+	[Fact]
+	public void WebStartReloadAsksTheServerEvenWithPageData()
+	{
+		using (var world = new GameWorld(register: false))
+		{
+			FlashInitScript start = flashStart(world, false);
+			FlashManager.Instance.SetParams("{\"game_data\": \"{\\\"valid\\\": true, \\\"userId\\\": 77, \\\"contentVersion\\\": 11}\"}");
+
+			GameWorld.RunUntil(() => start == null);
+
+			Assert.NotEqual(77, GameManager.Instance.UserId);
+			Assert.Equal(800, GameManager.Instance.Coins);
+		}
+	}
+
 	// Job 3: splash.
 	[Fact]
 	public void SplashStaysTwoSecondsAndUntilThePreloadSceneIsIn()
