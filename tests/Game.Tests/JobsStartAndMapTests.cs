@@ -7,8 +7,14 @@ using Xunit;
 /// Jobs 1-4 of jobs.md: the device and web starts, the splash and minigame test starts, and the
 /// map with its camera, each through the first commit's own start and map scripts.
 /// </summary>
-public class JobsStartAndMapTests
+public class JobsStartAndMapTests : System.IDisposable
 {
+	/// <summary>The device's prefs this class's starts wrote are read afresh by the next test.</summary>
+	public void Dispose()
+	{
+		typeof(MobilePrefs).GetField("s_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+	}
+
 	/// <summary>Records the events of one kind that reach their listeners.</summary>
 	private class Recorder : IEventListener
 	{
@@ -42,13 +48,12 @@ public class JobsStartAndMapTests
 	}
 
 	/// <summary>The start scene's object, woken as the scene wakes it; the server is the test's.</summary>
-	private static MobileInitScript mobileStart(GameWorld world)
+	private static void mobileStart(GameWorld world)
 	{
 		MobileInitScript start = GameWorld.Add<MobileInitScript>();
 		Config.APP_URL = world.Server.Url;
 		GameWorld.RunUntil(() => start == null);
 		GameWorld.Frames(10);
-		return start;
 	}
 
 	// Job 1: device start, MobileInitScript.
