@@ -130,9 +130,8 @@ public class JobsStartAndMapTests : System.IDisposable
 	[Fact]
 	public void WebStartTakesTheGameDataThePageGave()
 	{
-		using (var world = new GameWorld())
+		using (var world = new GameWorld(register: false))
 		{
-			int registered = GameManager.Instance.UserId;
 			var inits = new Recorder("GameInitEvent");
 			FlashInitScript start = flashStart(world, true);
 			FlashManager.Instance.SetParams("{\"game_data\": \"{\\\"valid\\\": true, \\\"userId\\\": 77, \\\"contentVersion\\\": 11, \\\"level\\\": 3, \\\"coins\\\": 1234}\", \"driver_info\": \"page\"}");
@@ -142,7 +141,6 @@ public class JobsStartAndMapTests : System.IDisposable
 			Assert.Equal(77, GameManager.Instance.UserId);
 			Assert.Equal(1234, GameManager.Instance.Coins);
 			Assert.Single(inits.Events);
-			Assert.NotEqual(registered, 77);
 		}
 	}
 
