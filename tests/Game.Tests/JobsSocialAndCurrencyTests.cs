@@ -146,12 +146,10 @@ public class JobsSocialAndCurrencyTests
 		GameWorld.Frames(30);
 	}
 
-	// Runs frames until the server stand-in has answered an action batch.
-	static void ServerActions(GameWorld world, int batches = 1)
+	// Runs frames until the server stand-in has answered every action sent or queued.
+	static void ServerActions(GameWorld world)
 	{
-		int seen = 0;
-		world.Server.Log = line => { if (line.StartsWith("action ->")) seen++; };
-		GameWorld.RunUntil(() => seen >= batches && GameWorld.ActionsSettled());
+		GameWorld.RunUntil(GameWorld.ActionsSettled);
 	}
 
 	// Job 15: a gift chosen in the gifts window is sent through the send-gift window to a friend,

@@ -204,7 +204,12 @@ public class JobsWheelMinigamesDealsTests
 	/// <summary>Runs the game's time out, then answers the result dialog's "Exit".</summary>
 	private static void endThroughDialog(MinigameDialogWindowScript dialog)
 	{
-		for (int i = 0; i < 70; i++) EngineLoop.RunFrame(0.5f);
+		// Each long step waits for the actions in flight, whose timeouts count game time.
+		for (int i = 0; i < 70; i++)
+		{
+			EngineLoop.RunFrame(0.5f);
+			GameWorld.RunUntil(GameWorld.ActionsSettled);
+		}
 		Assert.True(dialog.gameObject.activeSelf);
 		System.Threading.Thread.Sleep(500);
 		dialog.ButtonCallback("No");
