@@ -223,12 +223,16 @@ public partial class Dinos
 	}
 
 	/// <summary>
-	/// The catalogue holds no creature-level rows, so the table is empty.
+	/// The catalogue holds no creature-level rows; the levels are those Constants names, from
+	/// untamed to DINO_MAX_LEVEL, each trick one level above tamed.
 	/// </summary>
 	public static Dictionary<int, CDinoLevel> getDINO_LEVELS() {
 		if (DINO_LEVELS == null) {
 			DINO_LEVELS = new Dictionary<int, CDinoLevel>();
-			DINO_LEVELSList = new List<CDinoLevel>();
+			for (int level = Constants.DINO_LEVEL_UNTAMED; level <= Constants.DINO_MAX_LEVEL; level++) {
+				DINO_LEVELS[level] = new CDinoLevel { tricks = Math.Max(0, level - Constants.DINO_LEVEL_TAMED) };
+			}
+			DINO_LEVELSList = new List<CDinoLevel>(DINO_LEVELS.Values);
 		}
 		return DINO_LEVELS;
 	}

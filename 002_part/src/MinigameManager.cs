@@ -421,7 +421,7 @@ public class MinigameManager : MonoBehaviour, IEventListener {
 			string y = string.Empty;
 			string n = string.Empty;
 			if(dino.level == Constants.DINO_MAX_LEVEL) {
-				y = Sprintf.s(T._("You've taught this dino all ^%d%d tricks^d it can learn!"), Constants.TEXT_COLOR_HIGHLIGHT, dino.level - Constants.DINO_LEVEL_TAMED);
+				y = Sprintf.s(T._("You've taught this dino all ^%d%d tricks^d it can learn!"), Constants.TEXT_COLOR_HIGHLIGHT, Dinos.getDINO_LEVELS()[dino.level].tricks);
 			}
 			else if(dino.level == Constants.DINO_LEVEL_UNTAMED) {
 				y = T._("Well done! Do you want to go on taming this dino?");
@@ -645,7 +645,7 @@ public class MinigameManager : MonoBehaviour, IEventListener {
 				
 				if(questRunnerActive) {
 					// tutorial
-					string qtut2 = Sprintf.s(T._("You've taught this dino all ^%d%d tricks^d it can learn!") + "\n%s", Constants.TEXT_COLOR_HIGHLIGHT, dino.level - Constants.DINO_LEVEL_TAMED, Utils.FormatCoinsXpDinoscore(addc, addx, addDinos));
+					string qtut2 = Sprintf.s(T._("You've taught this dino all ^%d%d tricks^d it can learn!") + "\n%s", Constants.TEXT_COLOR_HIGHLIGHT, Dinos.getDINO_LEVELS()[dino.level].tricks, Utils.FormatCoinsXpDinoscore(addc, addx, addDinos));
 					Utils.TameTrainDialog(T._("Dino Trained!"), qtut2, T._("Finish"), dino.dinoId, trainTutorialCallback, true);
 				}
 				else {
