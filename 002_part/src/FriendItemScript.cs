@@ -10,6 +10,7 @@ public class FriendItemScript : MonoBehaviour
 	public tk2dTextMesh nameText;
 	public tk2dTextMesh dinoscoreText;
 	public Vector3 arrowPosition;
+	public GameObject callbackObject;
 
 	[HideInInspector]
 	public GameManager.FriendInfo friend;
@@ -20,5 +21,13 @@ public class FriendItemScript : MonoBehaviour
 		playerIcon.Init(friend.id, friend.fbUid);
 		nameText.Text = friend.GetFirstName();
 		dinoscoreText.Text = Constants.SIGN_DINOSCORE + Utils.FormatNumber(friend.dinoscore);
+	}
+
+	// A tap on the row hands the friend's id to the list's window.
+	private void ButtonCallback(string param)
+	{
+		if (callbackObject != null) {
+			callbackObject.SendMessage("ButtonCallback", friend.id.ToString());
+		}
 	}
 }

@@ -28,6 +28,8 @@ public class FriendsScript : MonoBehaviour
 
     private void ButtonCallback(string param)
     {
+        EventManager.instance.QueueEvent(new MapEvent("FriendInit", Utils.parseInt(param)));
+        SendMessage("CloseWindow");
     }
 
     private void refresh()
@@ -65,19 +67,21 @@ public class FriendsScript : MonoBehaviour
                 if (friend.id == GameManager.Instance.UserId) {
                     myItem = itemObject;
                     myindex = index;
+                } else {
+                    item.callbackObject = gameObject;
                 }
                 index++;
             }
         }
 
-        // Second pass adds the non-neighbours. The player's own row is added again here if the
-        // player is not flagged as a neighbour.
+        // Second pass adds the non-neighbours.
         foreach (var friend in friends)
         {
             if (!friend.isNeighbor) {
                 GameObject itemObject = Instantiate(itemObj) as GameObject;
                 var item = itemObject.GetComponent<FriendItemScript>();
                 item.Init(friend);
+                item.callbackObject = gameObject;
                 items.Add(itemObject);
             }
         }

@@ -99,7 +99,7 @@ public partial class GameManager {
 		me.dinoscore = stats.sumDinoscore;
 		me.weeklyDinoscore = stats.weeklyDinoscore;
 		me.weeklyDinoscoreResult = weeklyResults.weeklyDinoscore;
-		me.isNeighbor = false;
+		me.isNeighbor = true;
 		return me;
 	}
 

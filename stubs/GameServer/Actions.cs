@@ -287,25 +287,14 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_FRIEND_COLLECT)
 			{
-				// The chest just opened used the first treasure; a new one is drawn for the next.
+				// The chest just opened used the first treasure; a new one is drawn for the last place.
 				JsonArray treasures = J.Arr(d, "friendTreasures");
 				if (treasures.Count > 0) treasures.RemoveAt(0);
-				int type, param;
-				if (random.Next(10) == 0)
-				{
-					type = Achievements.REWARD_GEMS;
-					param = random.Next(Constants.FRIEND_COLLECT_GEMS_FROM, Constants.FRIEND_COLLECT_GEMS_TO + 1);
-				}
-				else
-				{
-					type = Achievements.REWARD_COINS;
-					param = levelInfo(d).friend_coins;
-				}
-				treasures.Add(new JsonObject { ["type"] = type, ["param"] = param });
+				JsonObject next = DrawTreasures(d);
 				JsonObject friend = J.Find(J.Arr(d, "friends"), "id", i1);
 				if (friend != null) friend["energy"] = Math.Max(0, J.Int(friend, "energy") - 1);
-				r["intParam1"] = type;
-				r["intParam2"] = param;
+				r["intParam1"] = J.Int(next, "type");
+				r["intParam2"] = J.Int(next, "param");
 			}
 			else if (action == Constants.ACTION_REQUEST_SEND)
 			{
@@ -524,6 +513,25 @@ namespace GameServer
 				list.Add(q.DeepClone());
 			}
 			return list;
+		}
+
+		/// <summary>
+		/// Draws treasure chest rewards until MAX_FRIEND_ENERGY wait, as many as a friend's energy lets
+		/// the player open in one visit: the level's friend coins, one in ten gems. Answers the last.
+		/// </summary>
+		public static JsonObject DrawTreasures(JsonObject d)
+		{
+			JsonArray treasures = J.Arr(d, "friendTreasures");
+			while (treasures.Count < Constants.MAX_FRIEND_ENERGY)
+			{
+				bool gems = random.Next(10) == 0;
+				treasures.Add(new JsonObject
+				{
+					["type"] = gems ? Achievements.REWARD_GEMS : Achievements.REWARD_COINS,
+					["param"] = gems ? random.Next(Constants.FRIEND_COLLECT_GEMS_FROM, Constants.FRIEND_COLLECT_GEMS_TO + 1) : levelInfo(d).friend_coins,
+				});
+			}
+			return (JsonObject)treasures[treasures.Count - 1];
 		}
 
 		private static CLevel levelInfo(JsonObject d)

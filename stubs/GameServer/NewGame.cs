@@ -82,13 +82,39 @@ namespace GameServer
 				["dinoStore"] = new JsonArray(),
 				["mission"] = mission(levelInfo, now),
 			};
-			// The reward of the first treasure chest found on a friend's island; each one opened
-			// draws the next (ACTION_FRIEND_COLLECT).
-			J.Arr(data, "friendTreasures").Add(new JsonObject { ["type"] = Achievements.REWARD_COINS, ["param"] = levelInfo.friend_coins });
+			// The game's helper friend, with a full day's energy; the rewards of the treasure chests
+			// found on friends' islands are drawn ahead, and each one opened draws the next (ACTION_FRIEND_COLLECT).
+			J.Arr(data, "friends").Add(new JsonObject { ["id"] = Constants.FRIEND_HELPER, ["firstName"] = "Helper", ["energy"] = Constants.MAX_FRIEND_ENERGY, ["isNeighbor"] = true });
+			Actions.DrawTreasures(data);
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			DailyStore(data, now);
+			return data;
+		}
+
+		/// <summary>
+		/// The helper friend's island: a new player's, with every area of West Island open and each of
+		/// its nests holding a grown creature beside a palm tree.
+		/// </summary>
+		public static JsonObject Helper(int now)
+		{
+			JsonObject data = Create(Constants.FRIEND_HELPER, now);
+			data["firstName"] = "Helper";
+			data["friends"] = new JsonArray();
+			CIsland west = Map.getISLANDS()[Map.ISLAND_1];
+			J.Find(J.Arr(data, "islands"), "id", west.id)["unlock"] = west.unlocks.Count;
+			List<int> ids = shownDinos();
+			JsonArray buildings = J.Arr(data, "buildings"), dinos = J.Arr(data, "dinos");
+			foreach (CIsland0unlocks area in west.unlocks.Values)
+			{
+				foreach (int nest in area.nests)
+				{
+					JsonObject b = J.Find(buildings, "id", nest);
+					buildings.Add(new JsonObject { ["id"] = J.NextId(buildings), ["type"] = Buildings.BUILDING_PALM_TREE_6, ["x"] = J.Int(b, "x") + 2, ["y"] = J.Int(b, "y"), ["rotation"] = 0 });
+					dinos.Add(new JsonObject { ["id"] = J.NextId(dinos), ["dinoId"] = pick(ids), ["nestId"] = nest, ["birthTime"] = 1, ["maturationTime"] = 1, ["lastFeedingTime"] = now, ["level"] = Constants.DINO_LEVEL_5TRICKS, ["xp"] = 0 });
+				}
+			}
 			return data;
 		}
 

@@ -34,6 +34,8 @@ namespace GameServer
 		private readonly Dictionary<string, Player> sessions = new Dictionary<string, Player>();
 		// User id FRIEND_HELPER is the game's own helper friend, never a player.
 		private int nextUserId = Constants.FRIEND_HELPER + 1;
+		// The helper friend's island, which every player may visit.
+		private Player helper;
 
 		public int Port { get; private set; }
 		public string Url { get { return "http://127.0.0.1:" + Port + "/dinos/"; } }
@@ -50,6 +52,7 @@ namespace GameServer
 		public void Start(int port)
 		{
 			load();
+			helper = new Player { Id = Constants.FRIEND_HELPER, Data = NewGame.Helper(Now()) };
 			WebApplicationBuilder builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { Args = new string[0] });
 			builder.Logging.ClearProviders();
 			builder.WebHost.ConfigureKestrel(o => o.Listen(IPAddress.Loopback, port));
@@ -212,10 +215,10 @@ namespace GameServer
 					return result(Constants.RESULT_NOT_LOGGED_IN);
 				}
 				// A visit: the session's player asks for a friend's (fid) game data.
-				Player f;
+				Player f = intField(form, "fid") == Constants.FRIEND_HELPER ? helper : null;
 				if (intField(form, "fid") > 0)
 				{
-					if (!sessions.ContainsKey(sid) || !players.TryGetValue(intField(form, "fid"), out f))
+					if (!sessions.ContainsKey(sid) || (f == null && !players.TryGetValue(intField(form, "fid"), out f)))
 					{
 						return result(Constants.RESULT_INVALID_INPUT);
 					}

@@ -77,12 +77,21 @@ namespace UnityEngine
 					}
 					else if (!engineType)
 					{
+						// The engine copies only what it serializes; other fields keep the copy's own values.
 						bool serialized = (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute), false)) || f.IsDefined(typeof(SerializeField), false);
-						if (!serialized) continue;
+						if (!serialized || !Serializable(f.FieldType, true)) continue;
 					}
 					f.SetValue(dst, CopyValue(f.GetValue(src), map));
 				}
 			}
+		}
+
+		// Primitives, strings, enums, engine objects and value types, and arrays and lists of them.
+		static bool Serializable(Type t, bool collection)
+		{
+			if (collection && t.IsArray && t.GetArrayRank() == 1) return Serializable(t.GetElementType(), false);
+			if (collection && t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0], false);
+			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || (t.IsValueType && t.Assembly == typeof(Object).Assembly);
 		}
 
 		static object CopyValue(object value, Dictionary<object, object> map)

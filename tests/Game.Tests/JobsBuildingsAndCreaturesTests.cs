@@ -58,7 +58,7 @@ public class JobsBuildingsAndCreaturesTests
 	}
 
 	/// <summary>The map scene's parts: the map camera over the ground, and the map script.</summary>
-	private static MapScript map()
+	internal static MapScript map()
 	{
 		GameObject cam = new GameObject("MapCamera");
 		GUIManager.Instance.mapCamera = cam.AddComponent<Camera>();

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
 using UnityEngine;
 using Xunit;
 
@@ -192,42 +194,90 @@ public class JobsSocialAndCurrencyTests
 		}
 	}
 
-	// Job 16: visiting a friend loads the friend's island from the server; its treasure chests,
-	// one per energy the friend has left, give the treasure the server drew.
+	// The friends window as its scene holds it, its rows showing the friends' pictures.
+	static FriendsScript FriendsWindow()
+	{
+		FriendsScript friends = Window<FriendsScript>("Friends");
+		friends.itemObj = Add<FriendItemScript>().gameObject;
+		friends.itemObj.GetComponent<FriendItemScript>().playerIcon.gameObject.AddComponent<MeshRenderer>();
+		friends.scrollBar = Add<MobileGUIScroller>();
+		return friends;
+	}
+
+	// Opens the friends list and taps the friend's row; runs until the friend's island is shown.
+	static FriendMapScript Visit(MapScript map, FriendsScript friends, int friendId)
+	{
+		Open("Friends");
+		foreach (GameObject row in friends.scrollBar.Items)
+		{
+			FriendItemScript item = row.GetComponent<FriendItemScript>();
+			if (item != null && item.friend.id == friendId) Call(item, "ButtonCallback", "");
+		}
+		GameWorld.RunUntil(() => GameManager.Friend.UserId == friendId && !IsOpen(friends));
+		GameWorld.Frames(2);
+		return (FriendMapScript)typeof(MapScript).GetField("friendMapScript", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(map);
+	}
+
+	// The visited island's treasure chests, as the player taps them.
+	static List<TreasureScript> Chests(FriendMapScript visit)
+	{
+		var chests = new List<TreasureScript>();
+		foreach (GameObject c in (List<GameObject>)typeof(FriendMapScript).GetField("treasures", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(visit))
+		{
+			TreasureScript chest = c.AddComponent<TreasureScript>();
+			chest.anim = c.AddComponent<Animation>();
+			chests.Add(chest);
+		}
+		return chests;
+	}
+
+	// Job 16: a tap on a friend's row in the friends list visits the friend's island, loaded from the
+	// server; its treasure chests, one per energy the friend has left, give the treasures the server
+	// drew ahead. Home again, a tap on the helper's row shows its island with its creatures, and two
+	// chests opened at once both pay, leaving the game and the server agreeing.
 	[Fact]
-	public void VisitAFriendAndOpenATreasure()
+	public void VisitFriendsFromTheListAndOpenTreasures()
 	{
 		using (var world = new GameWorld())
 		{
 			string[] friend = Register();
 			int friendId = int.Parse(friend[0]);
 			GM.GetFriends().Add(new GameManager.FriendInfo { id = friendId, firstName = "Bea", energy = 2 });
-			// The scene's cameras, then the map with its friend map prefab.
-			GUIManager.Instance.mapCamera = GameWorld.Add<Camera>();
+			// The map scene with its friend map prefab.
 			GUIManager.Instance.guiCamera = GameWorld.Add<Camera>();
-			MapScript map = Add<MapScript>();
+			MapScript map = JobsBuildingsAndCreaturesTests.map();
 			map.friendObj = Add<FriendMapScript>().gameObject;
+			FriendsScript friends = FriendsWindow();
 			GameWorld.Frames(5);
 
-			EventManager.instance.QueueEvent(new MapEvent("FriendInit", friendId));
-			GameWorld.RunUntil(() => GameManager.Friend.UserId == friendId);
-			GameWorld.Frames(2);
-			FriendMapScript visit = null;
-			foreach (FriendMapScript f in UnityEngine.Object.FindObjectsOfType(typeof(FriendMapScript))) if (f.gameObject != map.friendObj) visit = f;
-			var chests = (List<GameObject>)typeof(FriendMapScript).GetField("treasures", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(visit);
+			List<TreasureScript> chests = Chests(Visit(map, friends, friendId));
 			Assert.Equal(2, chests.Count);
-
 			GameManager.FriendTreasureInfo first = GM.FriendTreasures[0];
-			int coins = GM.Coins;
-			TreasureScript chest = chests[0].AddComponent<TreasureScript>();
-			chest.anim = chests[0].AddComponent<Animation>();
-			chest.Collect();
+			// A treasure is coins or gems.
+			int wealth = GM.Coins + GM.Gems;
+			chests[0].Collect();
 			Assert.Equal(1, GM.GetFriendById(friendId).energy);
 			GameWorld.Frames(70);
-			Assert.Equal(coins + first.param, GM.Coins);
-			// The server's reply brings the next treasure.
-			GameWorld.RunUntil(() => GM.FriendTreasures.Count == 1);
-			Assert.NotSame(first, GM.FriendTreasures[0]);
+			Assert.Equal(wealth + first.param, GM.Coins + GM.Gems);
+			ServerActions(world);
+			Assert.Equal(Constants.MAX_FRIEND_ENERGY, GM.FriendTreasures.Count);
+
+			EventManager.instance.QueueEvent(new MapEvent("FriendExit"));
+			GameWorld.Frames(5);
+			FriendMapScript helper = Visit(map, friends, Constants.FRIEND_HELPER);
+			GameWorld.RunUntil(() => helper.dinosContainer.GetComponentsInChildren<Agent>().Length > 0);
+			chests = Chests(helper);
+			Assert.Equal(Constants.MAX_FRIEND_ENERGY, chests.Count);
+			wealth = GM.Coins + GM.Gems + GM.FriendTreasures[0].param + GM.FriendTreasures[1].param;
+			chests[0].Collect();
+			chests[1].Collect();
+			GameWorld.Frames(70);
+			Assert.Equal(wealth, GM.Coins + GM.Gems);
+			ServerActions(world);
+			JsonObject stored = ((GameServer.Player)typeof(GameServer.Server).GetMethod("GetPlayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(world.Server, new object[] { GM.UserId })).Data;
+			Assert.Equal(string.Join(",", GM.FriendTreasures.Select(t => t.type + ":" + t.param)), string.Join(",", ((JsonArray)stored["friendTreasures"]).Select(t => t["type"] + ":" + t["param"])));
+			Assert.Equal(Constants.MAX_FRIEND_ENERGY - 2, GM.GetFriendById(Constants.FRIEND_HELPER).energy);
+			Assert.Equal(GM.GetFriendById(Constants.FRIEND_HELPER).energy, (int)((JsonArray)stored["friends"]).First(f => (int)f["id"] == Constants.FRIEND_HELPER)["energy"]);
 		}
 	}
 
@@ -264,7 +314,7 @@ public class JobsSocialAndCurrencyTests
 		}
 	}
 
-	// Job 16: the friends list shows the friends; inviting opens the send-gift window with an
+	// Job 16: the friends list shows the friends and the player; inviting opens the send-gift window with an
 	// invitation; connecting the social account is refused (no sign-in here) with a dialog.
 	[Fact]
 	public void FriendsListInviteAndConnect()
@@ -272,16 +322,16 @@ public class JobsSocialAndCurrencyTests
 		using (var world = new GameWorld())
 		{
 			GM.GetFriends().Add(new GameManager.FriendInfo { id = 77, firstName = "Bea" });
-			FriendsScript friends = Window<FriendsScript>("Friends");
-			friends.itemObj = Add<FriendItemScript>().gameObject;
-			friends.scrollBar = Add<MobileGUIScroller>();
+			FriendsScript friends = FriendsWindow();
 			InviteFriendsScript invite = Window<InviteFriendsScript>("InviteFriends");
 			SendGiftScript send = Window<SendGiftScript>("SendGift");
 			ConnectFacebookWindowScript connect = Window<ConnectFacebookWindowScript>("ConnectFacebookWindow");
 			WindowEvents events = new WindowEvents();
 
 			Open("Friends");
-			Assert.Contains(friends.scrollBar.Items, i => i.GetComponent<FriendItemScript>() != null && i.GetComponent<FriendItemScript>().friend.id == 77);
+			// Bea, the helper friend the server lists, and the player once.
+			var rows = friends.scrollBar.Items.Where(i => i.GetComponent<FriendItemScript>() != null).Select(i => i.GetComponent<FriendItemScript>().friend.id);
+			Assert.Equal(new[] { Constants.FRIEND_HELPER, 77, GM.UserId }.OrderBy(id => id), rows.OrderBy(id => id));
 
 			Call(invite, "AskCallback", "Invite");
 			GameWorld.Frames(3);
