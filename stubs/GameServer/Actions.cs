@@ -287,7 +287,7 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_FRIEND_COLLECT)
 			{
-				// The chest just opened used the first treasure; a new one is drawn for the last place.
+				// The chest just opened used the first treasure; a new one is drawn at the end.
 				JsonArray treasures = J.Arr(d, "friendTreasures");
 				if (treasures.Count > 0) treasures.RemoveAt(0);
 				JsonObject next = DrawTreasures(d);

@@ -82,7 +82,7 @@ namespace GameServer
 				["dinoStore"] = new JsonArray(),
 				["mission"] = mission(levelInfo, now),
 			};
-			// The game's helper friend, with a full day's energy; the rewards of the treasure chests
+			// The game's helper friend, with a friend's most energy; the rewards of the treasure chests
 			// found on friends' islands are drawn ahead, and each one opened draws the next (ACTION_FRIEND_COLLECT).
 			J.Arr(data, "friends").Add(new JsonObject { ["id"] = Constants.FRIEND_HELPER, ["firstName"] = "Helper", ["energy"] = Constants.MAX_FRIEND_ENERGY, ["isNeighbor"] = true });
 			Actions.DrawTreasures(data);

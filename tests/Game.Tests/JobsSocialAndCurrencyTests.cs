@@ -314,8 +314,8 @@ public class JobsSocialAndCurrencyTests
 		}
 	}
 
-	// Job 16: the friends list shows the friends and the player; inviting opens the send-gift window with an
-	// invitation; connecting the social account is refused (no sign-in here) with a dialog.
+	// Job 16: the friends list shows the friends and the player; inviting opens the send-gift window
+	// with an invitation; connecting the social account is refused (no sign-in here) with a dialog.
 	[Fact]
 	public void FriendsListInviteAndConnect()
 	{
