@@ -6,7 +6,8 @@
 //   dotnet run --project host -- [StartClass] [--seconds N]
 //
 // StartClass is MobileInitScript by default; FlashInitScript, SplashScreen and MinigameTestInit too.
-// MinigameTestInit never destroys itself: it has finished once its time has run without an error.
+// MinigameTestInit never destroys itself: it has finished once its time has run without an error; its
+// scene's minigame is created beside it, as the web start's page bridge (FlashManager) is.
 using System;
 using System.Diagnostics;
 using System.Reflection;
@@ -42,6 +43,7 @@ public static class HostProgram
 		BuildInfo.IS_DEBUG = true;
 		// The web start's scene also holds the page bridge, a root object named FlashManager.
 		if (startName == "FlashInitScript") new GameObject("FlashManager").AddComponent<FlashManager>();
+		MinigameRunJumpDinoBgScript minigame = startName == "MinigameTestInit" ? MinigameScene() : null;
 		GameObject start = new GameObject(startName);
 		start.SetActive(false);
 		Component script = start.AddComponent(startType);
@@ -67,20 +69,47 @@ public static class HostProgram
 		if (!destroysItself)
 		{
 			Console.WriteLine("Host: " + startName + " ran " + frames + " frames");
+			Transform creature = minigame.cam.GetComponent<MinigameRunJumpDinoCameraScript>().targetObj;
+			Console.WriteLine("Host: minigame running " + minigame.gameIsRunning + ", its creature " + (creature != null ? creature.name + " at " + creature.localPosition : "not made"));
 			return 0;
 		}
 		Console.WriteLine("Host: " + startName + " did not finish within " + seconds + " seconds");
 		return 1;
 	}
 
+	/// <summary>
+	/// The minigame test scene's other objects: the minigame it starts (the run and jump game, whose
+	/// camera follows the creature). No player is loaded to name a section of the catalogue, so the
+	/// scene plays with section 11, the one that holds the creatures whole. The creature models are art
+	/// that is not here: each gets the parts the game reads (its body's mesh and clips, shadow, sprite).
+	/// </summary>
+	public static MinigameRunJumpDinoBgScript MinigameScene()
+	{
+		Versions.SetContentVersion(11);
+		MinigameRunJumpDinoBgScript game = (MinigameRunJumpDinoBgScript)SceneObject(typeof(MinigameRunJumpDinoBgScript), "MinigameRunJumpDino");
+		game.cam.gameObject.AddComponent<MinigameRunJumpDinoCameraScript>();
+		foreach (CKind kind in Dinos.getKINDSList())
+		{
+			GameObject model = (GameObject)Resources.Load(kind.object_name);
+			GameObject body = new GameObject("static_dino");
+			body.AddComponent<SkinnedMeshRenderer>();
+			body.AddComponent<Animation>()["Idle"].speed = 1f;
+			body.transform.parent = model.transform;
+			new GameObject("shadow").transform.parent = model.transform;
+			model.AddComponent<tk2dSprite>();
+		}
+		return game;
+	}
+
 	// Sets each unset public field of an engine object type to a blank object of that type, as a scene
-	// would: a GameObject, a component on a GameObject of its own, or an array of one of them.
+	// would: a GameObject, a component on a GameObject of its own, or an array of one of them. A scene
+	// sets no field hidden from the inspector or not serialized.
 	static void FillPlaceholders(object target, int depth)
 	{
 		if (depth <= 0) return;
 		foreach (FieldInfo field in target.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
-			if (field.IsInitOnly || field.GetValue(target) is UnityEngine.Object) continue;
+			if (field.IsInitOnly || field.IsNotSerialized || field.IsDefined(typeof(HideInInspector), false) || field.GetValue(target) is UnityEngine.Object) continue;
 			Type type = field.FieldType;
 			if (type.IsArray && IsEngineObject(type.GetElementType()))
 			{
