@@ -539,14 +539,22 @@ public partial class Translations
     static List<CLanguage> LANGUAGESList;
 
     /// <summary>
-    /// The catalogue holds no language rows, so the tables are empty.
+    /// The languages the catalogue names, with the language code each device reports for it.
     /// </summary>
     public static Dictionary<int, CLanguage> getLANGUAGES()
     {
         if (LANGUAGES == null)
         {
+            LANGUAGESList = new List<CLanguage>
+            {
+                new CLanguage { id = LANGUAGE_ENGLISH, name = "English", code_android = "en" },
+                new CLanguage { id = LANGUAGE_FRENCH, name = "French", code_android = "fr" },
+                new CLanguage { id = LANGUAGE_GERMAN, name = "German", code_android = "de" },
+                new CLanguage { id = LANGUAGE_SPANISH, name = "Spanish", code_android = "es" },
+            };
             LANGUAGES = new Dictionary<int, CLanguage>();
-            LANGUAGESList = new List<CLanguage>();
+            foreach (CLanguage language in LANGUAGESList)
+                LANGUAGES[language.id] = language;
         }
         return LANGUAGES;
     }

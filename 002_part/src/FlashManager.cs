@@ -64,6 +64,7 @@ public sealed class FlashManager : MonoBehaviour
 	
 	public bool ExternalCall(string functionName, string parameters)
 	{
+		Application.ExternalCall(functionName, parameters);
 		return true;
 	}
 
@@ -118,6 +119,7 @@ public sealed class FlashManager : MonoBehaviour
 	// Called from JS to take new screenshot
 	public void MakeScreenshot(object param)
 	{
+		StartCoroutine(MakeScreenshotDelayed());
 	}
 	
 	// Blurs the provided image horizontally in place
@@ -195,6 +197,7 @@ public sealed class FlashManager : MonoBehaviour
 	}
 	
 	public void TakeScreenshot(){
+		StartCoroutine(TakeScreenshotDelayed());
 	}
 	
 	IEnumerator TakeScreenshotDelayed()

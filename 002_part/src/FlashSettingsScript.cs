@@ -68,5 +68,6 @@ public class FlashSettingsScript : MonoBehaviour, IEventListener {
 
 	IEnumerator makeScreenshotDelayed() {
 		yield return new WaitForEndOfFrame();
+		FlashManager.Instance.ExternalCall("makeScreenshot", "");
 	}
 }

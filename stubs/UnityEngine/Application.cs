@@ -53,6 +53,9 @@ namespace UnityEngine
 
 		public static void OpenURL(string url) { Debug.Log("Application.OpenURL: " + url); }
 
+		// There is no page around the player here: the call is logged.
+		public static void ExternalCall(string functionName, params object[] args) { Debug.Log("Application.ExternalCall: " + functionName + "(" + string.Join(", ", args) + ")"); }
+
 		public static void Quit()
 		{
 			Debug.Log("Application.Quit");

@@ -131,7 +131,7 @@ public class JobsSettingsAndServicesTests
 	}
 
 	// Job 22: the web settings bar (FlashSettingsScript) starts from GameInitEvent and flips its
-	// stored bit.
+	// stored bit; its Screenshot asks the page for the capture.
 	[Fact]
 	public void FlashSettingsBarFollowsTheStoredBitAndFlipsIt()
 	{
@@ -146,6 +146,8 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal(!shown, bar.onCont.activeSelf);
 			Assert.Equal(shown, bar.offCont.activeSelf);
 			Assert.Equal(!shown, GameManager.Instance.GetBSettings(Constants.SETTINGS_BSETTINGS_BAR));
+			new GameObject("FlashManager").AddComponent<FlashManager>();
+			Assert.Contains("Application.ExternalCall: makeScreenshot()", log(() => { bar.SendMessage("ButtonCallback", "Screenshot"); GameWorld.Frames(2); }));
 		}
 	}
 

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -136,7 +139,15 @@ public class JobsStartAndMapTests : System.IDisposable
 			FlashInitScript start = flashStart(world, true);
 			FlashManager.Instance.SetParams("{\"game_data\": \"{\\\"valid\\\": true, \\\"userId\\\": 77, \\\"contentVersion\\\": 11, \\\"level\\\": 3, \\\"coins\\\": 1234}\", \"driver_info\": \"page\"}");
 
-			GameWorld.RunUntil(() => start == null);
+			// On a French device, the log-in event names its language.
+			CultureInfo culture = CultureInfo.CurrentUICulture;
+			TextWriter output = Console.Out;
+			StringWriter log = new StringWriter();
+			CultureInfo.CurrentUICulture = new CultureInfo("fr-FR");
+			Console.SetOut(log);
+			try { GameWorld.RunUntil(() => start == null); }
+			finally { Console.SetOut(output); CultureInfo.CurrentUICulture = culture; }
+			Assert.Contains("language=French", log.ToString());
 
 			Assert.Equal(77, GameManager.Instance.UserId);
 			Assert.Equal(1234, GameManager.Instance.Coins);
@@ -192,15 +203,18 @@ public class JobsStartAndMapTests : System.IDisposable
 		}
 	}
 
-	// Job 3: minigame test start: Init with the fixed creature, then Play half a second later.
+	// Job 3: minigame test start: Init with the fixed creature, then Play half a second later; the
+	// scene's minigame (as the start's host creates it) makes the creature and runs it.
 	[Fact]
 	public void MinigameTestStartInitsThenPlaysTheMinigame()
 	{
-		using (new GameWorld())
+		using (new GameWorld(register: false))
 		{
+			// No player is loaded to name a section of the catalogue.
+			Versions.SetContentVersion(13);
 			var minigame = new Recorder("MinigameEvent");
 			MinigameCameraScript camera = GameWorld.Add<MinigameCameraScript>();
-			MinigameRunJumpDinoBgScript bg = GameWorld.Add<MinigameRunJumpDinoBgScript>();
+			MinigameRunJumpDinoBgScript bg = HostProgram.MinigameScene();
 			GameWorld.Add<MinigameTestInit>();
 
 			GameWorld.Frames(5);
@@ -211,6 +225,9 @@ public class JobsStartAndMapTests : System.IDisposable
 			MinigameEvent init = (MinigameEvent)minigame.Events.Find(e => ((MinigameEvent)e).action == "Init");
 			Assert.Equal(194, init.param);
 			Assert.Equal(Achievements.REWARD_GEMS, init.rewardType);
+			Transform creature = bg.cam.GetComponent<MinigameRunJumpDinoCameraScript>().targetObj;
+			GameWorld.Frames(30);
+			Assert.True(creature.localPosition.x > 0);
 		}
 	}
 
