@@ -109,7 +109,7 @@ public static class HostProgram
 		if (depth <= 0) return;
 		foreach (FieldInfo field in target.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
-			if (field.IsInitOnly || field.IsNotSerialized || field.IsDefined(typeof(HideInInspector), false) || field.GetValue(target) is UnityEngine.Object) continue;
+			if (field.IsInitOnly || field.IsDefined(typeof(NonSerializedAttribute), false) || field.IsDefined(typeof(HideInInspector), false) || field.GetValue(target) is UnityEngine.Object) continue;
 			Type type = field.FieldType;
 			if (type.IsArray && IsEngineObject(type.GetElementType()))
 			{
