@@ -24,7 +24,7 @@ using UnityEngine;
 ///             ActionData in the order queued: {"action", "ts" (Utils.GetUnixTimestamp() when
 ///             queued), "intParam1".."intParam6", "stringParam1".."stringParam3", "intList",
 ///             "strList"}. state is a JSON object of the counters the game keeps itself (level, xp,
-///             coins, gems, gemsBought, happiness, energy, maxEnergy, energyTime, as in game_data),
+///             coins, gems, gemsBought, happiness, energy, maxEnergy, energyTime, stats, as in game_data),
 ///             stored after the actions. Reply: result, and "responses", an array as long as
 ///             actions, each {"result", "intParam1", "intParam2", "intParam3", "stringParam1",
 ///             "intList"}; one with RESULT_OK becomes the ActionResponse handed to that action's
@@ -340,6 +340,11 @@ public sealed class ConnectionManager : SafeDestroyScript
 		state["energy"] = energy;
 		state["maxEnergy"] = gm.MaxEnergy;
 		state["energyTime"] = energy < gm.MaxEnergy ? now + gm.GetTimeToNextEnergy() - Constants.ENERGY_UPDATE_TIME : now;
+		GameManager.StatsInfo s = gm.Stats;
+		List<object> scores = new List<object>();
+		foreach (KeyValuePair<int, int> kv in s.minigameScores) scores.Add(new Dictionary<string, object> { { "id", kv.Key }, { "score", kv.Value } });
+		state["stats"] = new Dictionary<string, object> { { "sumDinoscore", s.sumDinoscore }, { "sumCoinsEarned", s.sumCoinsEarned }, { "sumDinosBred", s.sumDinosBred },
+			{ "sumDinosTamed", s.sumDinosTamed }, { "sumDinosTrained", s.sumDinosTrained }, { "sumDinosReleased", s.sumDinosReleased }, { "weeklyDinoscore", s.weeklyDinoscore }, { "minigameScores", scores } };
 		return state;
 	}
 

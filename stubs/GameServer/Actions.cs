@@ -34,7 +34,7 @@ namespace GameServer
 			}
 			// An action made more than MAX_NETWORK_DELAY seconds away from the server's clock is
 			// refused.
-			int now = Server.Now();
+			int now = server.Clock();
 			if (Math.Abs(now - J.Int(a, "ts")) > Constants.MAX_NETWORK_DELAY)
 			{
 				r["result"] = Constants.RESULT_INVALID_ACTION;
@@ -124,6 +124,7 @@ namespace GameServer
 					dinoId = offspring[random.Next(offspring.Count)];
 				}
 				addDino(d, dinoId, i3, now, false);
+				Days.Bred(d, dinoId);
 				r["intParam1"] = dinoId;
 				r["intParam2"] = i3;
 			}
@@ -225,6 +226,8 @@ namespace GameServer
 				{
 					m["level"] = Constants.DINO_LEVEL_TAMED;
 				}
+				// intParam5 is the minigame and intParam6 its score; intParam3 tells the game's treasure was taken.
+				Days.MinigameResults(d, i3, i5, i6);
 			}
 			else if (action == Constants.ACTION_LEVEL_UP_BUY)
 			{

@@ -14,8 +14,8 @@ namespace GameServer
 		/// A new player as Constants and the catalogue start one: level 1 with the level's base coins,
 		/// full energy of MAX_ENERGY_INITIAL, the settings' initial bits, the nursery and the first
 		/// island opened to their first area, every other island closed, the nests of every island
-		/// area standing (love nests in the nursery), two minigames queued, this version's popup not yet
-		/// seen, today's creature store, Arnie's first mission, and nothing else yet.
+		/// area standing (love nests in the nursery), the starting creatures, two minigames queued, this
+		/// version's popup not yet seen, today's creature store, Arnie's first mission, and nothing else yet.
 		/// </summary>
 		public static JsonObject Create(int userId, int now)
 		{
@@ -66,7 +66,7 @@ namespace GameServer
 				["showPopupVersion"] = true,
 				["islands"] = islands,
 				["buildings"] = buildings,
-				["dinos"] = new JsonArray(),
+				["dinos"] = starters(now),
 				["storage"] = new JsonArray(),
 				["collection"] = new JsonArray(),
 				["achievements"] = new JsonArray(),
@@ -88,8 +88,49 @@ namespace GameServer
 			// The minigame queue holds the game to play next and the one after.
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
 			J.Arr(data, "minigames").Add(Actions.NewMinigame(data));
+			foreach (JsonNode m in J.Arr(data, "dinos")) J.AddInt(J.Arr(data, "collection"), J.Int((JsonObject)m, "dinoId"));
 			DailyStore(data, now);
+			Days.Start(data, now);
 			return data;
+		}
+
+		/// <summary>
+		/// The four hungry creatures of the first quest, grown and tamed (the taming quest counts
+		/// five tamed once the first offspring is), one in each nest of the first island's first
+		/// area: T-Rex commons of a marking open at level 1, not the market quests' own, numbered up
+		/// to CALL_OF_THE_WILD_DINO_ID, the creature the training and release quests select.
+		/// </summary>
+		private static JsonArray starters(int now)
+		{
+			Versions.SetContentVersion(CONTENT_VERSION);
+			CIsland0unlocks area = Map.getISLANDS()[Map.ISLAND_1].unlocks.Values.First();
+			List<int> kinds = Dinos.getKINDS()[Dinos.DINO_KIND_TREX].dinos_common.Where(x => GameUtils.GetDinoById(x) != null && GameUtils.GetDinoById(x).marking.unlock_level <= 1
+				&& !questDinos(new JsonObject()).Contains(x)).Take(area.nests.Count).ToList();
+			JsonArray dinos = new JsonArray();
+			for (int k = 0; k < kinds.Count; k++)
+			{
+				dinos.Add(new JsonObject
+				{
+					["id"] = Quests.CALL_OF_THE_WILD_DINO_ID - kinds.Count + 1 + k,
+					["dinoId"] = kinds[k],
+					["nestId"] = area.nests[k],
+					["birthTime"] = now - Dinos.getDINOS()[kinds[k]].maturation_time,
+					["maturationTime"] = now,
+					["lastFeedingTime"] = now - Constants.DINO_HUNGER_TIME,
+					["level"] = Constants.DINO_LEVEL_TAMED,
+					["xp"] = 0,
+				});
+			}
+			return dinos;
+		}
+
+		/// <summary>The creatures the market quests not yet done ask for, in the places their arrows point.</summary>
+		private static List<int> questDinos(JsonObject d)
+		{
+			List<int> done = J.Ints(J.Arr(d, "questsDone")), ids = new List<int>();
+			if (!done.Contains(Quests.QUEST_BROWSING_THE_DINO_MARKET_23)) ids.AddRange(new[] { Quests.BROWSING_DINO_MARKET_DINO_1, Quests.BROWSING_DINO_MARKET_DINO_2 });
+			if (!done.Contains(Quests.QUEST_NEW_BLOOD_17)) ids.Add(Quests.NEW_BLOOD_DINO_ID);
+			return ids;
 		}
 
 		private static readonly Random random = new Random();
@@ -114,21 +155,39 @@ namespace GameServer
 
 		/// <summary>
 		/// Today's creature store, drawn again once DINO_STORE_REFRESH_TIME has passed since the last one: six
-		/// creatures for coins (the quest arrows point into six places).
+		/// creatures for coins (the quest arrows point into six places), first those the market quests not
+		/// yet done ask for.
 		/// </summary>
 		public static void DailyStore(JsonObject d, int now)
 		{
 			if (J.Int(d, "dinoStoreTime") + Constants.DINO_STORE_REFRESH_TIME > now) return;
-			List<int> ids = shownDinos();
+			List<int> ids = shownDinos(), wanted = questDinos(d);
 			JsonArray store = new JsonArray();
 			while (store.Count < 6 && ids.Count > 0)
 			{
-				int id = pick(ids);
+				int id = store.Count < wanted.Count ? wanted[store.Count] : pick(ids);
 				ids.Remove(id);
 				store.Add(new JsonObject { ["id"] = id, ["currency"] = Constants.CURRENCY_COINS });
 			}
 			d["dinoStore"] = store;
 			d["dinoStoreTime"] = now;
+		}
+
+		public static CLevel LevelInfo(JsonObject d)
+		{
+			CLevel info;
+			return Levels.getLEVELS().TryGetValue(J.Int(d, "level"), out info) ? info : Levels.getLEVELS()[Levels.getLEVELS().Keys.Max()];
+		}
+
+		/// <summary>
+		/// Arnie's next mission, once the wait set at the last one's end (nextFrom) has passed, or
+		/// MISSION_FAILED_WAIT_TIME after one that ran out unfinished.
+		/// </summary>
+		public static void NextMission(JsonObject d, int now)
+		{
+			JsonObject m = J.Obj(d, "mission");
+			int next = J.Int(m, "nextFrom") > 0 ? J.Int(m, "nextFrom") : J.Int(m, "validUntil") + Constants.MISSION_FAILED_WAIT_TIME;
+			if (J.Int(m, "validUntil") <= now && next <= now) d["mission"] = mission(LevelInfo(d), now);
 		}
 
 		/// <summary>

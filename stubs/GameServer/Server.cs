@@ -44,6 +44,15 @@ namespace GameServer
 
 		public Action<string> Log = delegate { };
 
+		/// <summary>Seconds the server's clock runs ahead of the real one (a test moves it to a new day or week).</summary>
+		public int Ahead;
+
+		/// <summary>The server's clock, unix seconds.</summary>
+		public int Clock()
+		{
+			return Now() + Ahead;
+		}
+
 		/// <summary>A JSON file the players are read from at Start and written to after each change.</summary>
 		public string DataFile;
 
@@ -108,7 +117,7 @@ namespace GameServer
 				ctx.Response.StatusCode = 404;
 				return;
 			}
-			reply["ts"] = Now();
+			reply["ts"] = Clock();
 			string text = reply.ToJsonString();
 			Log(command + " -> " + (text.Length > 300 ? text.Substring(0, 300) + "..." : text));
 			await write(ctx, "application/json", text);
@@ -237,7 +246,7 @@ namespace GameServer
 			Player p = new Player();
 			p.Id = nextUserId++;
 			p.Hash = newToken();
-			p.Data = NewGame.Create(p.Id, Now());
+			p.Data = NewGame.Create(p.Id, Clock());
 			players[p.Id] = p;
 			Log("registered player " + p.Id);
 			JsonObject reply = login(p, sid);
@@ -255,15 +264,18 @@ namespace GameServer
 			{
 				sessions.Remove(p.Sid);
 			}
-			NewGame.DailyStore(p.Data, Now());
+			int now = Clock();
+			NewGame.DailyStore(p.Data, now);
+			NewGame.NextMission(p.Data, now);
+			Days.LogIn(this, p.Data, now);
 			p.Sid = sid ?? newToken();
 			p.LastSeq = 0;
 			p.LastReply = null;
 			sessions[p.Sid] = p;
-			p.Data["time"] = Now();
-			Actions.Offers(p.Data, Now());
+			p.Data["time"] = now;
+			Actions.Offers(p.Data, now);
 			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
-			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
+			p.Data["refreshAt"] = now + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;
@@ -344,6 +356,11 @@ namespace GameServer
 				{
 					p.Data[key] = J.Int(state, key);
 				}
+			}
+			// GameManager.StatsInfo's counters, as game_data's "stats" holds them.
+			if (state["stats"] is JsonObject stats)
+			{
+				p.Data["stats"] = stats.DeepClone();
 			}
 		}
 

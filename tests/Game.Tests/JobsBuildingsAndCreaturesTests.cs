@@ -318,8 +318,10 @@ public class JobsBuildingsAndCreaturesTests
 			Windows windows = Windows.Listen();
 			MoveWindowScript move = window<MoveWindowScript>("MoveWindow");
 			ControlDino panel = GameWorld.Add<ControlDino>();
-			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
-			int island = GameManager.Instance.GetIslandIdByMapDino(dino.id) == Map.ISLAND_1 ? Map.ISLAND_NURSERY : Map.ISLAND_1;
+			// A starting creature, fed, from the first island to the nursery.
+			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(Quests.CALL_OF_THE_WILD_DINO_ID);
+			dino.lastFeedingTime = Utils.GetUnixTimestamp();
+			int island = Map.ISLAND_NURSERY;
 
 			// The nest sign reads "Free!" on empty nests only.
 			GameManager.BuildingInfo nest = GameManager.Instance.GetBuildingById(dino.nestId);
@@ -405,9 +407,9 @@ public class JobsBuildingsAndCreaturesTests
 		{
 			GameManager.DinoInfoMap left, right;
 			BreedWindowScript breed = breeding(world, out left, out right);
-			int energy = GameManager.Instance.Energy;
+			int energy = GameManager.Instance.Energy, dinos = GameManager.Instance.GetMapDinos().Count;
 			breed.BreedButtonCallback("Normal");
-			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == 3);
+			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == dinos + 1);
 			GameManager.DinoInfoMap egg = GameManager.Instance.GetMapDinos().Last();
 			Assert.Equal(energy - Constants.BREED_ENERGY, GameManager.Instance.Energy);
 			Assert.Equal(Map.ISLAND_NURSERY, GameManager.Instance.GetIslandIdByMapDino(egg.id));
@@ -447,8 +449,9 @@ public class JobsBuildingsAndCreaturesTests
 			BreedPotionItemScript item = UnityEngine.Object.FindObjectsOfType<BreedPotionItemScript>().Last(x => x != template);
 			int chosen = field<int>(item, "_id");
 			GameManager.Instance.Gems = 1000;
+			int dinos = GameManager.Instance.GetMapDinos().Count;
 			item.SendMessage("ButtonCallback", string.Empty);
-			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == 3);
+			GameWorld.RunUntil(() => GameManager.Instance.GetMapDinos().Count == dinos + 1);
 			GameManager.DinoInfoMap egg = GameManager.Instance.GetMapDinos().Last();
 			Assert.Equal(chosen, egg.dinoId);
 			Assert.Equal(chosen, (int)find(world, "dinos", egg.id)["dinoId"]);

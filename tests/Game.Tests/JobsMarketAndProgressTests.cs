@@ -229,8 +229,9 @@ public class JobsMarketAndProgressTests
 			int dinoId = GameManager.Instance.GetDinoStore()[0].id;
 			GameManager.Instance.AddDinoToCollection(dinoId);
 			CDinoInfo info = GameUtils.GetDinoById(dinoId);
+			int kind = GameManager.Instance.GetDinoCollection().Keys.Count(id => GameUtils.GetDinoById(id).kind == info.kind);
 			open(new WindowEvent("Open", "Collection"));
-			Assert.Contains(T._(info.kind.name_plural) + ": ^" + Constants.TEXT_COLOR_HEADER + "1^d / ", collection.menuCollectionBot.text);
+			Assert.Contains(T._(info.kind.name_plural) + ": ^" + Constants.TEXT_COLOR_HEADER + kind + "^d / ", collection.menuCollectionBot.text);
 
 			// Opened on the creature's marking, as the nest sign does; expanding its skin colour goes one level
 			// down, through the window's Call event, to the creatures of that marking and skin colour.

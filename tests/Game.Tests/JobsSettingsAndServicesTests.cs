@@ -263,7 +263,7 @@ public class JobsSettingsAndServicesTests
 			population.gameObject.AddComponent<BuildingTextScript>();
 			GameWorld.Frames(2);
 			int nests = GameManager.Instance.GetUnlockedNestsByIslandId(Map.ISLAND_1).Count;
-			Assert.Equal("0 / " + nests + "\nDinos", sign.Text);
+			Assert.Equal(nests + " / " + nests + "\nDinos", sign.Text);
 
 			int coins = GameManager.Instance.Coins;
 			CIsland0unlocks next = Map.getISLANDS()[Map.ISLAND_1].unlocks[2];
@@ -279,7 +279,7 @@ public class JobsSettingsAndServicesTests
 			Assert.Contains("Flurry: event CoinsSpend", text);
 			Assert.Equal(coins - next.cost, GameManager.Instance.Coins);
 			Assert.Equal(2, GameManager.Instance.GetIsland(Map.ISLAND_1).unlock);
-			Assert.Equal("0 / " + (nests + next.nests.Count) + "\nDinos", sign.Text);
+			Assert.Equal(nests + " / " + (nests + next.nests.Count) + "\nDinos", sign.Text);
 			GameWorld.RunUntil(() => storedInt(world, "coins") == coins - next.cost);
 			Assert.Contains(stored(world)["islands"].AsArray(), i => i["id"].GetValue<int>() == Map.ISLAND_1 && i["unlock"].GetValue<int>() == 2);
 		}

@@ -227,6 +227,22 @@ public class JobsStartAndMapTests : System.IDisposable
 		GameObject ground = new GameObject("Ground");
 		ground.layer = Constants.LAYER_GROUND;
 		ground.AddComponent<BoxCollider>().size = new Vector3(1000, 0.01f, 1000);
+		// The starting creatures' models as their art gives them (the animated skinned body, the sprite
+		// and the shadow), and the nest sign's prefab.
+		foreach (CKind kind in Dinos.getKINDSList())
+		{
+			foreach (string part in new[] { "static_dino", "sprite", "shadow" })
+			{
+				GameObject child = (GameObject)System.Activator.CreateInstance(typeof(GameObject), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { part, true }, null);
+				child.transform.parent = ((GameObject)Resources.Load(kind.object_name)).transform;
+				if (part == "static_dino") child.AddComponent<SkinnedMeshRenderer>();
+				if (part == "static_dino") child.AddComponent<Animation>()["Idle"].speed = 1f;
+				if (part == "sprite") child.AddComponent<tk2dSprite>();
+			}
+		}
+		GUIIndentedText signText = GameWorld.Add<GUIIndentedText>();
+		signText.gameObject.AddComponent<tk2dTextMesh>();
+		((GameObject)Resources.Load("sign_nest")).AddComponent<NestSignScript>().signText = signText;
 		return control;
 	}
 

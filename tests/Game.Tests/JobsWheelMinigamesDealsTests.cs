@@ -195,9 +195,13 @@ public class JobsWheelMinigamesDealsTests
 			Assert.True(GameManager.Instance.Coins > coins);
 
 			endThroughDialog(dialog);
-			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(serverData(), "dinos")[0];
+			Dictionary<string, object> data = serverData();
+			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(data, "dinos")[serverList(data, "dinos").Count - 1];
 			Assert.Equal((long)Constants.DINO_LEVEL_TAMED, stored["level"]);
 			Assert.Equal((long)dino.xp, stored["xp"]);
+			// The game's score is kept with the player's counters.
+			Dictionary<string, object> score = (Dictionary<string, object>)serverList((Dictionary<string, object>)data["stats"], "minigameScores")[0];
+			Assert.Equal((long)GameManager.Instance.Stats.minigameScores[Constants.MINIGAME_ROCKET], score["score"]);
 		}
 	}
 
