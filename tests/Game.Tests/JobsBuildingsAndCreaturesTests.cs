@@ -346,23 +346,25 @@ public class JobsBuildingsAndCreaturesTests
 		}
 	}
 
-	// Job 6: a bowl placed from the market feeds the hungry creatures of its island.
+	// Job 6 and the first quest (job 11): a bowl placed from the market feeds a new player's hungry
+	// creatures on the first island, which does the quest.
 	[Fact]
 	public void Job6_BowlFeedsTheHungryCreatures()
 	{
 		using (var world = new GameWorld())
 		{
 			map();
-			GameManager.DinoInfoMap dino = fromStorage(world, kindTwo()[0].id);
-			dino.lastFeedingTime -= 100000;
-			find(world, "dinos", dino.id)["lastFeedingTime"] = dino.lastFeedingTime;
+			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(Quests.CALL_OF_THE_WILD_DINO_ID);
+			Assert.True(dino.IsHungry());
+			int fed = dino.lastFeedingTime;
 			MapEvent look = new MapEvent("SelectCoords");
 			look.coords = GameManager.Instance.GetBuildingById(dino.nestId).GetCenterPositionMap();
 			EventManager.instance.QueueEvent(look);
 			GameWorld.Frames(120);
 			send("MapBuildingAdd", Buildings.BUILDING_DINO_FOOD_42);
 			send("SelectedBuildingConfirm");
-			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["lastFeedingTime"] > dino.lastFeedingTime);
+			Assert.True(GameManager.Instance.GetQuestManager().IsQuestDone(Quests.QUEST_FEED_DINOS_1));
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["lastFeedingTime"] > fed);
 		}
 	}
 

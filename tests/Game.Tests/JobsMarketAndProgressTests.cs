@@ -110,47 +110,67 @@ public class JobsMarketAndProgressTests
 		bool sent = false;
 		ConnectionManager.Instance.SendAction(new ActionData(), r => sent = true);
 		GameWorld.RunUntil(() => sent);
+		return logIn();
+	}
+
+	/// <summary>The game data a new log-in brings.</summary>
+	private static GameManager.GameData logIn()
+	{
 		GameManager.GameData data = null;
 		ConnectionManager.Instance.GetGameData(d => data = d);
 		GameWorld.RunUntil(() => data != null);
 		return data;
 	}
 
-	// Job 8: market — the Dinos tab lists the daily creature store, a store creature is bought for coins.
+	// Job 8 and the market quest (job 11): while it runs, the Dinos tab lists the daily creature store with
+	// the two creatures the quest asks for first; bought for coins from their cards, they do the quest.
 	[Fact]
-	public void MarketSellsACreatureOfTheDailyStore()
+	public void MarketSellsTheMarketQuestsCreaturesOfTheDailyStore()
 	{
 		using (var world = new GameWorld())
 		{
+			dinoArt();
 			Dialogs dialogs = new Dialogs();
 			MarketScript market = window<MarketScript>("Market");
 			market.itemObj = prefab<MarketItemScript>();
 			market.scrollBar = GameWorld.Add<MobileGUIScroller>();
 			market.tabBar.callbackObject = market.gameObject;
-			// Past the first feeding quest, which keeps the market on its Special tab.
-			GameManager.Instance.GetQuestManager().GetQuestInfo(Quests.QUEST_FEED_DINOS_1).isDone = true;
-			WindowEvent evt = new WindowEvent("Open", "Market");
-			evt.message = "Dinos";
-			open(evt);
-
-			List<GameManager.DinostoreInfo> store = GameManager.Instance.GetDinoStore();
-			Assert.NotEmpty(store);
-			Assert.Equal(store.Count, market.scrollBar.GetNumItems());
-			int dinoId = store[0].id;
-			GameManager.Instance.Coins = GameUtils.GetDinoById(dinoId).GetStoreCost() + 5;
+			// Past the first feeding quest, which keeps the market on its Special tab, and the quest before.
+			QuestManager quests = GameManager.Instance.GetQuestManager();
+			int quest = Quests.QUEST_BROWSING_THE_DINO_MARKET_23;
+			quests.GetQuestInfo(Quests.QUEST_FEED_DINOS_1).isDone = true;
+			quests.GetQuestInfo(GameUtils.GetQuestById(quest).requires_id).isDone = true;
 			int mapDinos = GameManager.Instance.GetMapDinos().Count;
-
-			market.SendMessage("ButtonCallback", Constants.OBJECT_DINO + "|" + dinoId + "|0|0");
-			GameWorld.Frames(3);
-			Assert.Equal(Achievements.REWARD_DINO, dialogs.Last.rewardType);
-			dialogs.Last.callback(Constants.DIALOG_YES);
-
-			Assert.Equal(5, GameManager.Instance.Coins);
-			Assert.Equal(mapDinos + 1, GameManager.Instance.GetMapDinos().Count);
+			int[] wanted = { Quests.BROWSING_DINO_MARKET_DINO_1, Quests.BROWSING_DINO_MARKET_DINO_2 };
+			for (int i = 0; i < wanted.Length; i++)
+			{
+				// A purchase closes the market; it is opened again on the tab.
+				WindowEvent evt = new WindowEvent("Open", "Market");
+				evt.message = "Dinos";
+				open(evt);
+				List<GameManager.DinostoreInfo> store = GameManager.Instance.GetDinoStore();
+				Assert.Equal(store.Count, market.scrollBar.GetNumItems());
+				Assert.Equal(wanted[i], store[i].id);
+				GameManager.Instance.Coins = GameUtils.GetDinoById(wanted[i]).GetStoreCost() + 5;
+				// The store's card, as the tab builds it.
+				MarketItemScript card = ((GameObject)Object.Instantiate(market.itemObj)).GetComponent<MarketItemScript>();
+				card.Init(Constants.OBJECT_DINO, store[i].id);
+				card.callbackObject = market.gameObject;
+				card.SendMessage("ButtonCallback", "Bg");
+				GameWorld.Frames(3);
+				Assert.Equal(Achievements.REWARD_DINO, dialogs.Seen[i].rewardType);
+				dialogs.Seen[i].callback(Constants.DIALOG_YES);
+				Assert.Equal(5, GameManager.Instance.Coins);
+			}
+			Assert.True(quests.IsQuestDone(quest));
+			Assert.Equal(mapDinos + 2, GameManager.Instance.GetMapDinos().Count);
 			GameManager.GameData data = stored();
-			Assert.DoesNotContain(data.dinoStore, s => s.id == dinoId);
-			Assert.Contains(data.dinos, d => d.dinoId == dinoId);
-			Assert.Contains(dinoId, data.collection);
+			foreach (int dinoId in wanted)
+			{
+				Assert.DoesNotContain(data.dinoStore, s => s.id == dinoId);
+				Assert.Contains(data.dinos, d => d.dinoId == dinoId);
+				Assert.Contains(dinoId, data.collection);
+			}
 		}
 	}
 
@@ -254,8 +274,8 @@ public class JobsMarketAndProgressTests
 		}
 	}
 
-	// Job 10: achievements — earning enough coins completes the coins achievement when the map asks the
-	// achievements window for a check; the done window shows it, grants its reward and tells the server.
+	// Job 10: achievements — coins earned, kept across a new log-in, complete the coins achievement when the
+	// map asks the achievements window for a check; the done window shows it, grants its reward and tells the server.
 	// (The window's own list can't be built in content section 11: see the report.)
 	[Fact]
 	public void AchievementIsCompletedShownAndRewarded()
@@ -273,6 +293,8 @@ public class JobsMarketAndProgressTests
 			while (done.GetComponent<FlashWindowScript>().IsOpen) done.ButtonCallback("Close");
 			Assert.False(GameManager.Instance.IsAchievementCompleted(coins.id));
 			GameManager.Instance.Stats.AddCoinsEarned(coins.numeric);
+			// The coins earned count on after a new log-in.
+			GameManager.Instance.Initialize(stored(), false);
 			int money = GameManager.Instance.Coins;
 
 			EventManager.instance.QueueEvent(new ValueUpdateEvent("Achievements"));
@@ -351,7 +373,8 @@ public class JobsMarketAndProgressTests
 	}
 
 	// Job 12: missions — the mission window lists Arnie's six creatures and tells the server it was seen;
-	// each place is filled with gems; Send starts the finale, which completes the mission and pays it.
+	// each place is filled with gems; Send starts the finale, which completes the mission and pays it; the
+	// next one comes after the wait.
 	[Fact]
 	public void MissionIsFilledSentAndRewarded()
 	{
@@ -398,6 +421,9 @@ public class JobsMarketAndProgressTests
 			GameManager.MissionInfo after = stored().mission;
 			Assert.False(after.IsRunning());
 			Assert.InRange(after.nextFrom, info.nextFrom - 2, info.nextFrom + 2);
+			// A log-in once the wait has passed brings the next mission.
+			world.Server.Ahead = after.nextFrom - Utils.GetUnixTimestamp() + 1;
+			Assert.True(logIn().mission.IsRunning());
 		}
 	}
 }

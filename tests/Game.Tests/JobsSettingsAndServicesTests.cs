@@ -198,8 +198,8 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 24: last week's results (the map's start has initWeeklyResults open WeeklyResultsWindow),
-	// shared and acknowledged.
+	// Job 24: last week's results, from the counters kept, come with the first start of a week (the map's
+	// start has initWeeklyResults open WeeklyResultsWindow), shared and acknowledged.
 	[Fact]
 	public void WeeklyResultsShowThePlaceAndAreAcknowledgedOnClose()
 	{
@@ -207,9 +207,18 @@ public class JobsSettingsAndServicesTests
 		{
 			// The windows of earlier tests are gone with their scene.
 			GUIWindowScript.ClearAll();
-			GameManager.Instance.WeeklyResults.valid = true;
-			GameManager.Instance.WeeklyResults.weeklyDinosBred = 2;
-			stored(world)["weeklyResults"] = new JsonObject { ["valid"] = true, ["weeklyDinosBred"] = 2 };
+			// Two creatures hatched this week; the counters go with the next batch.
+			GameManager.Instance.Stats.AddDinosBred(GameManager.Instance.GetMapDinos()[0].dinoId);
+			GameManager.Instance.Stats.AddDinosBred(GameManager.Instance.GetMapDinos()[0].dinoId);
+			bool sent = false;
+			ConnectionManager.Instance.SendAction(new ActionData(), r => sent = true);
+			GameWorld.RunUntil(() => sent);
+			// The next week's first start (the server's clock a week on).
+			world.Server.Ahead = 7 * 86400;
+			GameManager.GameData data = null;
+			ConnectionManager.Instance.GetGameData(d => data = d);
+			GameWorld.RunUntil(() => data != null);
+			GameManager.Instance.Initialize(data, false);
 			GUIManager.Instance.mapCamera = new GameObject("MapCamera").AddComponent<Camera>();
 			WeeklyResultsScript win = openWindow<WeeklyResultsScript>("WeeklyResultsWindow", () => {
 				GameWorld.Add<MapScript>();

@@ -284,17 +284,20 @@ public class JobsWheelMinigamesDealsTests
 	}
 
 	[Fact]
-	public void DailyWindowOpensFirstAndShowsTodaysReward()
+	public void DailyWindowOpensAtTheFirstStartOfADayAndShowsTodaysReward()
 	{
 		using (var world = new GameWorld())
 		{
-			// What the server sends as game_data "daily" (the stand-in has no daily amounts: the
-			// catalogue holds none).
+			// The next day's start logs in (the server's clock a day on), with the day's reward.
+			int coins = GameManager.Instance.Coins;
+			world.Server.Ahead = 86400;
+			HttpManager.HttpRequestResult reply = null;
+			ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, MobilePrefs.Instance.AuthHash, null);
+			GameWorld.RunUntil(() => reply != null);
+			GameWorld.MobileInit("LogInCallbackDelayed", reply);
 			GameManager.DailyInfo info = GameManager.Instance.DailyRewards;
-			info.day = 2;
-			info.gems = 1;
-			info.energy = 3;
-			info.nextMidnight = Utils.GetUnixTimestamp() + 3600;
+			Assert.Equal(1, info.day);
+			Assert.Equal(coins + info.coins, GameManager.Instance.Coins);
 			GameManager.Instance.ShowPopupVersion = false;
 			DailyWindowScript daily = window<DailyWindowScript>("DailyWindow");
 			int days = Constants.MAX_DAILY_VALUE;
@@ -311,10 +314,11 @@ public class JobsWheelMinigamesDealsTests
 
 			MobileInitScript.ShowFirstWindow();
 			GameWorld.Frames(3);
-			Assert.Equal("Today", daily.dayTexts[1].Text);
-			Assert.Equal("Tomorrow", daily.dayTexts[2].Text);
-			Assert.True(daily.tickSprites[1].Enabled);
-			Assert.False(daily.tickSprites[2].Enabled);
+			Assert.Equal("Today", daily.dayTexts[0].Text);
+			Assert.Equal("Tomorrow", daily.dayTexts[1].Text);
+			Assert.True(daily.tickSprites[0].Enabled);
+			Assert.False(daily.tickSprites[1].Enabled);
+			// Coins and energy.
 			Assert.Equal(2, daily.rewardCont.Items.Count);
 		}
 	}
