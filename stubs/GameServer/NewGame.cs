@@ -104,17 +104,18 @@ namespace GameServer
 		{
 			Versions.SetContentVersion(CONTENT_VERSION);
 			CIsland0unlocks area = Map.getISLANDS()[Map.ISLAND_1].unlocks.Values.First();
-			List<int> kinds = Dinos.getKINDS()[Dinos.DINO_KIND_TREX].dinos_common.Where(x => GameUtils.GetDinoById(x) != null && GameUtils.GetDinoById(x).marking.unlock_level <= 1
-				&& !questDinos(new JsonObject()).Contains(x)).Take(area.nests.Count).ToList();
+			List<int> market = questDinos(new JsonObject());
+			List<int> ids = Dinos.getKINDS()[Dinos.DINO_KIND_TREX].dinos_common.Where(x => GameUtils.GetDinoById(x) != null
+				&& GameUtils.GetDinoById(x).marking.unlock_level <= 1 && !market.Contains(x)).Take(area.nests.Count).ToList();
 			JsonArray dinos = new JsonArray();
-			for (int k = 0; k < kinds.Count; k++)
+			for (int k = 0; k < ids.Count; k++)
 			{
 				dinos.Add(new JsonObject
 				{
-					["id"] = Quests.CALL_OF_THE_WILD_DINO_ID - kinds.Count + 1 + k,
-					["dinoId"] = kinds[k],
+					["id"] = Quests.CALL_OF_THE_WILD_DINO_ID - ids.Count + 1 + k,
+					["dinoId"] = ids[k],
 					["nestId"] = area.nests[k],
-					["birthTime"] = now - Dinos.getDINOS()[kinds[k]].maturation_time,
+					["birthTime"] = now - Dinos.getDINOS()[ids[k]].maturation_time,
 					["maturationTime"] = now,
 					["lastFeedingTime"] = now - Constants.DINO_HUNGER_TIME,
 					["level"] = Constants.DINO_LEVEL_TAMED,
