@@ -200,8 +200,8 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 24: last week's results (the map's start has initWeeklyResults open WeeklyResultsWindow),
-	// shared and acknowledged.
+	// Job 24: last week's results, from the counters kept, come with the first start of a week (the map's
+	// start has initWeeklyResults open WeeklyResultsWindow), shared and acknowledged.
 	[Fact]
 	public void WeeklyResultsShowThePlaceAndAreAcknowledgedOnClose()
 	{
@@ -209,9 +209,18 @@ public class JobsSettingsAndServicesTests
 		{
 			// The windows of earlier tests are gone with their scene.
 			GUIWindowScript.ClearAll();
-			GameManager.Instance.WeeklyResults.valid = true;
-			GameManager.Instance.WeeklyResults.weeklyDinosBred = 2;
-			stored(world)["weeklyResults"] = new JsonObject { ["valid"] = true, ["weeklyDinosBred"] = 2 };
+			// Two creatures hatched this week; the counters go with the next batch.
+			GameManager.Instance.Stats.AddDinosBred(GameManager.Instance.GetMapDinos()[0].dinoId);
+			GameManager.Instance.Stats.AddDinosBred(GameManager.Instance.GetMapDinos()[0].dinoId);
+			bool sent = false;
+			ConnectionManager.Instance.SendAction(new ActionData(), r => sent = true);
+			GameWorld.RunUntil(() => sent);
+			// The next week's first start (the server's clock a week on).
+			world.Server.Ahead = 7 * 86400;
+			GameManager.GameData data = null;
+			ConnectionManager.Instance.GetGameData(d => data = d);
+			GameWorld.RunUntil(() => data != null);
+			GameManager.Instance.Initialize(data, false);
 			GUIManager.Instance.mapCamera = new GameObject("MapCamera").AddComponent<Camera>();
 			WeeklyResultsScript win = openWindow<WeeklyResultsScript>("WeeklyResultsWindow", () => {
 				GameWorld.Add<MapScript>();
@@ -265,7 +274,7 @@ public class JobsSettingsAndServicesTests
 			population.gameObject.AddComponent<BuildingTextScript>();
 			GameWorld.Frames(2);
 			int nests = GameManager.Instance.GetUnlockedNestsByIslandId(Map.ISLAND_1).Count;
-			Assert.Equal("0 / " + nests + "\nDinos", sign.Text);
+			Assert.Equal(nests + " / " + nests + "\nDinos", sign.Text);
 
 			int coins = GameManager.Instance.Coins;
 			CIsland0unlocks next = Map.getISLANDS()[Map.ISLAND_1].unlocks[2];
@@ -281,7 +290,7 @@ public class JobsSettingsAndServicesTests
 			Assert.Contains("Flurry: event CoinsSpend", text);
 			Assert.Equal(coins - next.cost, GameManager.Instance.Coins);
 			Assert.Equal(2, GameManager.Instance.GetIsland(Map.ISLAND_1).unlock);
-			Assert.Equal("0 / " + (nests + next.nests.Count) + "\nDinos", sign.Text);
+			Assert.Equal(nests + " / " + (nests + next.nests.Count) + "\nDinos", sign.Text);
 			GameWorld.RunUntil(() => storedInt(world, "coins") == coins - next.cost);
 			Assert.Contains(stored(world)["islands"].AsArray(), i => i["id"].GetValue<int>() == Map.ISLAND_1 && i["unlock"].GetValue<int>() == 2);
 		}

@@ -195,9 +195,13 @@ public class JobsWheelMinigamesDealsTests
 			Assert.True(GameManager.Instance.Coins > coins);
 
 			endThroughDialog(dialog);
-			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(serverData(), "dinos")[0];
+			Dictionary<string, object> data = serverData();
+			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(data, "dinos")[serverList(data, "dinos").Count - 1];
 			Assert.Equal((long)Constants.DINO_LEVEL_TAMED, stored["level"]);
 			Assert.Equal((long)dino.xp, stored["xp"]);
+			// The game's score is kept with the player's counters.
+			Dictionary<string, object> score = (Dictionary<string, object>)serverList((Dictionary<string, object>)data["stats"], "minigameScores")[0];
+			Assert.Equal((long)GameManager.Instance.Stats.minigameScores[Constants.MINIGAME_ROCKET], score["score"]);
 		}
 	}
 
@@ -280,17 +284,20 @@ public class JobsWheelMinigamesDealsTests
 	}
 
 	[Fact]
-	public void DailyWindowOpensFirstAndShowsTodaysReward()
+	public void DailyWindowOpensAtTheFirstStartOfADayAndShowsTodaysReward()
 	{
 		using (var world = new GameWorld())
 		{
-			// What the server sends as game_data "daily" (the stand-in has no daily amounts: the
-			// catalogue holds none).
+			// The next day's start logs in (the server's clock a day on), with the day's reward.
+			int coins = GameManager.Instance.Coins;
+			world.Server.Ahead = 86400;
+			HttpManager.HttpRequestResult reply = null;
+			ConnectionManager.Instance.GetGameDataLogIn(r => reply = r, MobilePrefs.Instance.UserId, MobilePrefs.Instance.AuthHash, null);
+			GameWorld.RunUntil(() => reply != null);
+			GameWorld.MobileInit("LogInCallbackDelayed", reply);
 			GameManager.DailyInfo info = GameManager.Instance.DailyRewards;
-			info.day = 2;
-			info.gems = 1;
-			info.energy = 3;
-			info.nextMidnight = Utils.GetUnixTimestamp() + 3600;
+			Assert.Equal(1, info.day);
+			Assert.Equal(coins + info.coins, GameManager.Instance.Coins);
 			GameManager.Instance.ShowPopupVersion = false;
 			DailyWindowScript daily = window<DailyWindowScript>("DailyWindow");
 			int days = Constants.MAX_DAILY_VALUE;
@@ -307,10 +314,11 @@ public class JobsWheelMinigamesDealsTests
 
 			MobileInitScript.ShowFirstWindow();
 			GameWorld.Frames(3);
-			Assert.Equal("Today", daily.dayTexts[1].Text);
-			Assert.Equal("Tomorrow", daily.dayTexts[2].Text);
-			Assert.True(daily.tickSprites[1].Enabled);
-			Assert.False(daily.tickSprites[2].Enabled);
+			Assert.Equal("Today", daily.dayTexts[0].Text);
+			Assert.Equal("Tomorrow", daily.dayTexts[1].Text);
+			Assert.True(daily.tickSprites[0].Enabled);
+			Assert.False(daily.tickSprites[1].Enabled);
+			// Coins and energy.
 			Assert.Equal(2, daily.rewardCont.Items.Count);
 		}
 	}
