@@ -43,6 +43,7 @@ public static class HostProgram
 		BuildInfo.IS_DEBUG = true;
 		// The web start's scene also holds the page bridge, a root object named FlashManager.
 		if (startName == "FlashInitScript") new GameObject("FlashManager").AddComponent<FlashManager>();
+		CreatureModels();
 		MinigameRunJumpDinoBgScript minigame = startName == "MinigameTestInit" ? MinigameScene() : null;
 		GameObject start = new GameObject(startName);
 		start.SetActive(false);
@@ -80,25 +81,41 @@ public static class HostProgram
 	/// <summary>
 	/// The minigame test scene's other objects: the minigame it starts (the run and jump game, whose
 	/// camera follows the creature). No player is loaded to name a section of the catalogue, so the
-	/// scene plays with section 11, the one that holds the creatures whole. The creature models are art
-	/// that is not here: each gets the parts the game reads (its body's mesh and clips, shadow, sprite).
+	/// scene plays with section 11, the one that holds the creatures whole.
 	/// </summary>
 	public static MinigameRunJumpDinoBgScript MinigameScene()
 	{
 		Versions.SetContentVersion(11);
 		MinigameRunJumpDinoBgScript game = (MinigameRunJumpDinoBgScript)SceneObject(typeof(MinigameRunJumpDinoBgScript), "MinigameRunJumpDino");
 		game.cam.gameObject.AddComponent<MinigameRunJumpDinoCameraScript>();
+		return game;
+	}
+
+	/// <summary>
+	/// The creature models are art that is not here: each kind's model (section 11 names them all), its
+	/// static variant and its egg get the parts the game reads: the body's mesh and clips, the sprite and
+	/// the shadow.
+	/// </summary>
+	public static void CreatureModels()
+	{
+		int version = Versions.CONTENT_VERSION;
+		Versions.SetContentVersion(11);
 		foreach (CKind kind in Dinos.getKINDSList())
 		{
-			GameObject model = (GameObject)Resources.Load(kind.object_name);
-			GameObject body = new GameObject("static_dino");
-			body.AddComponent<SkinnedMeshRenderer>();
-			body.AddComponent<Animation>()["Idle"].speed = 1f;
-			body.transform.parent = model.transform;
-			new GameObject("shadow").transform.parent = model.transform;
-			model.AddComponent<tk2dSprite>();
+			foreach (string name in new string[] { kind.object_name, kind.object_name + "_static", "dino_egg" + kind.id })
+			{
+				GameObject model = (GameObject)Resources.Load(name);
+				GameObject body = new GameObject("static_dino");
+				body.AddComponent<SkinnedMeshRenderer>();
+				body.AddComponent<Animation>()["Idle"].speed = 1f;
+				body.transform.parent = model.transform;
+				new GameObject("shadow").transform.parent = model.transform;
+				GameObject sprite = new GameObject("sprite");
+				sprite.AddComponent<tk2dSprite>();
+				sprite.transform.parent = model.transform;
+			}
 		}
-		return game;
+		Versions.SetContentVersion(version);
 	}
 
 	// Sets each unset public field of an engine object type to a blank object of that type, as a scene

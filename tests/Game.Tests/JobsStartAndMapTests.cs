@@ -214,6 +214,7 @@ public class JobsStartAndMapTests : System.IDisposable
 			Versions.SetContentVersion(13);
 			var minigame = new Recorder("MinigameEvent");
 			MinigameCameraScript camera = GameWorld.Add<MinigameCameraScript>();
+			HostProgram.CreatureModels();
 			MinigameRunJumpDinoBgScript bg = HostProgram.MinigameScene();
 			GameWorld.Add<MinigameTestInit>();
 
