@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// Shows a purchased bundle and grants it: coins are added immediately, items are stored as their
-/// reward slots are filled.
+/// Shows a purchased bundle and grants it: coins are added immediately, items are stored, as many
+/// shown as there are reward slots.
 /// </summary>
 public class BundleWindowScript : MonoBehaviour {
 	
@@ -98,14 +98,15 @@ public class BundleWindowScript : MonoBehaviour {
 	}
 	
 	private void initRewards(List<Point> items, RewardItemScript[] rewards) {
-		// Only the first num items are both shown and added to storage, so items beyond the
-		// available slots are never granted.
+		// Every item is added to storage; only the first num, as many as there are slots, are shown.
 		int num = Mathf.Min(rewards.Length, items.Count);
-		for (int i = 0; i < num; i ++) {
+		for (int i = 0; i < items.Count; i ++) {
 			Point p = items[i];
-			Utils.ObjectActive(rewards[i].gameObject, true);
-			rewards[i].Init(p.x, p.y, false, true);
-			if (p.x == Achievements.REWARD_BUILDING) {
+			if (i < num) {
+				Utils.ObjectActive(rewards[i].gameObject, true);
+				rewards[i].Init(p.x, p.y, false, true);
+			}
+			if (i < num && p.x == Achievements.REWARD_BUILDING) {
 				rewards[i].SetRewardText(Utils.GetRewardName(p.x, p.y));
 			}
 			if (p.x == Achievements.REWARD_BUILDING) {

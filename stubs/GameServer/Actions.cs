@@ -131,6 +131,7 @@ namespace GameServer
 				|| action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
 			{
 				addDino(d, i1, i2, now, true);
+				J.AddInt(J.Arr(d, "collection"), i1);
 				if (action == Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL)
 				{
 					d["limitedDinoIdFinal"] = 0;
@@ -138,12 +139,7 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_BUY_DINO_STORE_DINO)
 			{
-				JsonArray store = J.Arr(d, "dinoStore");
-				JsonObject item = J.Find(store, "id", i1);
-				if (item != null)
-				{
-					store.Remove(item);
-				}
+				// MarketScript keeps the bought creature on offer.
 				addDino(d, i1, i2, now, true);
 			}
 			else if (action == Constants.ACTION_GET_DINO_FROM_STORAGE)
@@ -171,14 +167,30 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_DINO_GROW_UP)
 			{
+				// As MapScript hurries it when the action is queued: an egg hatches and matures 14 s
+				// later, a young creature keeps its share of 10 s (4 and 3 s before the maturing quest).
 				JsonObject m = J.Find(dinos, "id", i1);
-				if (m != null) m["maturationTime"] = now;
+				if (m == null) return;
+				int ts = J.Int(a, "ts"), birth = J.Int(m, "birthTime"), span = J.Int(m, "maturationTime") - birth;
+				bool quick = !J.Ints(J.Arr(d, "questsDone")).Contains(Quests.QUEST_MATURE_YOUR_DINO_4);
+				if (ts < birth + (int)Math.Round(span * Constants.EGG_TIME_COEF, MidpointRounding.ToEven))
+				{
+					m["birthTime"] = ts - 1;
+					m["maturationTime"] = ts + (quick ? 4 : 14);
+				}
+				else
+				{
+					float share = span <= 0 ? 1f : Math.Clamp((float)(ts - birth) / (float)span, 0f, 1f);
+					m["birthTime"] = ts - (int)Math.Floor(share * (quick ? 3 : 10)) - 1;
+					m["maturationTime"] = J.Int(m, "birthTime") + (quick ? 3 : 10);
+				}
 			}
 			else if (action == Constants.ACTION_DINO_TAME || action == Constants.ACTION_DINO_TRAIN)
 			{
 				JsonObject m = J.Find(dinos, "id", i1);
-				// Taming or training for gems trains the creature fully (MapScript.trainDino).
+				// Taming or training for gems trains the creature fully (MapScript.trainDino); a tame collects it.
 				if (m != null) m["level"] = Constants.DINO_MAX_LEVEL;
+				if (m != null && action == Constants.ACTION_DINO_TAME) J.AddInt(J.Arr(d, "collection"), J.Int(m, "dinoId"));
 			}
 			else if (action == Constants.ACTION_DINO_FEED_ISLAND)
 			{
@@ -225,6 +237,7 @@ namespace GameServer
 				{
 					m["level"] = Constants.DINO_LEVEL_TAMED;
 				}
+				if (i4 > 0 && m != null) J.AddInt(J.Arr(d, "collection"), J.Int(m, "dinoId"));
 			}
 			else if (action == Constants.ACTION_LEVEL_UP_BUY)
 			{
@@ -284,6 +297,9 @@ namespace GameServer
 			else if (action == Constants.ACTION_ACHIEVEMENT_COMPLETED)
 			{
 				J.AddInt(J.Arr(d, "achievements"), i1);
+				// AchievementsDoneScript grants the reward as it shows the achievement.
+				CAchievement done = GameUtils.GetAchievementById(i1);
+				if (done != null) Reward(d, done.reward_type, done.reward_value);
 			}
 			else if (action == Constants.ACTION_FRIEND_COLLECT)
 			{
@@ -309,9 +325,17 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_REQUEST_SEND)
 			{
-				// intList holds the receiving players' ids.
+				// intList holds the receiving players' ids; intParam6 the day's "already sent" mark
+				// SendGiftScript sets for each of them.
 				foreach (int friendId in J.Ints(a["intList"] as JsonArray))
 				{
+					JsonObject sent = J.Find(J.Arr(d, "sentGifts"), "friendId", friendId);
+					if (sent == null) J.Arr(d, "sentGifts").Add(sent = new JsonObject { ["friendId"] = friendId, ["day"] = now / 86400 });
+					foreach (KeyValuePair<string, int> bit in new Dictionary<string, int> { ["gift"] = Gifts.FRIEND_GIFT_BIT, ["energy"] = Gifts.FRIEND_ENERGY_BIT, ["neighbor"] = Gifts.FRIEND_NEIGHBOR_BIT, ["expand"] = Gifts.FRIEND_EXPAND_BIT })
+					{
+						if (i6 == bit.Value) sent[bit.Key] = true;
+					}
+					sent["sent"] = J.Int(sent, "sent") + 1;
 					Player to = server.GetPlayer(friendId);
 					if (to == null) continue;
 					to.Requests.Add(new JsonObject
@@ -334,6 +358,16 @@ namespace GameServer
 				int requestId;
 				if (int.TryParse(s1, out requestId))
 				{
+					// An accepted gift of a creature or building goes to storage, as RequestItemScript puts it.
+					JsonObject gift = p.Requests.FirstOrDefault(x => J.Int(x, "requestId") == requestId);
+					if (gift != null && i1 == 1 && J.Int(gift, "type") == Gifts.REQUEST_GIFT_SENT)
+					{
+						int kind = J.Int(gift, "param1"), p2 = J.Int(gift, "param2"), p3 = J.Int(gift, "param3");
+						if (kind == Gifts.GIFT_DINO || (kind == Gifts.GIFT_MYSTERY && p2 == Gifts.MYSTERY_GIFT_DINO))
+							putInStorage(d, Constants.OBJECT_DINO, kind == Gifts.GIFT_DINO ? p2 : p3);
+						else if (kind == Gifts.GIFT_BUILDING || (kind == Gifts.GIFT_MYSTERY && p2 == Gifts.MYSTERY_GIFT_BUILDING))
+							putInStorage(d, Constants.OBJECT_BUILDING, kind == Gifts.GIFT_BUILDING ? p2 : p3);
+					}
 					p.Requests.RemoveAll(q => J.Int(q, "requestId") == requestId);
 				}
 			}
@@ -343,8 +377,8 @@ namespace GameServer
 			}
 			else if (action == Constants.ACTION_MISSION_COMPLETE)
 			{
-				// The creatures that went on the mission come back: for each slot not filled with
-				// gems, one creature of that kind from the map.
+				// The creatures the mission takes leave the map: for each slot not filled with gems, a
+				// grown, fully trained creature of that kind, as MissionItemScript counted it.
 				JsonObject mission = J.Obj(d, "mission");
 				List<int> filled = J.Ints(mission["complete"] as JsonArray);
 				List<int> wanted = J.Ints(mission["dinos"] as JsonArray);
@@ -357,7 +391,7 @@ namespace GameServer
 					{
 						JsonObject m = (JsonObject)n;
 						int id = J.Int(m, "id");
-						if (J.Int(m, "dinoId") == wanted[k] && !used.Contains(id))
+						if (J.Int(m, "dinoId") == wanted[k] && !used.Contains(id) && J.Int(m, "maturationTime") <= now && J.Int(m, "level") >= Constants.DINO_MAX_LEVEL)
 						{
 							used.Add(id);
 							back.Add(id);
@@ -366,6 +400,9 @@ namespace GameServer
 					}
 				}
 				r["intList"] = back;
+				foreach (int id in used) dinos.Remove(J.Find(dinos, "id", id));
+				// MissionFinale grants the reward with its window.
+				Reward(d, J.Int(mission, "rewardType"), J.Int(mission, "rewardParam"));
 				mission["complete"] = new JsonArray();
 				mission["validFrom"] = 0;
 				mission["validUntil"] = 0;
@@ -426,6 +463,8 @@ namespace GameServer
 			{
 				r["intParam1"] = i1;
 				r["intParam2"] = bundleCoins(d, i1);
+				// The bundles whose window waits for this answer credit its coins after the state went.
+				if (i1 == Bundles.BUNDLE_DINOS || i1 == Bundles.BUNDLE_BUILDINGS) d["coins"] = J.Int(d, "coins") + bundleCoins(d, i1);
 				JsonArray items = new JsonArray();
 				List<int> ids = i1 == Bundles.BUNDLE_DINOS ? bundleDinos(now) : i1 == Bundles.BUNDLE_BUILDINGS ? bundleBuildings() : new List<int>();
 				foreach (int id in ids)
@@ -565,7 +604,23 @@ namespace GameServer
 				["level"] = Constants.DINO_LEVEL_UNTAMED,
 				["xp"] = 0,
 			});
-			J.AddInt(J.Arr(d, "collection"), dinoId);
+		}
+
+		/// <summary>A reward the game grants by itself (GameManager.AddReward): a creature or building goes to storage.</summary>
+		public static void Reward(JsonObject d, int type, int id)
+		{
+			if (type == Achievements.REWARD_DINO && Dinos.getDINOS().ContainsKey(id)) putInStorage(d, Constants.OBJECT_DINO, id);
+			else if (type == Achievements.REWARD_BUILDING) putInStorage(d, Constants.OBJECT_BUILDING, id);
+		}
+
+		/// <summary>The stored requests of a player read back, request ids going on after theirs.</summary>
+		public static void LoadRequests(Player p, JsonArray list)
+		{
+			foreach (JsonObject q in (list ?? new JsonArray()).OfType<JsonObject>())
+			{
+				p.Requests.Add((JsonObject)q.DeepClone());
+				nextRequestId = Math.Max(nextRequestId, J.Int(q, "requestId") + 1);
+			}
 		}
 
 		private static void putInStorage(JsonObject d, int type, int id)
@@ -643,12 +698,12 @@ namespace GameServer
 			return ids.Count == 0 ? 0 : ids[random.Next(ids.Count)];
 		}
 
-		/// <summary>The bundle's coins: its percentage of the level's base coins.</summary>
+		/// <summary>The bundle's coins: its percentage of the level's base coins, to the hundred as the card shows them.</summary>
 		private static int bundleCoins(JsonObject d, int bundleId)
 		{
 			Dictionary<int, CBundleItem> items = Bundles.getBUNDLE_ITEMS();
 			if (!items.ContainsKey(bundleId)) return 0;
-			return (int)Math.Round(items[bundleId].coins / 100.0 * levelInfo(d).base_coins);
+			return Utils.PreciseRoundToSpaces((float)items[bundleId].coins / 100f * (float)levelInfo(d).base_coins, 2);
 		}
 
 		/// <summary>Five creatures: one legendary, the others rare or endangered.</summary>
@@ -746,11 +801,14 @@ namespace GameServer
 			{
 				rewardType = Achievements.REWARD_COINS;
 				rewardParam = levelInfo(d).base_coins;
+				d["coins"] = J.Int(d, "coins") + rewardParam;
 			}
 			else if (type == Constants.GAMBLING_WHEEL_ENERGY)
 			{
 				rewardType = Achievements.REWARD_ENERGY;
 				rewardParam = J.Int(d, "maxEnergy");
+				d["energy"] = J.Int(d, "energy") + rewardParam;
+				d["energyTime"] = now;
 			}
 			r["intParam1"] = rewardType;
 			r["intParam2"] = rewardParam;

@@ -265,6 +265,7 @@ namespace GameServer
 			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
 			p.Data["refreshAt"] = Now() + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
+			p.Data["sentGifts"] = new JsonArray(J.Arr(p.Data, "sentGifts").Where(g => J.Int((JsonObject)g, "day") == Now() / 86400).Select(g => g.DeepClone()).ToArray());
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;
 			reply["game_data"] = p.Data.DeepClone();
@@ -304,12 +305,13 @@ namespace GameServer
 			{
 				return result(Constants.RESULT_INVALID_INPUT);
 			}
+			// The state is the game's as the batch left; what the answers give is added after it.
+			keepState(p, field(form, "state"));
 			JsonArray responses = new JsonArray();
 			foreach (JsonNode a in actions)
 			{
 				responses.Add(Actions.Apply(this, p, a as JsonObject));
 			}
-			keepState(p, field(form, "state"));
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["responses"] = responses;
 			p.LastSeq = seq;
@@ -338,6 +340,9 @@ namespace GameServer
 			{
 				return;
 			}
+			// A new level: NewLevelScript grants its reward.
+			CLevel level = GameUtils.GetLevel(J.Int(state, "level"));
+			if (level.id > J.Int(p.Data, "level")) Actions.Reward(p.Data, level.reward_type, level.reward_value);
 			foreach (string key in STATE_KEYS)
 			{
 				if (state.ContainsKey(key))
@@ -356,6 +361,7 @@ namespace GameServer
 			foreach (JsonNode n in (JsonArray)JsonNode.Parse(File.ReadAllText(DataFile)))
 			{
 				Player p = new Player { Id = J.Int((JsonObject)n, "id"), Hash = (string)n["hash"], Data = (JsonObject)n["data"].DeepClone() };
+				Actions.LoadRequests(p, n["requests"] as JsonArray);
 				players[p.Id] = p;
 				nextUserId = Math.Max(nextUserId, p.Id + 1);
 			}
@@ -370,7 +376,7 @@ namespace GameServer
 			JsonArray list = new JsonArray();
 			foreach (Player p in players.Values)
 			{
-				list.Add(new JsonObject { ["id"] = p.Id, ["hash"] = p.Hash, ["data"] = p.Data.DeepClone() });
+				list.Add(new JsonObject { ["id"] = p.Id, ["hash"] = p.Hash, ["data"] = p.Data.DeepClone(), ["requests"] = Actions.RequestList(p) });
 			}
 			File.WriteAllText(DataFile, list.ToJsonString());
 		}

@@ -147,10 +147,11 @@ public class JobsMarketAndProgressTests
 
 			Assert.Equal(5, GameManager.Instance.Coins);
 			Assert.Equal(mapDinos + 1, GameManager.Instance.GetMapDinos().Count);
+			// The bought creature stays on offer and, untamed, out of the collection, on both sides.
 			GameManager.GameData data = stored();
-			Assert.DoesNotContain(data.dinoStore, s => s.id == dinoId);
+			Assert.Equal(store.Select(s => s.id), data.dinoStore.Select(s => s.id));
 			Assert.Contains(data.dinos, d => d.dinoId == dinoId);
-			Assert.Contains(dinoId, data.collection);
+			Assert.Equal(GameManager.Instance.GetDinoCollection().Keys.OrderBy(x => x), data.collection.OrderBy(x => x));
 		}
 	}
 

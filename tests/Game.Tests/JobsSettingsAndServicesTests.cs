@@ -192,7 +192,7 @@ public class JobsSettingsAndServicesTests
 			Assert.Equal(Achievements.REWARD_NONE, offer.rewardType);
 			Assert.Equal(building, Assert.Single(GameManager.Instance.GetStorage()).id);
 			GameWorld.RunUntil(() => storedInt(world, "videoReward", "rewardType") == Achievements.REWARD_NONE);
-			Assert.Single(stored(world)["storage"].AsArray());
+			Assert.Single(stored(world)["storage"].AsArray(), s => (int)s["type"] == Constants.OBJECT_BUILDING && (int)s["id"] == building && (int)s["count"] == 1);
 			// The offer taken, the top bar icon fades out and goes.
 			GameWorld.RunUntil(() => icon == null);
 		}
