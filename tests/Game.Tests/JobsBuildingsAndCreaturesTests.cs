@@ -102,6 +102,12 @@ public class JobsBuildingsAndCreaturesTests
 		return ((JsonArray)server(world)[list]).OfType<JsonObject>().FirstOrDefault(x => (int)x["id"] == id);
 	}
 
+	/// <summary>The game's collection is the server's.</summary>
+	private static void sameCollection(GameWorld world)
+	{
+		Assert.Equal(GameManager.Instance.GetDinoCollection().Keys.OrderBy(x => x), server(world)["collection"].AsArray().Select(x => (int)x).OrderBy(x => x));
+	}
+
 	private static int count(GameWorld world, string list)
 	{
 		return ((JsonArray)server(world)[list]).Count;
@@ -294,7 +300,10 @@ public class JobsBuildingsAndCreaturesTests
 			int gems = GameManager.Instance.Gems;
 			send("SelectedDinoGrowUp");
 			Assert.True(GameManager.Instance.Gems < gems);
-			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["maturationTime"] <= Utils.GetUnixTimestamp() + 1);
+			// The server keeps the times the hurry set, and, untamed, the creature out of the collection.
+			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["birthTime"] == dino.birthTime);
+			Assert.Equal(dino.maturationTime, (int)find(world, "dinos", dino.id)["maturationTime"]);
+			sameCollection(world);
 
 			dino.birthTime -= 60;
 			dino.maturationTime -= 60;
@@ -302,6 +311,7 @@ public class JobsBuildingsAndCreaturesTests
 			send("SelectedDinoGrowUp");
 			Assert.True(dino.IsTamed());
 			GameWorld.RunUntil(() => (int)find(world, "dinos", dino.id)["level"] == dino.level);
+			sameCollection(world);
 
 			Vector3 start = dino.agent.transform.position;
 			GameWorld.RunUntil(() => (dino.agent.transform.position - start).magnitude > 0.5f);

@@ -71,11 +71,27 @@ public class JobsSocialAndCurrencyTests
 			GameWorld.Frames(2);
 			EventManager.instance.TriggerEvent(new GameInitEvent());
 
+			// Level 4 rewards a creature, put into storage; the next start finds it there.
+			string[] me = { GM.UserId.ToString(), MobilePrefs.Instance.AuthHash };
+			CLevel four = GameUtils.GetLevel(4);
+			// The creature's model as the art has it: a skinned body.
+			GameObject model = (GameObject)Resources.Load(GameUtils.GetDinoById(four.reward_value).kind.object_name + "_static");
+			new GameObject("static_dino").AddComponent<SkinnedMeshRenderer>().transform.parent = model.transform;
+			GM.AddXp(GameUtils.GetLevel(1).xp + GameUtils.GetLevel(2).xp + GameUtils.GetLevel(3).xp);
+			GameWorld.Frames(90);
+			int stored = GM.AmountInStorage(Constants.OBJECT_DINO, four.reward_value);
+			Assert.True(stored > 0);
+			newLevel.SendMessage("CloseWindow");
+			ConnectionManager.Instance.SendAction(new ActionData());
+			ServerActions(world);
+			LogIn(me);
+			Assert.Equal(stored, GM.AmountInStorage(Constants.OBJECT_DINO, four.reward_value));
+
 			// Level 12 rewards gems.
 			CLevel twelve = GameUtils.GetLevel(12);
 			Assert.Equal(Achievements.REWARD_GEMS, twelve.reward_type);
 			int coins = GM.Coins, gems = GM.Gems, xp = 0;
-			for (int l = 1; l < 12; l++) xp += GameUtils.GetLevel(l).xp;
+			for (int l = GM.Level; l < 12; l++) xp += GameUtils.GetLevel(l).xp;
 			GM.AddXp(xp);
 			GameWorld.Frames(90);
 
@@ -159,13 +175,13 @@ public class JobsSocialAndCurrencyTests
 	{
 		using (var world = new GameWorld())
 		{
-			string[] friend = Register();
+			string[] friend = Register(), mine = { GM.UserId.ToString(), MobilePrefs.Instance.AuthHash };
 			int me = GM.UserId;
 			GM.GetFriends().Add(new GameManager.FriendInfo { id = int.Parse(friend[0]), firstName = "Bea" });
 			GiftsScript gifts = Window<GiftsScript>("Gifts");
 			SendGiftScript send = Window<SendGiftScript>("SendGift");
 
-			Call(gifts, "ButtonCallback", Gifts.GIFT_COINS + "|" + Gifts.GIFT_COINS_AMOUNT + "|0");
+			Call(gifts, "ButtonCallback", Gifts.GIFT_BUILDING + "|" + Buildings.BUILDING_NEST_21 + "|0");
 			GameWorld.Frames(5);
 			Assert.True(IsOpen(send));
 			Call(send, "ButtonCallback", "Send");
@@ -176,19 +192,23 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(int.Parse(friend[0]), GM.UserId);
 			GameManager.RequestInfo gift = Assert.Single(GM.GetRequests());
 			Assert.Equal(me, gift.senderId);
-			Assert.Equal(Gifts.GIFT_COINS, gift.param1);
+			Assert.Equal(Gifts.GIFT_BUILDING, gift.param1);
 
 			RequestsScript requests = Window<RequestsScript>("Requests");
 			requests.itemObj = Add<RequestItemScript>().gameObject;
 			requests.scrollBar = Add<MobileGUIScroller>();
 			Open("Requests");
 			RequestItemScript item = requests.scrollBar.Items[0].GetComponent<RequestItemScript>();
-			int coins = GM.Coins;
+			int nests = GM.AmountInStorage(Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21) + 1;
 			Call(item, "ButtonCallback", "Accept");
 			ServerActions(world);
-			Assert.Equal(coins + Gifts.GIFT_COINS_AMOUNT, GM.Coins);
+			Assert.Equal(nests, GM.AmountInStorage(Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21));
 			LogIn(friend);
 			Assert.Empty(GM.GetRequests());
+			Assert.Equal(nests, GM.AmountInStorage(Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21));
+			// The sender's next start still knows the day's gift went.
+			LogIn(mine);
+			Assert.True(GM.GetFriendsSentGift(int.Parse(friend[0])).gift);
 		}
 	}
 

@@ -165,11 +165,11 @@ public class JobsWheelMinigamesDealsTests
 			// The scene's start, loaded with the manager, hands the minigame container over.
 			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
-			// A creature taken into a nest from the collection, on both sides.
+			// A creature bought into a nest, on both sides.
 			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0], nest = Utils.GetFreeNest(false);
 			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, nest, true));
 			ActionData unlock = new ActionData();
-			unlock.action = Constants.ACTION_UNLOCK_COLLECTION_DINO;
+			unlock.action = Constants.ACTION_BUY_DINO_STORE_DINO;
 			unlock.intParam1 = dinoId;
 			unlock.intParam2 = nest;
 			ConnectionManager.Instance.QueueAction(unlock);
@@ -195,9 +195,13 @@ public class JobsWheelMinigamesDealsTests
 			Assert.True(GameManager.Instance.Coins > coins);
 
 			endThroughDialog(dialog);
-			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(serverData(), "dinos")[0];
+			Dictionary<string, object> data = serverData();
+			Dictionary<string, object> stored = (Dictionary<string, object>)serverList(data, "dinos")[0];
 			Assert.Equal((long)Constants.DINO_LEVEL_TAMED, stored["level"]);
 			Assert.Equal((long)dino.xp, stored["xp"]);
+			// Tamed, it is collected on both sides.
+			Assert.True(GameManager.Instance.IsDinoInCollection(dinoId));
+			Assert.Contains((long)dinoId, serverList(data, "collection"));
 		}
 	}
 
