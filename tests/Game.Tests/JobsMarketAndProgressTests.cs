@@ -69,6 +69,14 @@ public class JobsMarketAndProgressTests
 		return script;
 	}
 
+	/// <summary>The map ids of the creatures the map is told to release.</summary>
+	private class Released : IEventListener
+	{
+		public readonly List<int> Ids = new List<int>();
+		public Released() { EventManager.instance.AddListener(this, "MapEvent"); }
+		public void HandleEvent(IEvent e) { if (((MapEvent)e).type == "DinoRelease") Ids.Add(((MapEvent)e).param); }
+	}
+
 	private static GameObject prefab<T>() where T : Component
 	{
 		return parts(GameWorld.Add<T>(), true).gameObject;
@@ -102,6 +110,14 @@ public class JobsMarketAndProgressTests
 	{
 		EventManager.instance.QueueEvent(evt);
 		GameWorld.Frames(3);
+	}
+
+	/// <summary>The player's game_data as the server stand-in keeps it.</summary>
+	private static System.Text.Json.Nodes.JsonObject server(GameWorld world)
+	{
+		var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
+		foreach (GameServer.Player p in players.Values) return p.Data;
+		return null;
 	}
 
 	/// <summary>The player's game_data as the server stand-in holds it once the queued actions are in.</summary>
@@ -364,14 +380,28 @@ public class JobsMarketAndProgressTests
 			parts(mission.rewardItem, false);
 			GameManager.MissionInfo info = GameManager.Instance.GetMission();
 			Assert.True(info.IsRunning());
+			// Two creatures of the first wanted kind taken from the collection: a young one, then a grown,
+			// fully trained one, which fills the first place.
+			List<GameManager.DinoInfoMap> two = new List<GameManager.DinoInfoMap>();
+			for (int i = 0; i < 2; i++)
+			{
+				int nest = Utils.GetFreeNest(false);
+				two.Add(GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(info.dinos[0], nest, true)));
+				ConnectionManager.Instance.QueueAction(new ActionData { action = Constants.ACTION_GET_DINO_FROM_COLLECTION, intParam1 = info.dinos[0], intParam2 = nest });
+			}
+			stored();
+			System.Text.Json.Nodes.JsonObject grown = server(world)["dinos"].AsArray().OfType<System.Text.Json.Nodes.JsonObject>().Single(x => (int)x["id"] == two[1].id);
+			grown["level"] = two[1].level = Constants.DINO_MAX_LEVEL;
+			grown["maturationTime"] = two[1].maturationTime = Utils.GetUnixTimestamp() - 1;
+			Released released = new Released();
 
 			open(new WindowEvent("Open", "Mission"));
 			Assert.True(stored().mission.wasViewed);
 			List<GameObject> places = mission.contBar.Items;
 			Assert.Equal(Constants.NUM_MISSION_DINOS, places.Count);
 			Assert.True(mission.sendButton.Grayed);
-			GameManager.Instance.Gems = Constants.NUM_MISSION_DINOS * Constants.MISSION_FILL_GEMS;
-			foreach (GameObject place in places)
+			GameManager.Instance.Gems = (Constants.NUM_MISSION_DINOS - 1) * Constants.MISSION_FILL_GEMS;
+			foreach (GameObject place in places.Skip(1))
 			{
 				place.SendMessage("ButtonCallback", "Complete");
 				GameWorld.Frames(3);
@@ -379,7 +409,7 @@ public class JobsMarketAndProgressTests
 			}
 			Assert.Equal(0, GameManager.Instance.Gems);
 			Assert.False(mission.sendButton.Grayed);
-			Assert.Equal(Constants.NUM_MISSION_DINOS, stored().mission.complete.Count);
+			Assert.Equal(Constants.NUM_MISSION_DINOS - 1, stored().mission.complete.Count);
 
 			// Send asks the map for the finale (MapScript's "MissionFinaleState" starts it).
 			int coins = GameManager.Instance.Coins;
@@ -395,9 +425,14 @@ public class JobsMarketAndProgressTests
 			Assert.Equal("Mission accomplished!", dialogs.Last.title);
 			Assert.Equal(info.rewardCoins + coins, GameManager.Instance.Coins);
 			Assert.Equal(info.rewardParam, GameManager.Instance.Gems);
-			GameManager.MissionInfo after = stored().mission;
+			GameManager.GameData data = stored();
+			GameManager.MissionInfo after = data.mission;
 			Assert.False(after.IsRunning());
 			Assert.InRange(after.nextFrom, info.nextFrom - 2, info.nextFrom + 2);
+			// The trained creature went with Arnie: the map lets it go, the server too; the young one stays.
+			Assert.Equal(new[] { two[1].id }, released.Ids);
+			Assert.Contains(data.dinos, d => d.id == two[0].id);
+			Assert.DoesNotContain(data.dinos, d => d.id == two[1].id);
 		}
 	}
 }
