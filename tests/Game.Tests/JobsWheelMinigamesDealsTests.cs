@@ -370,6 +370,51 @@ public class JobsWheelMinigamesDealsTests
 	}
 
 	[Fact]
+	public void CreatureBundleCoinsAndTheStarterPackAreTheServersToo()
+	{
+		using (var world = new GameWorld())
+		{
+			// The creatures' models as the art has them: sprite, animation, skinned body and shadow.
+			foreach (CKind kind in Dinos.getKINDSList())
+			{
+				GameObject model = (GameObject)Resources.Load(kind.object_name);
+				model.AddComponent<tk2dSprite>();
+				model.AddComponent<Animation>()["Idle"].name = "Idle";
+				new GameObject("static_dino").AddComponent<SkinnedMeshRenderer>().transform.parent = model.transform;
+				new GameObject("shadow").transform.parent = model.transform;
+			}
+			BundleWindowScript bundle = window<BundleWindowScript>("BundleWindow");
+			bundle.rewards5 = new RewardItemScript[5];
+			bundle.rewards7 = new RewardItemScript[7];
+			for (int i = 0; i < 7; i++) bundle.rewards7[i] = part<RewardItemScript>();
+			for (int i = 0; i < 5; i++) bundle.rewards5[i] = part<RewardItemScript>();
+			levelTo(6);
+			GameManager.Instance.Gems = Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_DINOS].cost + Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_STARTER].cost;
+			MarketBundleItemScript card = part<MarketBundleItemScript>();
+			card.dinos = new MarketBundleDino[0];
+			// The creatures bundle credits the coins its card shows, to the hundred, with the server's answer.
+			card.Init(Bundles.BUNDLE_DINOS, 0);
+			int coins = GameManager.Instance.Coins + (int)typeof(MarketBundleItemScript).GetField("_coins", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
+			GameWorld.RunUntil(() => GameManager.Instance.Coins == coins);
+			var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
+			foreach (GameServer.Player p in players.Values) Assert.Equal(coins, (int)p.Data["coins"]);
+			// The starter pack: the lighthouse and every creature of the pack, however many places its window shows.
+			bundle.SendMessage("CloseWindow");
+			card.Init(Bundles.BUNDLE_STARTER, 0);
+			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
+			GameWorld.Frames(3);
+			Dictionary<string, object> data = serverData();
+			foreach (int id in Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_STARTER].parameters.FindAll(x => Dinos.getDINOS().ContainsKey(x)))
+			{
+				Assert.Equal(1, GameManager.Instance.AmountInStorage(Constants.OBJECT_DINO, id));
+				Assert.Equal(1, count(data, Constants.OBJECT_DINO, id));
+			}
+			Assert.Equal(1, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_GATED_RED_LIGHTHOUSE_86));
+		}
+	}
+
+	[Fact]
 	public void StarterPackPopupOffersThePackOnceInTheMarket()
 	{
 		using (var world = new GameWorld())
