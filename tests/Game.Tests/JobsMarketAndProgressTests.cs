@@ -300,6 +300,16 @@ public class JobsMarketAndProgressTests
 			// Its reward: a share of the level's base coins, and xp.
 			Assert.True(GameManager.Instance.Coins > money);
 			Assert.Contains(coins.id, stored().achievements);
+
+			// A creature as reward goes into storage, the server's too.
+			dinoArt();
+			CAchievement collect = Achievements.ACHIEVEMENTS.First(a => a.reward_type == Achievements.REWARD_DINO);
+			foreach (CAchievement0parameters p in collect.parameters) GameManager.Instance.AddDinoToCollection(p.dinoId);
+			EventManager.instance.QueueEvent(new ValueUpdateEvent("Achievements"));
+			GameWorld.Frames(3);
+			while (done.GetComponent<FlashWindowScript>().IsOpen) done.ButtonCallback("Close");
+			Assert.Equal(1, GameManager.Instance.AmountInStorage(Constants.OBJECT_DINO, collect.reward_value));
+			Assert.Contains(stored().storage, x => x.type == Constants.OBJECT_DINO && x.id == collect.reward_value && x.count == 1);
 		}
 	}
 
