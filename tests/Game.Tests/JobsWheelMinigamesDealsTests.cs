@@ -79,6 +79,14 @@ public class JobsWheelMinigamesDealsTests
 		return (Dictionary<string, object>)((Dictionary<string, object>)Json.Deserialize(reply.text))["game_data"];
 	}
 
+	/// <summary>The player's game_data as the server stand-in keeps it, before the next batch.</summary>
+	private static System.Text.Json.Nodes.JsonObject kept(GameWorld world)
+	{
+		var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
+		foreach (GameServer.Player p in players.Values) return p.Data;
+		return null;
+	}
+
 	private static int count(Dictionary<string, object> data, int type, int id)
 	{
 		foreach (Dictionary<string, object> s in (List<object>)data["storage"])
@@ -126,6 +134,9 @@ public class JobsWheelMinigamesDealsTests
 			// The wheels stay locked until the result popup closes (a creature's popup needs its
 			// model, which is art and not here).
 			Assert.True(win.luckyWheel.button.Grayed);
+			// Coins or energy the slot gave are the server's as well, with no later batch to carry them.
+			Assert.Equal(GameManager.Instance.Coins, (int)kept(world)["coins"]);
+			Assert.Equal(GameManager.Instance.Energy, (int)kept(world)["energy"]);
 			Dictionary<string, object> data = serverData();
 			Assert.Equal(GameManager.Instance.GetStorage().Count, serverList(data, "storage").Count);
 			foreach (GameManager.StorageInfo s in GameManager.Instance.GetStorage())
@@ -397,8 +408,7 @@ public class JobsWheelMinigamesDealsTests
 			int coins = GameManager.Instance.Coins + (int)typeof(MarketBundleItemScript).GetField("_coins", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
 			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
 			GameWorld.RunUntil(() => GameManager.Instance.Coins == coins);
-			var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
-			foreach (GameServer.Player p in players.Values) Assert.Equal(coins, (int)p.Data["coins"]);
+			Assert.Equal(coins, (int)kept(world)["coins"]);
 			// The starter pack: the lighthouse and every creature of the pack, however many places its window shows.
 			bundle.SendMessage("CloseWindow");
 			card.Init(Bundles.BUNDLE_STARTER, 0);
