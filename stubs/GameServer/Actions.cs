@@ -10,7 +10,8 @@ namespace GameServer
 	/// Each action is applied to the stored game_data (the places, creatures, storage, islands,
 	/// quests, achievements and acknowledged events the player changed), so a later log-in gets them
 	/// back, and answered with the fields its sender reads. Currencies, xp, level and energy, which
-	/// the game counts itself, come with each batch (Server.keepState).
+	/// the game counts itself, come with each batch (Server.keepState) before its actions; coins and
+	/// energy an answer gives, which the game credits later, are added here.
 	/// </summary>
 	internal static class Actions
 	{
@@ -172,17 +173,17 @@ namespace GameServer
 				JsonObject m = J.Find(dinos, "id", i1);
 				if (m == null) return;
 				int ts = J.Int(a, "ts"), birth = J.Int(m, "birthTime"), span = J.Int(m, "maturationTime") - birth;
-				bool quick = !J.Ints(J.Arr(d, "questsDone")).Contains(Quests.QUEST_MATURE_YOUR_DINO_4);
+				bool early = !J.Ints(J.Arr(d, "questsDone")).Contains(Quests.QUEST_MATURE_YOUR_DINO_4);
 				if (ts < birth + (int)Math.Round(span * Constants.EGG_TIME_COEF, MidpointRounding.ToEven))
 				{
 					m["birthTime"] = ts - 1;
-					m["maturationTime"] = ts + (quick ? 4 : 14);
+					m["maturationTime"] = ts + (early ? 4 : 14);
 				}
 				else
 				{
 					float share = span <= 0 ? 1f : Math.Clamp((float)(ts - birth) / (float)span, 0f, 1f);
-					m["birthTime"] = ts - (int)Math.Floor(share * (quick ? 3 : 10)) - 1;
-					m["maturationTime"] = J.Int(m, "birthTime") + (quick ? 3 : 10);
+					m["birthTime"] = ts - (int)Math.Floor(share * (early ? 3 : 10)) - 1;
+					m["maturationTime"] = J.Int(m, "birthTime") + (early ? 3 : 10);
 				}
 			}
 			else if (action == Constants.ACTION_DINO_TAME || action == Constants.ACTION_DINO_TRAIN)
@@ -326,15 +327,14 @@ namespace GameServer
 			else if (action == Constants.ACTION_REQUEST_SEND)
 			{
 				// intList holds the receiving players' ids; intParam6 the day's "already sent" mark
-				// SendGiftScript sets for each of them.
+				// SendGiftScript sets for each of them, who are counted as sent to today.
+				string mark = i6 == Gifts.FRIEND_GIFT_BIT ? "gift" : i6 == Gifts.FRIEND_ENERGY_BIT ? "energy"
+					: i6 == Gifts.FRIEND_NEIGHBOR_BIT ? "neighbor" : i6 == Gifts.FRIEND_EXPAND_BIT ? "expand" : null;
 				foreach (int friendId in J.Ints(a["intList"] as JsonArray))
 				{
 					JsonObject sent = J.Find(J.Arr(d, "sentGifts"), "friendId", friendId);
 					if (sent == null) J.Arr(d, "sentGifts").Add(sent = new JsonObject { ["friendId"] = friendId, ["day"] = now / 86400 });
-					foreach (KeyValuePair<string, int> bit in new Dictionary<string, int> { ["gift"] = Gifts.FRIEND_GIFT_BIT, ["energy"] = Gifts.FRIEND_ENERGY_BIT, ["neighbor"] = Gifts.FRIEND_NEIGHBOR_BIT, ["expand"] = Gifts.FRIEND_EXPAND_BIT })
-					{
-						if (i6 == bit.Value) sent[bit.Key] = true;
-					}
+					if (mark != null) sent[mark] = true;
 					sent["sent"] = J.Int(sent, "sent") + 1;
 					Player to = server.GetPlayer(friendId);
 					if (to == null) continue;
