@@ -69,6 +69,14 @@ public class JobsMarketAndProgressTests
 		return script;
 	}
 
+	/// <summary>The map ids of the creatures the map is told to release.</summary>
+	private class Released : IEventListener
+	{
+		public readonly List<int> Ids = new List<int>();
+		public Released() { EventManager.instance.AddListener(this, "MapEvent"); }
+		public void HandleEvent(IEvent e) { if (((MapEvent)e).type == "DinoRelease") Ids.Add(((MapEvent)e).param); }
+	}
+
 	private static GameObject prefab<T>() where T : Component
 	{
 		return parts(GameWorld.Add<T>(), true).gameObject;
@@ -102,6 +110,14 @@ public class JobsMarketAndProgressTests
 	{
 		EventManager.instance.QueueEvent(evt);
 		GameWorld.Frames(3);
+	}
+
+	/// <summary>The player's game_data as the server stand-in keeps it.</summary>
+	private static System.Text.Json.Nodes.JsonObject server(GameWorld world)
+	{
+		var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
+		foreach (GameServer.Player p in players.Values) return p.Data;
+		return null;
 	}
 
 	/// <summary>The player's game_data as the server stand-in holds it once the queued actions are in.</summary>
@@ -164,13 +180,11 @@ public class JobsMarketAndProgressTests
 			}
 			Assert.True(quests.IsQuestDone(quest));
 			Assert.Equal(mapDinos + 2, GameManager.Instance.GetMapDinos().Count);
+			// The bought creatures stay on offer and, untamed, out of the collection, on both sides.
 			GameManager.GameData data = stored();
-			foreach (int dinoId in wanted)
-			{
-				Assert.DoesNotContain(data.dinoStore, s => s.id == dinoId);
-				Assert.Contains(data.dinos, d => d.dinoId == dinoId);
-				Assert.Contains(dinoId, data.collection);
-			}
+			Assert.Equal(GameManager.Instance.GetDinoStore().Select(s => s.id), data.dinoStore.Select(s => s.id));
+			foreach (int dinoId in wanted) Assert.Contains(data.dinos, d => d.dinoId == dinoId);
+			Assert.Equal(GameManager.Instance.GetDinoCollection().Keys.OrderBy(x => x), data.collection.OrderBy(x => x));
 		}
 	}
 
@@ -306,6 +320,16 @@ public class JobsMarketAndProgressTests
 			// Its reward: a share of the level's base coins, and xp.
 			Assert.True(GameManager.Instance.Coins > money);
 			Assert.Contains(coins.id, stored().achievements);
+
+			// A creature as reward goes into storage, the server's too.
+			dinoArt();
+			CAchievement collect = Achievements.ACHIEVEMENTS.First(a => a.reward_type == Achievements.REWARD_DINO);
+			foreach (CAchievement0parameters p in collect.parameters) GameManager.Instance.AddDinoToCollection(p.dinoId);
+			EventManager.instance.QueueEvent(new ValueUpdateEvent("Achievements"));
+			GameWorld.Frames(3);
+			while (done.GetComponent<FlashWindowScript>().IsOpen) done.ButtonCallback("Close");
+			Assert.Equal(1, GameManager.Instance.AmountInStorage(Constants.OBJECT_DINO, collect.reward_value));
+			Assert.Contains(stored().storage, x => x.type == Constants.OBJECT_DINO && x.id == collect.reward_value && x.count == 1);
 		}
 	}
 
@@ -387,14 +411,28 @@ public class JobsMarketAndProgressTests
 			parts(mission.rewardItem, false);
 			GameManager.MissionInfo info = GameManager.Instance.GetMission();
 			Assert.True(info.IsRunning());
+			// Two creatures of the first wanted kind taken from the collection: a young one, then a grown,
+			// fully trained one, which fills the first place.
+			List<GameManager.DinoInfoMap> two = new List<GameManager.DinoInfoMap>();
+			for (int i = 0; i < 2; i++)
+			{
+				int nest = Utils.GetFreeNest(false);
+				two.Add(GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(info.dinos[0], nest, true)));
+				ConnectionManager.Instance.QueueAction(new ActionData { action = Constants.ACTION_GET_DINO_FROM_COLLECTION, intParam1 = info.dinos[0], intParam2 = nest });
+			}
+			stored();
+			System.Text.Json.Nodes.JsonObject grown = server(world)["dinos"].AsArray().OfType<System.Text.Json.Nodes.JsonObject>().Single(x => (int)x["id"] == two[1].id);
+			grown["level"] = two[1].level = Constants.DINO_MAX_LEVEL;
+			grown["maturationTime"] = two[1].maturationTime = Utils.GetUnixTimestamp() - 1;
+			Released released = new Released();
 
 			open(new WindowEvent("Open", "Mission"));
 			Assert.True(stored().mission.wasViewed);
 			List<GameObject> places = mission.contBar.Items;
 			Assert.Equal(Constants.NUM_MISSION_DINOS, places.Count);
 			Assert.True(mission.sendButton.Grayed);
-			GameManager.Instance.Gems = Constants.NUM_MISSION_DINOS * Constants.MISSION_FILL_GEMS;
-			foreach (GameObject place in places)
+			GameManager.Instance.Gems = (Constants.NUM_MISSION_DINOS - 1) * Constants.MISSION_FILL_GEMS;
+			foreach (GameObject place in places.Skip(1))
 			{
 				place.SendMessage("ButtonCallback", "Complete");
 				GameWorld.Frames(3);
@@ -402,7 +440,7 @@ public class JobsMarketAndProgressTests
 			}
 			Assert.Equal(0, GameManager.Instance.Gems);
 			Assert.False(mission.sendButton.Grayed);
-			Assert.Equal(Constants.NUM_MISSION_DINOS, stored().mission.complete.Count);
+			Assert.Equal(Constants.NUM_MISSION_DINOS - 1, stored().mission.complete.Count);
 
 			// Send asks the map for the finale (MapScript's "MissionFinaleState" starts it).
 			int coins = GameManager.Instance.Coins;
@@ -418,9 +456,14 @@ public class JobsMarketAndProgressTests
 			Assert.Equal("Mission accomplished!", dialogs.Last.title);
 			Assert.Equal(info.rewardCoins + coins, GameManager.Instance.Coins);
 			Assert.Equal(info.rewardParam, GameManager.Instance.Gems);
-			GameManager.MissionInfo after = stored().mission;
+			GameManager.GameData data = stored();
+			GameManager.MissionInfo after = data.mission;
 			Assert.False(after.IsRunning());
 			Assert.InRange(after.nextFrom, info.nextFrom - 2, info.nextFrom + 2);
+			// The trained creature went with Arnie: the map lets it go, the server too; the young one stays.
+			Assert.Equal(new[] { two[1].id }, released.Ids);
+			Assert.Contains(data.dinos, d => d.id == two[0].id);
+			Assert.DoesNotContain(data.dinos, d => d.id == two[1].id);
 			// A log-in once the wait has passed brings the next mission.
 			world.Server.Ahead = after.nextFrom - Utils.GetUnixTimestamp() + 1;
 			Assert.True(logIn().mission.IsRunning());

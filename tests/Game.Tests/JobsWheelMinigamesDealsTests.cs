@@ -79,6 +79,14 @@ public class JobsWheelMinigamesDealsTests
 		return (Dictionary<string, object>)((Dictionary<string, object>)Json.Deserialize(reply.text))["game_data"];
 	}
 
+	/// <summary>The player's game_data as the server stand-in keeps it, before the next batch.</summary>
+	private static System.Text.Json.Nodes.JsonObject kept(GameWorld world)
+	{
+		var players = (System.Collections.IDictionary)typeof(GameServer.Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(world.Server);
+		foreach (GameServer.Player p in players.Values) return p.Data;
+		return null;
+	}
+
 	private static int count(Dictionary<string, object> data, int type, int id)
 	{
 		foreach (Dictionary<string, object> s in (List<object>)data["storage"])
@@ -126,6 +134,9 @@ public class JobsWheelMinigamesDealsTests
 			// The wheels stay locked until the result popup closes (a creature's popup needs its
 			// model, which is art and not here).
 			Assert.True(win.luckyWheel.button.Grayed);
+			// Coins or energy the slot gave are the server's as well, with no later batch to carry them.
+			Assert.Equal(GameManager.Instance.Coins, (int)kept(world)["coins"]);
+			Assert.Equal(GameManager.Instance.Energy, (int)kept(world)["energy"]);
 			Dictionary<string, object> data = serverData();
 			Assert.Equal(GameManager.Instance.GetStorage().Count, serverList(data, "storage").Count);
 			foreach (GameManager.StorageInfo s in GameManager.Instance.GetStorage())
@@ -165,11 +176,11 @@ public class JobsWheelMinigamesDealsTests
 			// The scene's start, loaded with the manager, hands the minigame container over.
 			GameWorld.Add<InitializeSceneScript>();
 			MinigameDialogWindowScript dialog = window<MinigameDialogWindowScript>("MinigameDialogWindow");
-			// A creature taken into a nest from the collection, on both sides.
+			// A creature bought into a nest, on both sides.
 			int dinoId = Dinos.getKINDS()[Dinos.DINO_KIND_TRICE].dinos_common[0], nest = Utils.GetFreeNest(false);
 			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(GameManager.Instance.AddMapDino(dinoId, nest, true));
 			ActionData unlock = new ActionData();
-			unlock.action = Constants.ACTION_UNLOCK_COLLECTION_DINO;
+			unlock.action = Constants.ACTION_BUY_DINO_STORE_DINO;
 			unlock.intParam1 = dinoId;
 			unlock.intParam2 = nest;
 			ConnectionManager.Instance.QueueAction(unlock);
@@ -202,6 +213,9 @@ public class JobsWheelMinigamesDealsTests
 			// The game's score is kept with the player's counters.
 			Dictionary<string, object> score = (Dictionary<string, object>)serverList((Dictionary<string, object>)data["stats"], "minigameScores")[0];
 			Assert.Equal((long)GameManager.Instance.Stats.minigameScores[Constants.MINIGAME_ROCKET], score["score"]);
+			// Tamed, it is collected on both sides.
+			Assert.True(GameManager.Instance.IsDinoInCollection(dinoId));
+			Assert.Contains((long)dinoId, serverList(data, "collection"));
 		}
 	}
 
@@ -370,6 +384,50 @@ public class JobsWheelMinigamesDealsTests
 			Dictionary<string, object> data = serverData();
 			Assert.Equal(4, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_NEST_21));
 			Assert.Equal(1, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_LOVE_NEST_35));
+		}
+	}
+
+	[Fact]
+	public void CreatureBundleCoinsAndTheStarterPackAreTheServersToo()
+	{
+		using (var world = new GameWorld())
+		{
+			// The creatures' models as the art has them: sprite, animation, skinned body and shadow.
+			foreach (CKind kind in Dinos.getKINDSList())
+			{
+				GameObject model = (GameObject)Resources.Load(kind.object_name);
+				model.AddComponent<tk2dSprite>();
+				model.AddComponent<Animation>()["Idle"].name = "Idle";
+				new GameObject("static_dino").AddComponent<SkinnedMeshRenderer>().transform.parent = model.transform;
+				new GameObject("shadow").transform.parent = model.transform;
+			}
+			BundleWindowScript bundle = window<BundleWindowScript>("BundleWindow");
+			bundle.rewards5 = new RewardItemScript[5];
+			bundle.rewards7 = new RewardItemScript[7];
+			for (int i = 0; i < 7; i++) bundle.rewards7[i] = part<RewardItemScript>();
+			for (int i = 0; i < 5; i++) bundle.rewards5[i] = part<RewardItemScript>();
+			levelTo(6);
+			GameManager.Instance.Gems = Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_DINOS].cost + Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_STARTER].cost;
+			MarketBundleItemScript card = part<MarketBundleItemScript>();
+			card.dinos = new MarketBundleDino[0];
+			// The creatures bundle credits the coins its card shows, to the hundred, with the server's answer.
+			card.Init(Bundles.BUNDLE_DINOS, 0);
+			int coins = GameManager.Instance.Coins + (int)typeof(MarketBundleItemScript).GetField("_coins", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
+			GameWorld.RunUntil(() => GameManager.Instance.Coins == coins);
+			Assert.Equal(coins, (int)kept(world)["coins"]);
+			// The starter pack: the lighthouse and every creature of the pack, however many places its window shows.
+			bundle.SendMessage("CloseWindow");
+			card.Init(Bundles.BUNDLE_STARTER, 0);
+			card.SendMessage("doBuyBundle", Constants.DIALOG_YES);
+			GameWorld.Frames(3);
+			Dictionary<string, object> data = serverData();
+			foreach (int id in Bundles.getBUNDLE_ITEMS()[Bundles.BUNDLE_STARTER].parameters.FindAll(x => Dinos.getDINOS().ContainsKey(x)))
+			{
+				Assert.Equal(1, GameManager.Instance.AmountInStorage(Constants.OBJECT_DINO, id));
+				Assert.Equal(1, count(data, Constants.OBJECT_DINO, id));
+			}
+			Assert.Equal(1, count(data, Constants.OBJECT_BUILDING, Buildings.BUILDING_GATED_RED_LIGHTHOUSE_86));
 		}
 	}
 
