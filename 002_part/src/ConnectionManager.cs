@@ -25,9 +25,9 @@ using UnityEngine;
 ///             queued), "intParam1".."intParam6", "stringParam1".."stringParam3", "intList",
 ///             "strList"}. state is a JSON object of the counters the game keeps itself (level, xp,
 ///             coins, gems, gemsBought, happiness, energy, maxEnergy, energyTime, stats, as in game_data),
-///             stored after the actions. Reply: result, and "responses", an array as long as
-///             actions, each {"result", "intParam1", "intParam2", "intParam3", "stringParam1",
-///             "intList"}; one with RESULT_OK becomes the ActionResponse handed to that action's
+///             stored before the actions (the coins and energy an answer gives come on top). Reply:
+///             result, and "responses", an array as long as actions, each {"result", "intParam1",
+///             "intParam2", "intParam3", "stringParam1", "intList"}; one with RESULT_OK becomes the ActionResponse handed to that action's
 ///             callback, any other result (an action the server refused, or one made more than
 ///             Constants.MAX_NETWORK_DELAY seconds from the server's clock) skips the callback and
 ///             shows the invalid-data error.
