@@ -28,8 +28,9 @@ using UnityEngine;
 ///             stored before the actions (the coins and energy an answer gives come on top). Reply:
 ///             result, and "responses", an array as long as actions, each {"result", "intParam1",
 ///             "intParam2", "intParam3", "stringParam1", "intList"}; one with RESULT_OK becomes the
-///             ActionResponse handed to that action's callback, any other result (an action the server refused, or one made more than
-///             Constants.MAX_NETWORK_DELAY seconds from the server's clock) skips the callback and
+///             ActionResponse handed to that action's callback, any other result (an action the
+///             server refused, or one made more than Constants.MAX_NETWORK_DELAY seconds from the
+///             server's clock) skips the callback and
 ///             shows the invalid-data error.
 /// Any result other than RESULT_OK fails the whole request; RESULT_OLD_VERSION opens the new
 /// version window. Config.SERVER_STATUS_URL answers plain text starting with "down" while the
