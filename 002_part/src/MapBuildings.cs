@@ -588,8 +588,7 @@ public class MapBuildings{
 	}
 
 	public void PlaceBuildingGrid(BuildingScript bs){
-		// The building record may be missing, for example for a new building with id 0; the island
-		// grid is still updated.
+		// The building record may be missing; the island grid is still updated.
 		GameManager.BuildingInfo building = gameManager.GetBuildingById(bs.id);
 		if(building != null){
 			AddBuildingToSectors(building);

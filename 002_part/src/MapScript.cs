@@ -751,12 +751,10 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 
 								script.HideBackgroundMesh();
 								selectedObject = null;
-								// The grid is placed before AddBuilding so that the new id is
-								// assigned on a building already placed.
-								mapBuildings.PlaceBuildingGrid(script);
 								script.id = GameManager.Instance.AddBuilding(script.type, script.GetPosition().x, script.GetPosition().y, script.GetRotation());
 								script.gameObject.name = "Building" + script.id;
 								GameManager.Instance.GetBuildingById(script.id).obj = script;
+								mapBuildings.PlaceBuildingGrid(script);
 								
 								mode = MODE_SELECT;
 
@@ -1101,6 +1099,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 					action.intParam4 = script.GetPosition().x; action.intParam5 = script.GetPosition().y;
 					action.intParam6 = script.GetRotation();
 					ConnectionManager.Instance.QueueAction(action);
+					GameManager.Instance.MoveBuilding(script.id, script.GetPosition().x, script.GetPosition().y, script.GetRotation());
 
 				} else {
 					EventManager.instance.TriggerEvent(new WindowEvent("Hide", "BuildingControls"));

@@ -155,6 +155,7 @@ public class JobsBuildingsAndCreaturesTests
 			send("SelectBuildingById", id);
 			press("Rotate");
 			GameWorld.RunUntil(() => (int)find(world, "buildings", id)["rotation"] != rotation);
+			Assert.Equal((int)find(world, "buildings", id)["rotation"], info.rotation);
 
 			press("Move");
 			int x0 = info.x;
@@ -167,6 +168,10 @@ public class JobsBuildingsAndCreaturesTests
 			int x = info.x;
 			Assert.NotEqual(x0, x);
 			GameWorld.RunUntil(() => (int)find(world, "buildings", id)["x"] == x && (int)find(world, "buildings", id)["y"] == info.y);
+			// A minigame's start hides the buildings, the new one too.
+			int other = buy(world, b);
+			send("HideAllBuildings");
+			Assert.False(GameManager.Instance.GetBuildingById(other).obj.gameObject.activeSelf);
 
 			coins = GameManager.Instance.Coins;
 			send("SelectBuildingById", id);
