@@ -308,7 +308,7 @@ public class QuestBarScript : MonoBehaviour, IEventListener
                     if (!isQuestInList(checkedQuest, id))
                     {
 						if (GameManager.Instance.GetQuestManager().IsQuestChainActive(id)) {
-							EventManager.instance.TriggerEvent(new WindowEvent("Open", "QuestWindow", id));
+							EventManager.instance.TriggerEvent(new WindowEvent("Open", "QuestWindow", id) { forceState = true });
 						}
                         // Only one icon is removed or added per check and the method returns at
                         // once, because the loop's list has changed and the new animation has to

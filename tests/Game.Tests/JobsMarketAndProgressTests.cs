@@ -286,6 +286,22 @@ public class JobsMarketAndProgressTests
 		}
 	}
 
+	/// <summary>The quest window and the quest bar over it, as the map's scene holds them.</summary>
+	private static QuestBarScript questBar(out QuestWindowScript quest)
+	{
+		quest = window<QuestWindowScript>("QuestWindow");
+		quest.progressItemObj = prefab<QuestProgressItemScript>();
+		quest.rewardItemObj = prefab<RewardItemScript>();
+		QuestBarScript bar = parts(GameWorld.Add<QuestBarScript>(), false);
+		bar.windowName = "QuestBar";
+		bar.questWindow = quest.GetComponent<FlashWindowScript>();
+		bar.iconPrefab = prefab<QuestIconScript>();
+		GameWorld.Frames(2);
+		EventManager.instance.TriggerEvent(new GameInitEvent());
+		GameWorld.Frames(3);
+		return bar;
+	}
+
 	// Job 11: quests — at the game's start the quest bar shows an icon per active quest and opens the first
 	// quest as new (visited on the server); once it is done the bar opens it again and the window pays it.
 	[Fact]
@@ -293,20 +309,12 @@ public class JobsMarketAndProgressTests
 	{
 		using (var world = new GameWorld())
 		{
-			QuestWindowScript quest = window<QuestWindowScript>("QuestWindow");
-			quest.progressItemObj = prefab<QuestProgressItemScript>();
-			quest.rewardItemObj = prefab<RewardItemScript>();
+			QuestWindowScript quest;
+			QuestBarScript bar = questBar(out quest);
 			FlashWindowScript questWindow = quest.GetComponent<FlashWindowScript>();
-			QuestBarScript bar = parts(GameWorld.Add<QuestBarScript>(), false);
-			bar.windowName = "QuestBar";
-			bar.questWindow = questWindow;
-			bar.iconPrefab = prefab<QuestIconScript>();
-			GameWorld.Frames(2);
 			QuestManager quests = GameManager.Instance.GetQuestManager();
 			int first = Quests.QUEST_FEED_DINOS_1;
 
-			EventManager.instance.TriggerEvent(new GameInitEvent());
-			GameWorld.Frames(3);
 			Assert.Equal(quests.GetActiveQuests().Select(q => q.id).OrderBy(x => x),
 				bar.GetComponentsInChildren<QuestIconScript>().Select(i => i.Id).OrderBy(x => x));
 			Assert.True(questWindow.IsOpen);
@@ -324,17 +332,20 @@ public class JobsMarketAndProgressTests
 		}
 	}
 
-	// Job 11: a quest step is finished for its gems only when they are paid; then the quest is done.
+	// Job 11: a quest step is finished for its gems only when they are paid; then the quest is done, and
+	// the bar turns the open window to the done view, which pays the quest.
 	[Fact]
 	public void QuestStepIsFinishedForGemsOnlyWhenPaid()
 	{
 		using (var world = new GameWorld())
 		{
-			QuestWindowScript window = window<QuestWindowScript>("QuestWindow");
-			window.progressItemObj = prefab<QuestProgressItemScript>();
-			parts(window.progressQuestChainReward, false);
 			CQuest quest = Quests.getQUESTSList().First(q => q.progress_finish > 0 && q.progress_max2 == 0 && q.progress_type == Quests.PROGRESS_TYPE_BREED);
+			GameManager.Instance.GetQuestManager().GetQuestInfo(quest.requires_id).isDone = true;
 			GameManager.Instance.GetQuestManager().GetQuestInfo(quest.id).isNew = false;
+			QuestWindowScript window;
+			questBar(out window);
+			parts(window.progressQuestChainReward, false);
+			window.SendMessage("ButtonCallback", "InitialOk");
 			open(new WindowEvent("Open", "QuestWindow", quest.id));
 			GameObject step = window.progressItemsCont.Items[0];
 
@@ -342,9 +353,13 @@ public class JobsMarketAndProgressTests
 			step.SendMessage("ButtonCallback", "Finish");
 			Assert.False(GameManager.Instance.GetQuestManager().IsQuestDone(quest.id));
 			GameManager.Instance.Gems = quest.progress_finish;
+			int coins = GameManager.Instance.Coins;
 			step.SendMessage("ButtonCallback", "Finish");
 			Assert.True(GameManager.Instance.GetQuestManager().IsQuestDone(quest.id));
 			Assert.Equal(0, GameManager.Instance.Gems);
+			GameWorld.Frames(3);
+			Assert.True(window.finalCont.activeSelf);
+			Assert.True(GameManager.Instance.Coins >= coins + GameUtils.GetQuestCoins(quest.id));
 			Assert.Contains(quest.id, stored().questsDone);
 		}
 	}
