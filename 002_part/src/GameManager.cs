@@ -311,13 +311,15 @@ public partial class GameManager {
 	/// <summary>
 	/// Adds xp; each time the xp reaches the level's xp (Levels) the level goes up, the rest of the
 	/// xp carries over, the new level's coins and level-up energy are granted and the level-up
-	/// window is asked for (its own reward is granted by that window).
+	/// window is asked for (the last level's own reward is granted by that window, those of the
+	/// levels passed on the way here).
 	/// </summary>
 	public void AddXp(int amount) {
 		xp += amount;
 		bool levelUp = false;
 		int needed = GameUtils.GetLevel(level).xp;
 		while (needed > 0 && xp >= needed) {
+			if (levelUp) AddReward(GameUtils.GetLevel(level).reward_type, GameUtils.GetLevel(level).reward_value, "NewLevel");
 			xp -= needed;
 			level++;
 			levelUp = true;

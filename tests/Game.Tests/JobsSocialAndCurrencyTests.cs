@@ -56,8 +56,8 @@ public class JobsSocialAndCurrencyTests
 		script.GetType().GetMethod(method, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(script, args);
 	}
 
-	// Job 13: level up opens the level-up window, which grants the level's reward; the top bar and
-	// the currency texts follow the values.
+	// Job 13: level up opens the level-up window, which grants the level's reward, and each level passed
+	// on the way grants its own; the top bar and the currency texts follow the values.
 	[Fact]
 	public void LevelUpOpensTheNewLevelWindowAndTheBarsFollow()
 	{
@@ -82,6 +82,9 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(12, GM.Level);
 			Assert.True(IsOpen(newLevel));
 			Assert.Equal(gems + twelve.reward_value, GM.Gems);
+			// The levels passed on the way grant their rewards too, once each (creatures at 4, 5, 6 and 9).
+			for (int l = 2; l < 12; l++)
+				if (GameUtils.GetLevel(l).reward_type == Achievements.REWARD_DINO) Assert.Equal(1, GM.AmountInStorage(Constants.OBJECT_DINO, GameUtils.GetLevel(l).reward_value));
 			Assert.Equal("12", bar.levelText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), bar.coinsText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), currency.coinsText.Text);
