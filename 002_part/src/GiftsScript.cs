@@ -65,7 +65,7 @@ public class GiftsScript : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Builds a fixed list: energy, coins, one mystery gift, four dinos, then three buildings, in
+	/// Builds a fixed list: energy, coins, one mystery gift, up to four dinos, then three buildings, in
 	/// that order.
 	/// </summary>
 	private void updateGifts()
@@ -98,9 +98,8 @@ public class GiftsScript : MonoBehaviour
 			if (Dinos.getDINOS()[id].rarity <= Dinos.RARITY_UNCOMMON)
 				dinosAvailable.Add(id);
 		
-		// Draws without replacement, so at least four common or uncommon dinos must be owned or
-		// RandomRange and the indexing fail.
-		for (int i = 0; i < 4; i++)
+		// Draws up to four without replacement, as many as the common or uncommon dinos owned.
+		for (int i = 0; i < 4 && dinosAvailable.Count > 0; i++)
 		{
 			int randIndex = rand.RandomRange(0, dinosAvailable.Count);
 			int dinoId = dinosAvailable[randIndex];
@@ -202,7 +201,8 @@ public class GiftsScript : MonoBehaviour
 				if (Dinos.getDINOS()[id].rarity <= Dinos.RARITY_UNCOMMON)
 					dinoGifts.Add(id);
 			
-			// Throws if the player owns no common or uncommon dino.
+			// Drawn again if the player owns no common or uncommon dino.
+			if (dinoGifts.Count == 0) return GenerateMysteryGift();
 			gift.param2 = dinoGifts[UnityEngine.Random.Range(0, dinoGifts.Count)];
 		}
 		

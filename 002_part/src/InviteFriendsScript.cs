@@ -51,8 +51,8 @@ public class InviteFriendsScript : MonoBehaviour
 			if (Dinos.getDINOS()[id].rarity <= Dinos.RARITY_UNCOMMON)
 				dinoGifts.Add(id);
 				
-		// A random owned common or uncommon dino is shown as the sample dino reward.
-		int randomDino = Utils.GetRandomItemInt(dinoGifts);
+		// A random owned common or uncommon dino is shown as the sample dino reward, none when none is owned.
+		int randomDino = dinoGifts.Count > 0 ? Utils.GetRandomItemInt(dinoGifts) : 0;
 		
 		// Each Point carries a gift type in x and its parameter in y; 0 means no specific item.
 		Point[] rewardItems = new Point[] {
@@ -65,6 +65,7 @@ public class InviteFriendsScript : MonoBehaviour
 		
 		for (int i = 0; i < rewardItems.Length; i++)
 		{
+			if (rewardItems[i].x == Gifts.GIFT_DINO && randomDino == 0) continue;
 			GameObject itemObject = UnityEngine.Object.Instantiate(rewardObj) as GameObject;
 			RewardItemScript itemScript = itemObject.GetComponent<RewardItemScript>();
 			itemScript.InitGift(rewardItems[i].x, rewardItems[i].y);

@@ -155,8 +155,8 @@ public class JobsSocialAndCurrencyTests
 		GameWorld.RunUntil(GameWorld.ActionsSettled);
 	}
 
-	// Job 15: a gift chosen in the gifts window is sent through the send-gift window to a friend,
-	// who finds it among the requests on the next start and accepts it.
+	// Job 15: a gift chosen in the gifts window (opened for a new player) is sent through the send-gift
+	// window to a friend, who finds it among the requests on the next start and accepts it.
 	[Fact]
 	public void GiftSentReachesTheFriendWhoAcceptsIt()
 	{
@@ -166,8 +166,19 @@ public class JobsSocialAndCurrencyTests
 			int me = GM.UserId;
 			GM.GetFriends().Add(new GameManager.FriendInfo { id = int.Parse(friend[0]), firstName = "Bea" });
 			GiftsScript gifts = Window<GiftsScript>("Gifts");
+			gifts.itemObj = Add<GiftItemScript>().gameObject;
 			SendGiftScript send = Window<SendGiftScript>("SendGift");
 
+			// A new player's collection is empty: no creature is drawn, and the mystery gift (drawn
+			// anew each time the window opens) is never one.
+			Assert.Empty(GM.GetDinoCollection());
+			for (int i = 0; i < 16; i++)
+			{
+				Open("Gifts");
+				Assert.Equal(6, gifts.giftsCont.Items.Count);
+				Open("Gifts", new WindowEvent("Close", "Gifts"));
+			}
+			Open("Gifts");
 			Call(gifts, "ButtonCallback", Gifts.GIFT_COINS + "|" + Gifts.GIFT_COINS_AMOUNT + "|0");
 			GameWorld.Frames(5);
 			Assert.True(IsOpen(send));
@@ -286,6 +297,11 @@ public class JobsSocialAndCurrencyTests
 			Open("Friends");
 			Assert.Contains(friends.scrollBar.Items, i => i.GetComponent<FriendItemScript>() != null && i.GetComponent<FriendItemScript>().friend.id == 77);
 
+			// A new player's empty collection leaves the creature out of the sample rewards.
+			invite.itemObj = Add<InviteFriendsItemScript>().gameObject;
+			invite.rewardObj = Add<RewardItemScript>().gameObject;
+			Open("InviteFriends");
+			Assert.Equal(4, invite.rewardsCont.Items.Count);
 			Call(invite, "AskCallback", "Invite");
 			GameWorld.Frames(3);
 			Assert.True(IsOpen(send));
