@@ -145,11 +145,8 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 					batchItems.Add(BATCH_ITEM_FAST_DINO);
 				}
 
-				// Comparer returns a coin flip, giving a rough shuffle; it never returns 0, even
-				// for an item compared with itself.
-				batchItems.Sort( (x, y) => {
-					return UnityEngine.Random.Range(0, 2) == 0 ? -1 : 1;
-				});
+				// Shuffled by a random key drawn once per item.
+				batchItems = batchItems.OrderBy(x => UnityEngine.Random.value).ToList();
 
 				batchInitialized = true;
 

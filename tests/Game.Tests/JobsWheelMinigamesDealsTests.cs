@@ -237,6 +237,39 @@ public class JobsWheelMinigamesDealsTests
 		}
 	}
 
+	// Job 19: the flying game's scene script throws its batches one after another, the last row's shuffled
+	// anew each time; with the engine's random numbers seeded as in a run seen to throw while shuffling,
+	// it runs without a throw.
+	[Fact]
+	public void FlyingGameShufflesEveryBatchWithoutAThrow()
+	{
+		using (var world = new GameWorld())
+		{
+			// The game's art: the background with its clouds, the creature models.
+			((GameObject)Resources.Load("MinigameBackground")).AddComponent<MinigameBackgroundScript>().cloudCont = new GameObject("Clouds");
+			for (int n = 1; n <= 3; n++) ((GameObject)Resources.Load("minigame_bg_cloud" + n)).AddComponent<tk2dSprite>();
+			foreach (CKind kind in Dinos.getKINDSList())
+			{
+				GameObject model = (GameObject)Resources.Load(kind.object_name), body = new GameObject("static_dino");
+				body.AddComponent<SkinnedMeshRenderer>();
+				body.transform.parent = model.transform;
+				new GameObject("shadow").transform.parent = model.transform;
+				model.AddComponent<tk2dSprite>();
+				model.AddComponent<Animation>()["Jump"].name = "Jump";
+			}
+			GameWorld.Add<MinigameFlyingDinosBgScript>();
+			UnityEngine.Random.seed = 30;
+			EventManager.instance.TriggerEvent(new MinigameEvent("Init"));
+			EventManager.instance.TriggerEvent(new MinigameEvent("Play"));
+			System.IO.StringWriter log = new System.IO.StringWriter();
+			System.IO.TextWriter old = System.Console.Out;
+			System.Console.SetOut(log);
+			try { for (int i = 0; i < 150; i++) EngineLoop.RunFrame(0.5f); }
+			finally { System.Console.SetOut(old); }
+			Assert.DoesNotContain("Exception", log.ToString());
+		}
+	}
+
 	// Job 20: mystery box; daily reward.
 	[Fact]
 	public void OpenedMysteryBoxChargesGemsAndStoresItsRewardOnBothSides()
