@@ -254,8 +254,9 @@ public sealed class ConnectionManager : SafeDestroyScript
 	}
 
 	/// <summary>
-	/// Hands each action its response in order. A failed request drops its actions, asks
-	/// ServerStatusManager to check the server and tells the player to refresh.
+	/// Hands each action its response in order. A failed request puts its actions back at the head
+	/// of the queue (sent again, as the same batch number, once ServerStatusManager reports the
+	/// server up), asks ServerStatusManager to check the server and tells the player to refresh.
 	/// </summary>
 	private void actionCallback(HttpManager.HttpRequestResult result)
 	{
@@ -268,6 +269,9 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 		if (result.resultType != HttpManager.HttpRequestResultType.Callback)
 		{
+			queue.InsertRange(0, sent);
+			queueTime = 0f;
+			seq--;
 			ServerStatusManager.Instance.CheckStatus();
 			Utils.ErrorDialog(T._("There was an error connecting to the internet.\nPlease make sure you're connected and refresh the game."));
 			return;

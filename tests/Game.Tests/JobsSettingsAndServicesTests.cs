@@ -378,26 +378,31 @@ public class JobsSettingsAndServicesTests
 		}
 	}
 
-	// Job 25: a failed action request starts the status checks; while the status page says down,
-	// queued actions wait, and once it says up they are sent.
+	// Job 25: a failed action request starts the status checks and keeps its actions; while the status
+	// page says down, they and the actions queued since wait, and once it says up they are sent.
 	[Fact]
 	public void ServerDownHoldsTheActionsUntilTheStatusPageSaysUp()
 	{
 		using (var world = new GameWorld())
 		{
+			GameWorld.RunUntil(GameWorld.ActionsSettled);
 			world.Server.Down = true;
 			GameManager.Instance.SetBSettings(Constants.SETTINGS_BSOUNDS, false);
 			GameManager.Instance.CommitSettings();
 			GameWorld.RunUntil(() => !ServerStatusManager.Instance.IsUp);
-			GameManager.Instance.CommitSettings();
+			bool answered = false;
+			ActionData none = new ActionData();
+			none.action = Constants.ACTION_NONE;
+			ConnectionManager.Instance.QueueAction(none, r => answered = true);
 			GameWorld.Frames(120);
 			world.Server.Down = false;
 			GameWorld.Frames(60);
+			Assert.False(answered);
 			Assert.Equal(Constants.SETTINGS_INITIAL_VALUE, storedInt(world, "settings"));
 
 			EngineLoop.RunFrame(31f);
 			GameWorld.RunUntil(() => ServerStatusManager.Instance.IsUp);
-			GameWorld.RunUntil(() => storedInt(world, "settings") != Constants.SETTINGS_INITIAL_VALUE);
+			GameWorld.RunUntil(() => answered && storedInt(world, "settings") != Constants.SETTINGS_INITIAL_VALUE);
 		}
 	}
 }
