@@ -255,8 +255,8 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 	/// <summary>
 	/// Hands each action its response in order. A failed request puts its actions back at the head
-	/// of the queue (sent again, as the same batch number, once ServerStatusManager reports the
-	/// server up), asks ServerStatusManager to check the server and tells the player to refresh.
+	/// of the queue (sent again as the same batch number, held while ServerStatusManager reports
+	/// the server down), asks ServerStatusManager to check the server and tells the player to refresh.
 	/// </summary>
 	private void actionCallback(HttpManager.HttpRequestResult result)
 	{
