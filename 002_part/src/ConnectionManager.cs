@@ -255,8 +255,9 @@ public sealed class ConnectionManager : SafeDestroyScript
 	}
 
 	/// <summary>
-	/// Hands each action its response in order. A failed request drops its actions, asks
-	/// ServerStatusManager to check the server and tells the player to refresh.
+	/// Hands each action its response in order. A failed request puts its actions back at the head
+	/// of the queue (sent again as the same batch number, held while ServerStatusManager reports
+	/// the server down), asks ServerStatusManager to check the server and tells the player to refresh.
 	/// </summary>
 	private void actionCallback(HttpManager.HttpRequestResult result)
 	{
@@ -269,6 +270,9 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 		if (result.resultType != HttpManager.HttpRequestResultType.Callback)
 		{
+			queue.InsertRange(0, sent);
+			queueTime = 0f;
+			seq--;
 			ServerStatusManager.Instance.CheckStatus();
 			Utils.ErrorDialog(T._("There was an error connecting to the internet.\nPlease make sure you're connected and refresh the game."));
 			return;

@@ -58,8 +58,8 @@ public class JobsSocialAndCurrencyTests
 		script.GetType().GetMethod(method, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(script, args);
 	}
 
-	// Job 13: level up opens the level-up window, which grants the level's reward; the top bar and
-	// the currency texts follow the values.
+	// Job 13: level up opens the level-up window, which grants the level's reward, and each level passed
+	// on the way grants its own; the top bar and the currency texts follow the values.
 	[Fact]
 	public void LevelUpOpensTheNewLevelWindowAndTheBarsFollow()
 	{
@@ -100,6 +100,9 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(12, GM.Level);
 			Assert.True(IsOpen(newLevel));
 			Assert.Equal(gems + twelve.reward_value, GM.Gems);
+			// The levels passed on the way grant their rewards too, once each (creatures at 4, 5, 6 and 9).
+			for (int l = 2; l < 12; l++)
+				if (GameUtils.GetLevel(l).reward_type == Achievements.REWARD_DINO) Assert.Equal(1, GM.AmountInStorage(Constants.OBJECT_DINO, GameUtils.GetLevel(l).reward_value));
 			Assert.Equal("12", bar.levelText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), bar.coinsText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), currency.coinsText.Text);
@@ -170,8 +173,8 @@ public class JobsSocialAndCurrencyTests
 		GameWorld.RunUntil(GameWorld.ActionsSettled);
 	}
 
-	// Job 15: a gift chosen in the gifts window is sent through the send-gift window to a friend,
-	// who finds it among the requests on the next start and accepts it.
+	// Job 15: a gift chosen in the gifts window (opened for a new player) is sent through the send-gift
+	// window to a friend, who finds it among the requests on the next start and accepts it.
 	[Fact]
 	public void GiftSentReachesTheFriendWhoAcceptsIt()
 	{
@@ -181,8 +184,19 @@ public class JobsSocialAndCurrencyTests
 			int me = GM.UserId;
 			GM.GetFriends().Add(new GameManager.FriendInfo { id = int.Parse(friend[0]), firstName = "Bea" });
 			GiftsScript gifts = Window<GiftsScript>("Gifts");
+			gifts.itemObj = Add<GiftItemScript>().gameObject;
 			SendGiftScript send = Window<SendGiftScript>("SendGift");
 
+			// With no creature collected none is drawn, and the mystery gift (drawn anew each time the
+			// window opens) is never one.
+			GM.GetDinoCollection().Clear();
+			for (int i = 0; i < 16; i++)
+			{
+				Open("Gifts");
+				Assert.Equal(6, gifts.giftsCont.Items.Count);
+				Open("Gifts", new WindowEvent("Close", "Gifts"));
+			}
+			Open("Gifts");
 			Call(gifts, "ButtonCallback", Gifts.GIFT_BUILDING + "|" + Buildings.BUILDING_NEST_21 + "|0");
 			GameWorld.Frames(5);
 			Assert.True(IsOpen(send));
@@ -353,6 +367,12 @@ public class JobsSocialAndCurrencyTests
 			var rows = friends.scrollBar.Items.Where(i => i.GetComponent<FriendItemScript>() != null).Select(i => i.GetComponent<FriendItemScript>().friend.id);
 			Assert.Equal(new[] { Constants.FRIEND_HELPER, 77, GM.UserId }.OrderBy(id => id), rows.OrderBy(id => id));
 
+			// An empty collection leaves the creature out of the sample rewards.
+			GM.GetDinoCollection().Clear();
+			invite.itemObj = Add<InviteFriendsItemScript>().gameObject;
+			invite.rewardObj = Add<RewardItemScript>().gameObject;
+			Open("InviteFriends");
+			Assert.Equal(4, invite.rewardsCont.Items.Count);
 			Call(invite, "AskCallback", "Invite");
 			GameWorld.Frames(3);
 			Assert.True(IsOpen(send));
