@@ -355,9 +355,12 @@ namespace GameServer
 			{
 				return;
 			}
-			// A new level: NewLevelScript grants its reward.
-			CLevel level = GameUtils.GetLevel(J.Int(state, "level"));
-			if (level.id > J.Int(p.Data, "level")) Actions.Reward(p.Data, level.reward_type, level.reward_value);
+			// Each level reached grants its reward: GameManager.AddXp those passed on the way, NewLevelScript the last.
+			for (int l = J.Int(p.Data, "level") + 1; l <= J.Int(state, "level"); l++)
+			{
+				CLevel level = GameUtils.GetLevel(l);
+				Actions.Reward(p.Data, level.reward_type, level.reward_value);
+			}
 			foreach (string key in STATE_KEYS)
 			{
 				if (state.ContainsKey(key))

@@ -100,13 +100,22 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(12, GM.Level);
 			Assert.True(IsOpen(newLevel));
 			Assert.Equal(gems + twelve.reward_value, GM.Gems);
-			// The levels passed on the way grant their rewards too, once each (creatures at 4, 5, 6 and 9).
-			for (int l = 2; l < 12; l++)
-				if (GameUtils.GetLevel(l).reward_type == Achievements.REWARD_DINO) Assert.Equal(1, GM.AmountInStorage(Constants.OBJECT_DINO, GameUtils.GetLevel(l).reward_value));
+			// The levels passed on the way grant their rewards too, once each (creatures at 4, 5, 6 and 9),
+			// and the next start finds them.
+			Action eachLevelsCreature = () =>
+			{
+				for (int l = 2; l < 12; l++)
+					if (GameUtils.GetLevel(l).reward_type == Achievements.REWARD_DINO) Assert.Equal(1, GM.AmountInStorage(Constants.OBJECT_DINO, GameUtils.GetLevel(l).reward_value));
+			};
+			eachLevelsCreature();
 			Assert.Equal("12", bar.levelText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), bar.coinsText.Text);
 			Assert.Equal(Utils.FormatNumber(GM.Coins), currency.coinsText.Text);
 			Assert.True(GM.Coins > coins);
+			ConnectionManager.Instance.SendAction(new ActionData());
+			ServerActions(world);
+			LogIn(me);
+			eachLevelsCreature();
 		}
 	}
 
