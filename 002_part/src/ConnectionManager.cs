@@ -70,6 +70,8 @@ public sealed class ConnectionManager : SafeDestroyScript
 	private bool sendNow;
 	private bool fastTimeout;
 	private int seq;
+	// The head of the queue that a failed request left, sent again alone under its own number.
+	private int resend;
 
 	private ConnectionManager()
 	{
@@ -216,8 +218,10 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 	private void sendQueue()
 	{
-		sending = queue;
-		queue = new List<QueuedAction>();
+		int count = resend > 0 ? resend : queue.Count;
+		sending = queue.GetRange(0, count);
+		queue.RemoveRange(0, count);
+		resend = 0;
 		sendNow = false;
 
 		List<object> actions = new List<object>();
@@ -256,8 +260,8 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 	/// <summary>
 	/// Hands each action its response in order. A failed request puts its actions back at the head
-	/// of the queue (sent again as the same batch number, held while ServerStatusManager reports
-	/// the server down), asks ServerStatusManager to check the server and tells the player to refresh.
+	/// of the queue (sent again alone as the same batch number, held while ServerStatusManager
+	/// reports the server down), asks ServerStatusManager to check the server and tells the player to refresh.
 	/// </summary>
 	private void actionCallback(HttpManager.HttpRequestResult result)
 	{
@@ -271,6 +275,7 @@ public sealed class ConnectionManager : SafeDestroyScript
 		if (result.resultType != HttpManager.HttpRequestResultType.Callback)
 		{
 			queue.InsertRange(0, sent);
+			resend = sent.Count;
 			queueTime = 0f;
 			seq--;
 			ServerStatusManager.Instance.CheckStatus();
