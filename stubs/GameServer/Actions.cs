@@ -325,7 +325,7 @@ namespace GameServer
 				foreach (int friendId in J.Ints(a["intList"] as JsonArray))
 				{
 					JsonObject sent = J.Find(J.Arr(d, "sentGifts"), "friendId", friendId);
-					if (sent == null) J.Arr(d, "sentGifts").Add(sent = new JsonObject { ["friendId"] = friendId, ["day"] = now / 86400 });
+					if (sent == null) J.Arr(d, "sentGifts").Add(sent = new JsonObject { ["friendId"] = friendId, ["day"] = now / Days.DAY });
 					if (mark != null) sent[mark] = true;
 					sent["sent"] = J.Int(sent, "sent") + 1;
 					Player to = server.GetPlayer(friendId);
@@ -570,13 +570,14 @@ namespace GameServer
 				treasures.Add(new JsonObject
 				{
 					["type"] = gems ? Achievements.REWARD_GEMS : Achievements.REWARD_COINS,
-					["param"] = gems ? random.Next(Constants.FRIEND_COLLECT_GEMS_FROM, Constants.FRIEND_COLLECT_GEMS_TO + 1) : levelInfo(d).friend_coins,
+					["param"] = gems ? random.Next(Constants.FRIEND_COLLECT_GEMS_FROM, Constants.FRIEND_COLLECT_GEMS_TO + 1) : LevelInfo(d).friend_coins,
 				});
 			}
 			return (JsonObject)treasures[treasures.Count - 1];
 		}
 
-		private static CLevel levelInfo(JsonObject d)
+		/// <summary>The player's level in the catalogue (its last level past the table).</summary>
+		public static CLevel LevelInfo(JsonObject d)
 		{
 			Dictionary<int, CLevel> levels = Levels.getLEVELS();
 			int level = Math.Max(1, J.Int(d, "level"));
@@ -714,7 +715,7 @@ namespace GameServer
 		{
 			Dictionary<int, CBundleItem> items = Bundles.getBUNDLE_ITEMS();
 			if (!items.ContainsKey(bundleId)) return 0;
-			return Utils.PreciseRoundToSpaces((float)items[bundleId].coins / 100f * (float)levelInfo(d).base_coins, 2);
+			return Utils.PreciseRoundToSpaces((float)items[bundleId].coins / 100f * (float)LevelInfo(d).base_coins, 2);
 		}
 
 		/// <summary>Five creatures: one legendary, the others rare or endangered.</summary>
@@ -811,7 +812,7 @@ namespace GameServer
 			else if (type == Constants.GAMBLING_WHEEL_COINS)
 			{
 				rewardType = Achievements.REWARD_COINS;
-				rewardParam = levelInfo(d).base_coins;
+				rewardParam = LevelInfo(d).base_coins;
 				d["coins"] = J.Int(d, "coins") + rewardParam;
 			}
 			else if (type == Constants.GAMBLING_WHEEL_ENERGY)

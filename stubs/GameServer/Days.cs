@@ -49,7 +49,7 @@ namespace GameServer
 			daily["day"] = 0;
 			if (today <= last) return;
 			int day = today == last + 1 ? Math.Min(J.Int(d, "dailyDay") + 1, Constants.MAX_DAILY_VALUE) : Constants.MIN_DAILY_VALUE;
-			int coins = day * NewGame.LevelInfo(d).base_coins, energy = day * Gifts.GIFT_ENERGY_AMOUNT;
+			int coins = day * Actions.LevelInfo(d).base_coins, energy = day * Gifts.GIFT_ENERGY_AMOUNT;
 			int gems = day == Constants.MAX_DAILY_VALUE ? Constants.FRIEND_COLLECT_GEMS_TO : 0;
 			daily["day"] = day;
 			daily["coins"] = coins;

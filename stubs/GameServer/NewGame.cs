@@ -201,12 +201,6 @@ namespace GameServer
 			d["dinoStoreTime"] = now;
 		}
 
-		public static CLevel LevelInfo(JsonObject d)
-		{
-			CLevel info;
-			return Levels.getLEVELS().TryGetValue(J.Int(d, "level"), out info) ? info : Levels.getLEVELS()[Levels.getLEVELS().Keys.Max()];
-		}
-
 		/// <summary>
 		/// Arnie's next mission, once the wait set at the last one's end (nextFrom) has passed, or
 		/// MISSION_FAILED_WAIT_TIME after one that ran out unfinished.
@@ -215,7 +209,7 @@ namespace GameServer
 		{
 			JsonObject m = J.Obj(d, "mission");
 			int next = J.Int(m, "nextFrom") > 0 ? J.Int(m, "nextFrom") : J.Int(m, "validUntil") + Constants.MISSION_FAILED_WAIT_TIME;
-			if (J.Int(m, "validUntil") <= now && next <= now) d["mission"] = mission(LevelInfo(d), now);
+			if (J.Int(m, "validUntil") <= now && next <= now) d["mission"] = mission(Actions.LevelInfo(d), now);
 		}
 
 		/// <summary>

@@ -280,7 +280,7 @@ namespace GameServer
 			// The mobile client reloads once refreshAt passes: the next day's store comes with it.
 			p.Data["refreshAt"] = now + Constants.DINO_STORE_REFRESH_TIME;
 			p.Data["requests"] = Actions.RequestList(p);
-			p.Data["sentGifts"] = new JsonArray(J.Arr(p.Data, "sentGifts").Where(g => J.Int((JsonObject)g, "day") == now / 86400).Select(g => g.DeepClone()).ToArray());
+			p.Data["sentGifts"] = new JsonArray(J.Arr(p.Data, "sentGifts").Where(g => J.Int((JsonObject)g, "day") == now / Days.DAY).Select(g => g.DeepClone()).ToArray());
 			JsonObject reply = result(Constants.RESULT_OK);
 			reply["sid"] = p.Sid;
 			reply["game_data"] = p.Data.DeepClone();
