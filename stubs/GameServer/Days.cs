@@ -22,11 +22,12 @@ namespace GameServer
 			return (now / DAY + 3) / 7;
 		}
 
-		/// <summary>A new player: its days in a row and its weeks count from today.</summary>
+		/// <summary>A new player: its days in a row and its weeks count from today, its week from what it has now.</summary>
 		public static void Start(JsonObject d, int now)
 		{
 			d["dailyLast"] = now / DAY;
 			d["week"] = week(now);
+			d["weekStart"] = new JsonObject { ["collection"] = J.Arr(d, "collection").Count };
 		}
 
 		public static void LogIn(Server server, JsonObject d, int now)

@@ -227,6 +227,8 @@ public class JobsSettingsAndServicesTests
 				GameWorld.Frames(12);
 			});
 			Assert.Contains("Dinos hatched: 2", win.mainText.TextMeshObj.Text);
+			// The starting creatures were collected before the week began.
+			Assert.Contains("Dinos collected: 0", win.mainText.TextMeshObj.Text);
 
 			win.ButtonCallback("Share");
 			GameWorld.Frames(40);
