@@ -316,6 +316,12 @@ namespace GameServer
 				r["intParam1"] = J.Int(next, "type");
 				r["intParam2"] = J.Int(next, "param");
 			}
+			else if (action == Constants.ACTION_FRIEND_QUEST_ACTION)
+			{
+				// A quest item on a friend's island costs that friend's energy, as a chest does.
+				JsonObject friend = J.Find(J.Arr(d, "friends"), "id", i1);
+				if (friend != null) friend["energy"] = Math.Max(0, J.Int(friend, "energy") - 1);
+			}
 			else if (action == Constants.ACTION_REQUEST_SEND)
 			{
 				// intList holds the receiving players' ids; intParam6 the day's "already sent" mark
