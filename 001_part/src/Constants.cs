@@ -39,7 +39,7 @@ public class Constants {
     /// <summary>
     /// Unity layer indices must be in 0 to 31 and match the layers set up in the project.
     /// </summary>
-    public static int LAYER_DEFAULT = 1;
+    public static int LAYER_DEFAULT = 0;
     public static int LAYER_GROUND = 8;
     public static int LAYER_BUILDINGS = 9;
     public static int LAYER_BUILDING_SELECTIONS = 10;
