@@ -1703,6 +1703,10 @@ public class Agent : SafeDestroyScript, IEventListener
 						qo.action = Action.PlayAnimation;
 						qo.animation = AgentAnimation.PlayFinish;
 						queue.Add(qo);
+						
+						this.actionType = actionType;
+						solitaryActionFound = true;
+						break;
 					}
 				}
 			}
@@ -2502,8 +2506,8 @@ public class Agent : SafeDestroyScript, IEventListener
 	
 	/// <summary>
 	/// Picks random tiles on the current island inside a distance band, long meaning more than 7
-	/// units and short less. After 50 hits the band is removed and tiles occupied by other dinos
-	/// are allowed; it gives up after 1000 hits.
+	/// units and short less. After 50 tries the band is removed and tiles occupied by other dinos
+	/// are allowed; it gives up after 1000 tries.
 	/// </summary>
 	private Point getRandomFreePosition(bool isLong, Point curPos)
 	{
@@ -2522,8 +2526,7 @@ public class Agent : SafeDestroyScript, IEventListener
 		int whileCount = 0;
 		int LINEAR_SEARCH_LIMIT = 50;
 		int MAX_SEARCH_LIMIT = 1000;
-		// Only tiles inside the band count toward the limits, so a short search on a tiny island
-		// where no tile lies beyond 7 units never terminates.
+		// Every try counts toward the limits, so the band relaxes even when no tile lies inside it.
 		while(true)
 		{
 			Point p = new Point(island.info.startx + UnityEngine.Random.Range(0,island.info.width),
@@ -2531,9 +2534,10 @@ public class Agent : SafeDestroyScript, IEventListener
 			
 			float dist = Vector2.Distance(Utils.MapToWorldCoords(p),new Vector2(transform.localPosition.x,transform.localPosition.z));
 			
-			if(dist > distMin && dist < distMax)
+			whileCount++;
+			
+			if((dist > distMin && dist < distMax) || whileCount > LINEAR_SEARCH_LIMIT)
 			{
-				whileCount++;
 				
 				if(whileCount > LINEAR_SEARCH_LIMIT)
 				{
