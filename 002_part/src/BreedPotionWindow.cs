@@ -38,8 +38,8 @@ public class BreedPotionWindow : MonoBehaviour {
 			}
 			CDinoInfo left = GameUtils.GetDinoById(leftId);
 			CDinoInfo right = GameUtils.GetDinoById(rightId);
-			// Equal rarities never return 0, so their relative order is not stable between calls.
-			return left.rarity.id < right.rarity.id ? -1 : 1;
+			// Equal rarities return 0; the sort is unstable, so their relative order is not guaranteed.
+			return left.rarity.id < right.rarity.id ? -1 : (left.rarity.id > right.rarity.id ? 1 : 0);
 		});
 		dinoCont.ResetItems();
 		foreach (int id in dinoList) {
