@@ -29,9 +29,10 @@ public class BreedResultScript : MonoBehaviour {
 		// Collected dinos get a tick and lose the label; otherwise the label reads
 		// not-in-collection.
 		if (GameManager.Instance.IsDinoInCollection(dinoId)) {
-			Destroy(inCollectionText.gameObject);
+			inCollectionText.gameObject.SetActive(false);
 			tickSprite.Enabled = true;
 		} else {
+			inCollectionText.gameObject.SetActive(true);
 			inCollectionText.Text = T._("Not in Collection!");
 			tickSprite.Enabled = false;
 		}
