@@ -174,7 +174,7 @@ public class FlashBottomBarScript : MonoBehaviour, IEventListener {
 
 		// invites
 		foreach(GameManager.FriendInfo fs in friends) {
-			if(fs.isNeighbor) {
+			if(fs.isNeighbor || fs.id == GameManager.Instance.UserId) {
 				continue;
 			}
 			itemCont = Instantiate(friendObj) as GameObject;
