@@ -273,13 +273,9 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
                 data.Init(fogContainer);
                 islandData[data.id] = data;
                 mapDinos[island.id] = GameManager.Friend.GetIslandDinos(island.id);
-                // This comparer returns a random answer, so the order it gives is not consistent.
-                // It only shuffles roughly. On mobile the first entries are then dropped down to
-                // 15, so which dinos survive is random.
-                mapDinos[island.id].Sort(delegate (GameManager.DinoInfoMap left, GameManager.DinoInfoMap right)
-                {
-                    return Random.Range(0, 2) == 0 ? -1 : 1;
-                });
+                // Shuffled by a random key drawn once per dino. On mobile the first entries are then
+                // dropped down to 15, so which dinos survive is random.
+                mapDinos[island.id] = mapDinos[island.id].OrderBy(x => Random.value).ToList();
 
                 if (GUIManager.Instance.isMobile)
                 {
