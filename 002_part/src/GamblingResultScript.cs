@@ -116,6 +116,7 @@ public class GamblingResultScript : MonoBehaviour {
     /// </summary>
     private void hideComplete() {
         callbackObj.SendMessage("ResultCallback", String.Empty);
+        isHiding = false;
         ObjectPool.Instance.Reclaim(gameObject);
     }
 }
