@@ -735,6 +735,8 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 											AnalyticsManager.Instance.EventBuyForGems("StorageRetrieveBuilding", Constants.BUILDING_FROM_STORAGE_GEMS, 0, building.name, GameManager.Instance.Level);
 											buildingAdded = true;
 											action.intParam4 = 1;
+										} else {
+											GameManager.Instance.AddToStorage(Constants.OBJECT_BUILDING, script.type);
 										}
 									} else {
 										buildingAdded = true;
@@ -1329,7 +1331,8 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 			// "release" a dino from the map - called after a timer
 			GameManager.DinoInfoMap dino = GameManager.Instance.GetMapDinoById(evt.param);
 			if (dino != null) {
-				GameObject obj = getAgentByDinoId(dino.id).gameObject;
+				Agent dinoAgent = getAgentByDinoId(dino.id);
+				GameObject obj = dinoAgent != null ? dinoAgent.gameObject : null;
 				if (obj != null) {
 					EventManager.instance.TriggerEvent(new AgentEvent("FinishActions", dino.id));
 					ObjectPool.Instance.Reclaim(obj);
@@ -1494,7 +1497,8 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 			}
 
 		} else if (evt.type.Equals("CreateArrowDino")) {
-			GameObject agent = getAgentByDinoId(evt.param).gameObject;
+			Agent dinoAgent = getAgentByDinoId(evt.param);
+			GameObject agent = dinoAgent != null ? dinoAgent.gameObject : null;
 			if (agent != null) {
 				GameObject arrow = UnityEngine.Object.Instantiate(Resources.Load("QuestArrowDino")) as GameObject;
 				arrow.transform.parent = agent.transform;
@@ -2820,7 +2824,11 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 	
 	private void removeDelayedDino(object oid) {
 		int id = (int)oid;
-		GameObject obj = getAgentByDinoId(id).gameObject;
+		Agent agent = getAgentByDinoId(id);
+		if (agent == null) {
+			return;
+		}
+		GameObject obj = agent.gameObject;
 		if (selectedDino == obj) {
 			selectedDino = null;
 		}
