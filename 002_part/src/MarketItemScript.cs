@@ -60,7 +60,7 @@ public class MarketItemScript : SafeDestroyScript, IEventListener {
 	void IEventListener.HandleEvent(IEvent e)
 	{
 		ValueUpdateEvent valueUpdateEvent = (ValueUpdateEvent) e;
-		if (valueUpdateEvent.type.Equals("BuildingItemButtons"))
+		if (valueUpdateEvent.type.Equals("BuildingItemButtons") && !isStorage && _type == Constants.OBJECT_BUILDING)
 		{
 			updateBuildingButtons();
 		}
