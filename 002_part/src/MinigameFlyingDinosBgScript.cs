@@ -312,7 +312,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 				}
 			}
 
-			if (tt.Length == 0)
+			if (tt.Length == 0 || !tt.Any(x => x.phase == TouchPhase.Began))
 			{
 				return;
 			}
