@@ -19,8 +19,8 @@ public class MobileFullscreenWindowScript : GUIWindowScript
 			backgroundObj.transform.localScale = new Vector3(scale, scale, scale);
 	        backgroundObj.renderer.enabled = false;
 		}
-        // The background is turned back on here, right after creation hides it.
-        backgroundObj.renderer.enabled = true;
+        // The background follows the window's shown state here, so it stays hidden until opened.
+        backgroundObj.renderer.enabled = isShown;
 	}
 	
     public override void OpenWindow() {
