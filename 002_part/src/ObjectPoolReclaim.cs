@@ -87,6 +87,10 @@ public class ObjectPoolReclaim : MonoBehaviour
 			// during use do not carry over.
 			foreach(ParticleSystem ps in pss)
 			{
+				if(ps == null)
+				{
+					continue;
+				}
 				DestroyImmediate(ps.gameObject);
 			}
 			
