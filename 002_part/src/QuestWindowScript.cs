@@ -107,7 +107,7 @@ public class QuestWindowScript : MonoBehaviour
         {
             // The mobile close control follows whichever button is active: OK on the introduction,
             // close otherwise.
-            mobileWindow.closeButton = (questInfo.isNew ? initialOkButton : closeButton);
+            mobileWindow.closeButton = ((questInfo.isNew && !questInfo.isDone) ? initialOkButton : closeButton);
         }
 
         // The done branch wins over isNew. Rewards are shown and granted here, and CurrentQuest is
