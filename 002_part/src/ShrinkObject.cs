@@ -5,11 +5,14 @@ public class ShrinkObject : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Adds a new component on every call; when the move ends, the object is reclaimed by
+	/// Reuses the component on the object or adds one; when the move ends, the object is reclaimed by
 	/// ObjectPool.
 	/// </summary>
 	public static void Create(GameObject obj, float time, Vector3 diff) {
-		ShrinkObject command = obj.AddComponent<ShrinkObject>();
+		ShrinkObject command = obj.GetComponent<ShrinkObject>();
+		if (command == null) {
+			command = obj.AddComponent<ShrinkObject>();
+		}
 		command.Init (time, diff);
 	}
 
