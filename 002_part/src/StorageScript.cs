@@ -210,7 +210,7 @@ public class StorageScript : MonoBehaviour
         storageEmptyText.Text = T._("Your storage is empty right now");
         storageEmptyText.Enabled = storage.Count == 0;
 
-        // Sorts by sort value, then by type. Equal types return 1 in both directions, so the order
+        // Sorts by sort value, then by type. Equal types compare as equal, so the order
         // of ties between them is not stable.
         storage.Sort((left, right) =>
                      {
@@ -220,7 +220,7 @@ public class StorageScript : MonoBehaviour
                              return -1;
                          else if (leftValue > rightValue)
                              return 1;
-                         return left.type < right.type ? -1 : 1;
+                         return left.type < right.type ? -1 : (left.type > right.type ? 1 : 0);
                      });
         
         // Stays -1 when the preselected item is not in storage, which skips the scroll and the
