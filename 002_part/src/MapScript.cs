@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 public partial class MapScript : MonoBehaviour, IEventListener {
 	public static int MODE_SELECT = 0;
@@ -2272,7 +2273,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 			}
 
 			// shuffle dinos randomly
-			allDinos.Sort((x, y) => (UnityEngine.Random.Range(0, 2) == 0 ? -1 : 1));
+			allDinos = allDinos.OrderBy(x => UnityEngine.Random.value).ToList();
 			
 			// The list is trimmed from the front to numToAdd agents. Eggs and agents that are not
 			// responsible are then skipped, so fewer may sulk than numToAdd.
