@@ -217,6 +217,17 @@ public class JobsBuildingsAndCreaturesTests
 			GameWorld.RunUntil(() => storageCount(world, Constants.OBJECT_BUILDING, b.id) == 0 && count(world, "buildings") == buildings + 1);
 			Assert.False(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, b.id));
 			Assert.Contains(GameManager.Instance.GetBuildings(), x => x.type == b.id);
+
+			// A coin building above the level, placed without the gems for its early unlock, stays
+			// in storage.
+			CBuilding high = Buildings.getBUILDINGSList().First(x => x.currency == Constants.CURRENCY_COINS && x.level > GameManager.Instance.Level
+				&& !x.temporary && x.unique_id == Buildings.UNIQUE_BUILDING_NONE && x.width == x.height && !GameManager.Instance.IsBuildingTypeUnlocked(x.id));
+			GameManager.Instance.AddToStorage(Constants.OBJECT_BUILDING, high.id);
+			GameManager.Instance.Gems = 0;
+			storage.SendMessage("ButtonCallback", Constants.OBJECT_BUILDING + "|" + high.id + "|1|1");
+			GameWorld.Frames(3);
+			send("SelectedBuildingConfirm");
+			Assert.True(GameManager.Instance.IsInStorage(Constants.OBJECT_BUILDING, high.id));
 		}
 	}
 
