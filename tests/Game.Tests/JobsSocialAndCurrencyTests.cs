@@ -321,6 +321,12 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(string.Join(",", GM.FriendTreasures.Select(t => t.type + ":" + t.param)), string.Join(",", ((JsonArray)stored["friendTreasures"]).Select(t => t["type"] + ":" + t["param"])));
 			Assert.Equal(Constants.MAX_FRIEND_ENERGY - 2, GM.GetFriendById(Constants.FRIEND_HELPER).energy);
 			Assert.Equal(GM.GetFriendById(Constants.FRIEND_HELPER).energy, (int)((JsonArray)stored["friends"]).First(f => (int)f["id"] == Constants.FRIEND_HELPER)["energy"]);
+
+			// A second look at the helper's island shuffles its 18 creatures, seeded as here, without
+			// a throw.
+			FriendMapScript again = ((GameObject)UnityEngine.Object.Instantiate(map.friendObj)).GetComponent<FriendMapScript>();
+			UnityEngine.Random.seed = 18;
+			again.InitializeBasic();
 		}
 	}
 
