@@ -1641,7 +1641,7 @@ public class Agent : SafeDestroyScript, IEventListener
 								return left.distance < right.distance ? -1 : 1;
 							});
 							
-							//Step 3 - randomly pick a building from the SOCIAL_ACTION_WALK_SEARCH closest buildings
+							//Randomly pick a building from the SOCIAL_ACTION_WALK_SEARCH closest buildings
 							int index = UnityEngine.Random.Range(0, Mathf.Min(SOCIAL_ACTION_WALK_SEARCH,buildingList.Count));
 							
 							BuildingDistanceInfo bdInfo = buildingList[index];
@@ -1911,7 +1911,7 @@ public class Agent : SafeDestroyScript, IEventListener
 			//found a match
 			if(selectedDinoInfoMap.agent.actionType == SOCIAL_ACTION_WALK_SEARCH)
 			{
-				//2.2.1 Step 1, determine social interaction point
+				//Determine social interaction point
 				Point p1 = GetCurrentMapPosition(); // own current point
 				Point p2 = selectedDinoInfoMap.agent.GetCurrentMapPosition(); // Partner current point
 				
@@ -1949,7 +1949,7 @@ public class Agent : SafeDestroyScript, IEventListener
 			else if(selectedDinoInfoMap.agent.actionType == SOCIAL_ACTION_RUN_AROUND
 				|| selectedDinoInfoMap.agent.actionType == SOCIAL_ACTION_FOLLOW)
 			{
-				//2.2.2 Step 2
+				//The partner is running around or following: follow it
 				this.actionType = SOCIAL_ACTION_FOLLOW;
 				
 				partner = selectedDinoInfoMap.agent;
