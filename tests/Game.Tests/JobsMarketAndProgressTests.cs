@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 8 to 12 of jobs.md: market, collection, achievements, quests and missions, each through its
+/// Jobs 8 to 12: market, collection, achievements, quests and missions, each through its
 /// window script opened by the WindowEvent its senders use, on the server stand-in.
 /// </summary>
 [Collection("Engine")]
@@ -290,7 +290,7 @@ public class JobsMarketAndProgressTests
 
 	// Job 10: achievements — coins earned, kept across a new log-in, complete the coins achievement when the
 	// map asks the achievements window for a check; the done window shows it, grants its reward and tells the server.
-	// (The window's own list can't be built in content section 11: see the report.)
+	// (The window's own list can't be built in content section 11.)
 	[Fact]
 	public void AchievementIsCompletedShownAndRewarded()
 	{

@@ -7,7 +7,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 22-25 of jobs.md: settings, video reward and ads, weekly results / new version / rate,
+/// Jobs 22-25: settings, video reward and ads, weekly results / new version / rate,
 /// island unlock and population, local notifications, server status and analytics.
 /// </summary>
 public class JobsSettingsAndServicesTests

@@ -7,7 +7,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 1-4 of jobs.md: the device and web starts, the splash and minigame test starts, and the
+/// Jobs 1-4: the device and web starts, the splash and minigame test starts, and the
 /// map with its camera, each through the first commit's own start and map scripts.
 /// </summary>
 public class JobsStartAndMapTests : System.IDisposable

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 18 to 21 of jobs.md: the gambling wheel, the minigames, the daily reward and mystery box,
+/// Jobs 18 to 21: the gambling wheel, the minigames, the daily reward and mystery box,
 /// deals, bundles, the starter pack and the limited creature, each driven through its window
 /// script as the scene holds it and the events its senders use.
 /// </summary>
