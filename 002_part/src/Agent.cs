@@ -1044,9 +1044,9 @@ public class Agent : SafeDestroyScript, IEventListener
 					
 					if(currentFollowRotating)
 					{
-						bool p2;
-						bool fin = rotateTo(new Vector2(partner.transform.localPosition.x,partner.transform.localPosition.z),Time.deltaTime, true, false, false,true, out p2);
-						if(fin)currentFollowRotating = false;
+						bool wasAnimationPlayed;
+						bool turning = rotateTo(new Vector2(partner.transform.localPosition.x,partner.transform.localPosition.z),Time.deltaTime, true, false, false,true, out wasAnimationPlayed);
+						if(turning)currentFollowRotating = false;
 					}
 					else
 					{
@@ -1067,9 +1067,9 @@ public class Agent : SafeDestroyScript, IEventListener
 		
 		else if(currentAction == Action.RotateTo)
 		{
-			bool p2;
-			bool finished = rotateTo(currentTarget,Time.deltaTime, true, false, true, true, out p2);
-			if(finished == false)
+			bool wasAnimationPlayed;
+			bool turning = rotateTo(currentTarget,Time.deltaTime, true, false, true, true, out wasAnimationPlayed);
+			if(turning == false)
 			{
 				getNextQueueObject();
 			}
@@ -1077,9 +1077,9 @@ public class Agent : SafeDestroyScript, IEventListener
 		
 		else if(currentAction == Action.RotateToAngle)
 		{
-			bool p2;
-			bool finished = rotateToAngle(currentExactTime, Time.deltaTime, true, false, true,true, out p2);
-			if(finished == false)
+			bool wasAnimationPlayed;
+			bool turning = rotateToAngle(currentExactTime, Time.deltaTime, true, false, true,true, out wasAnimationPlayed);
+			if(turning == false)
 			{
 				getNextQueueObject();
 			}
@@ -1087,9 +1087,9 @@ public class Agent : SafeDestroyScript, IEventListener
 		
 		else if(currentAction == Action.RotateToFast)
 		{
-			bool p2;
-			bool finished = rotateTo(currentTarget,Time.deltaTime, true, true, true, true, out p2);
-			if(finished == false)
+			bool wasAnimationPlayed;
+			bool turning = rotateTo(currentTarget,Time.deltaTime, true, true, true, true, out wasAnimationPlayed);
+			if(turning == false)
 			{
 				getNextQueueObject();
 			}
@@ -1097,9 +1097,9 @@ public class Agent : SafeDestroyScript, IEventListener
 		
 		else if(currentAction == Action.RotateToAngleFast)
 		{
-			bool p2;
-			bool finished = rotateToAngle(currentExactTime, Time.deltaTime, true, true, true,true, out p2);
-			if(finished == false)
+			bool wasAnimationPlayed;
+			bool turning = rotateToAngle(currentExactTime, Time.deltaTime, true, true, true,true, out wasAnimationPlayed);
+			if(turning == false)
 			{
 				getNextQueueObject();
 			}
@@ -2821,12 +2821,12 @@ public class Agent : SafeDestroyScript, IEventListener
 			
 			distLeft -= distToTravelNow;
 			
-			bool p2;
+			bool wasAnimationPlayed;
 			// A rotation that is still beyond ROTATION_LIMIT consumes this step's time without
 			// moving, so the agent turns before it walks on.
-			bool fin = rotateTo(next,distToTravelNow/speed, false, run, false,true, out p2);
+			bool turning = rotateTo(next,distToTravelNow/speed, false, run, false,true, out wasAnimationPlayed);
 			
-			if(!fin)
+			if(!turning)
 			{
 				if(distToTarget > 0)
 				{
