@@ -47,7 +47,7 @@ public class MarketScript : MonoBehaviour
 		}
 		// The event's animated flag and reward parameter are reused here as "highlight an item"
 		// and the id to highlight.
-		highlightId = evt.animated;
+		highlightItem = evt.animated;
 		highlightedId = evt.rewardParam;
 
 		// Quests determine default tabs
@@ -214,7 +214,7 @@ public class MarketScript : MonoBehaviour
 	private int _nestId;
 	private bool _doUnlock;
 
-	private bool highlightId;
+	private bool highlightItem;
 	private int highlightedId;
 
 	private int dinoDiscount;
@@ -422,7 +422,7 @@ public class MarketScript : MonoBehaviour
 					return obj;
 				}
 			});
-			if (highlightId)
+			if (highlightItem)
 			{
 				int count = scrollBar.GetNumItems();
 				for (int i = 0; i < count; i++)
@@ -502,7 +502,7 @@ public class MarketScript : MonoBehaviour
 				script.callbackObject = callbackObject;
 				return obj;
 			});
-			if (highlightId)
+			if (highlightItem)
 			{
 				int count = scrollBar.GetNumItems();
 				for (int i = 0; i < count; i++)
