@@ -29,11 +29,11 @@ public class InviteFriendsScript : MonoBehaviour
 			if (!friend.hasInstalled && GameManager.Instance.GetFriendByFbuid(friend.fbUid) == null)
 				friends.Add(friend);
 		
-		int showJomeOsPlayers = 5;
-		if (friends.Count < showJomeOsPlayers)
-			showJomeOsPlayers = friends.Count;
+		int numFriendsShown = 5;
+		if (friends.Count < numFriendsShown)
+			numFriendsShown = friends.Count;
 		
-		for (int i = 0; i < showJomeOsPlayers; i++)
+		for (int i = 0; i < numFriendsShown; i++)
 		{
 			// Picked without replacement; the removal at the end of the loop prevents duplicates.
 			int index = UnityEngine.Random.Range(0, friends.Count);
