@@ -3281,7 +3281,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 			checkUnhapiness();
 		}
 
-		CameraControlScript ControlScript = mapCamera.GetComponent<CameraControlScript>();
+		CameraControlScript camControl = mapCamera.GetComponent<CameraControlScript>();
 
 		// handle quests
 		nextUpdate -= Time.deltaTime;
@@ -3438,16 +3438,16 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 		}
 		if (aboveDragThreshold) {
 			if (targetObject != null || isTargetCoords) {
-				ControlScript = mapCamera.GetComponent<CameraControlScript>();
+				camControl = mapCamera.GetComponent<CameraControlScript>();
 				// The camera moves at TARGET_SPEED units per second, or TARGET_SPEED_FAST, toward
 				// the followed object or coordinates.
 				float moveAmount = (targetObjectFast ? TARGET_SPEED_FAST : TARGET_SPEED) * Time.deltaTime;
 				
 				Vector2 moveDir;
 				if (!isTargetCoords) {
-					moveDir = new Vector2(targetObject.transform.position.x - ControlScript.target.x, targetObject.transform.position.z - ControlScript.target.y);
+					moveDir = new Vector2(targetObject.transform.position.x - camControl.target.x, targetObject.transform.position.z - camControl.target.y);
 				} else {
-					moveDir = new Vector2(targetCoords.x - ControlScript.target.x, targetCoords.y - ControlScript.target.y);
+					moveDir = new Vector2(targetCoords.x - camControl.target.x, targetCoords.y - camControl.target.y);
 				}
 				float targetDist = moveDir.magnitude;
 				
@@ -3465,9 +3465,9 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 				if (targetDist < TARGET_CUTOFF_DISTANCE) {
 					// target has been reached, place camera directly at target
 					if (!isTargetCoords) {
-						ControlScript.target = new Vector2(targetObject.transform.position.x, targetObject.transform.position.z);
+						camControl.target = new Vector2(targetObject.transform.position.x, targetObject.transform.position.z);
 					} else {
-						ControlScript.target = targetCoords;
+						camControl.target = targetCoords;
 					}
 					// Coordinate targets end once they are reached. Object targets keep being
 					// followed at normal speed, since the object may move.
@@ -3484,7 +3484,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 					// move the camera towards the target
 					Vector2 directionNorm = moveDir.normalized;
 					
-					ControlScript.target = ControlScript.target + directionNorm * moveAmount;
+					camControl.target = camControl.target + directionNorm * moveAmount;
 					hasMoved = true;
 				}
 			}
@@ -3496,8 +3496,8 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 
 			// mobile specific controls
 			if (aboveDragThreshold) {
-				ControlScript = mapCamera.GetComponent<CameraControlScript>();
-				ControlScript.target = ControlScript.target - tapSpeed;
+				camControl = mapCamera.GetComponent<CameraControlScript>();
+				camControl.target = camControl.target - tapSpeed;
 				hasMoved = true;
 
 				// player is moving around if theres speed, else not
@@ -3517,12 +3517,12 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 				if (lastZoomDistance > 0) {
 					float difference = lastZoomDistance - dist;
 
-					ControlScript = mapCamera.GetComponent<CameraControlScript>();
-					if (ControlScript != null) {
+					camControl = mapCamera.GetComponent<CameraControlScript>();
+					if (camControl != null) {
 						// The change in pinch distance is scaled by screen width, so the zoom rate
 						// does not depend on resolution. Spreading the fingers gives a negative
 						// difference.
-						ControlScript.AddZoom(difference / Screen.width);
+						camControl.AddZoom(difference / Screen.width);
 					}
 				}
 				lastZoomDistance = dist;
