@@ -188,7 +188,7 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
                 }
                 else
                 {
-                    bool button = false;
+                    bool questMatched = false;
                     bool animate = true;
 
                     int questId = 0;
@@ -201,7 +201,7 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
                         if ((quest.GetInfo().progress_type == Quests.PROGRESS_TYPE_FRIEND_PLAY_DINOS && quest.progress < quest.GetInfo().progress_max) ||
                             (quest.GetInfo().progress_type2 == Quests.PROGRESS_TYPE_FRIEND_PLAY_DINOS && quest.progress2 < quest.GetInfo().progress_max2))
                         {
-                            button = true;
+                            questMatched = true;
                             questId = quest.id;
                             questProgressId = quest.GetInfo().progress_type == Quests.PROGRESS_TYPE_FRIEND_PLAY_DINOS ? 1 : 2;
 
@@ -209,7 +209,7 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
                         }
                     }
 
-                    if (button)
+                    if (questMatched)
                     {
                         GameManager.FriendInfo friend = GameManager.Instance.GetFriendById(GameManager.Friend.UserId);
 
@@ -491,13 +491,13 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
             dino.birthTime = dino.maturationTime = 1;
             dino.level = Dinos.DINO_LEVEL_5TRICKS;
 
-            GameObject into = createDino(dino, position.x, position.y);
-            into.transform.parent = buildingsContainer.transform;
+            GameObject dinoObject = createDino(dino, position.x, position.y);
+            dinoObject.transform.parent = buildingsContainer.transform;
 
-            DelayedDinoScript dds = into.AddComponent<DelayedDinoScript>();
+            DelayedDinoScript dds = dinoObject.AddComponent<DelayedDinoScript>();
             dds.questId = questId;
             dds.progressId = progressId;
-            questDinos.Add(into);
+            questDinos.Add(dinoObject);
         }
     }
 
@@ -635,9 +635,9 @@ public class FriendMapScript : SafeDestroyScript, IEventListener
                                 positionMap = randomPosition * Constants.UNIT_SIZE;
                             }
 
-                            GameObject into = createDino(dino, positionMap.x, positionMap.y);
+                            GameObject dinoObject = createDino(dino, positionMap.x, positionMap.y);
 
-                            initializedDinos[dino.id] = into;
+                            initializedDinos[dino.id] = dinoObject;
 
                             // Returns mid-loop once the time budget is used up. Dinos not yet in
                             // initializedDinos are picked up on the next pass.
