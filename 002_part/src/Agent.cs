@@ -1808,7 +1808,7 @@ public class Agent : SafeDestroyScript, IEventListener
 	{
 		// A building type missing from BUILDING_ACTION_INFO throws here, so callers must check
 		// IsActionBuilding first.
-		BuildingActionInfo info = getBUILDING_ACTION_INFO()[building.type] as BuildingActionInfo;
+		BuildingActionInfo info = getBUILDING_ACTION_INFO()[building.type];
 
 		int rot = building.obj.GetRotation();
 		

@@ -109,20 +109,20 @@ public class GamblingWheelScript : MonoBehaviour {
     private void addItem(int type, int param) {
         // Premium nature and decor use the uncommon rarity colour; the plain ones use the common
         // colour.
-        int energyColor = (int)Dinos.getRARITIES()[Dinos.RARITY_UNCOMMON].color_index;
+        int energyColor = Dinos.getRARITIES()[Dinos.RARITY_UNCOMMON].color_index;
         GameObject itemObject = ObjectPool.Instance.GetObject(itemObj);
         var item = itemObject.GetComponent<GamblingWheelItem>();
         if (type == Constants.GAMBLING_WHEEL_DINO) {
             CRarity rarity = Dinos.getRARITIES()[param];
-            item.Init("gambling_item_dino", (int)rarity.color_index, T._(rarity.name));
+            item.Init("gambling_item_dino", rarity.color_index, T._(rarity.name));
         } else if (type == Constants.GAMBLING_WHEEL_COINS) {
             item.Init("gambling_item_coins", 0, T._("Coins"));
         } else if (type == Constants.GAMBLING_WHEEL_ENERGY) {
             item.Init("gambling_item_energy", 0, T._("Energy"));
         } else if (type == Constants.GAMBLING_WHEEL_NATURE) {
-            item.Init("gambling_item_nature", param > 0 ? energyColor : (int)Dinos.getRARITIES()[Dinos.RARITY_COMMON].color_index, param > 0 ? T._("Premium\nNature") : T._("Nature"));
+            item.Init("gambling_item_nature", param > 0 ? energyColor : Dinos.getRARITIES()[Dinos.RARITY_COMMON].color_index, param > 0 ? T._("Premium\nNature") : T._("Nature"));
         } else if (type == Constants.GAMBLING_WHEEL_DECOR) {
-            item.Init("gambling_item_decor", param > 0 ? energyColor : (int)Dinos.getRARITIES()[Dinos.RARITY_COMMON].color_index, param > 0 ? T._("Premium\nDecor") : T._("Decor"));
+            item.Init("gambling_item_decor", param > 0 ? energyColor : Dinos.getRARITIES()[Dinos.RARITY_COMMON].color_index, param > 0 ? T._("Premium\nDecor") : T._("Decor"));
         }
         items.Add(itemObject);
         itemObject.transform.parent = wheelCont.transform;

@@ -97,7 +97,7 @@ public class MinigameRunJumpDinoBgScript : MinigameBase
 		for (int part = currentBackgroundPos; part < NUM_PARTS_GAME; part++)
 		{
 			// Part 0 starts at PARTS_OFFSET, so parts sit at -15, 0, 15 and so on, in tiles.
-			int posX = (int)(part * PART_LENGTH + PARTS_OFFSET);
+			int posX = part * PART_LENGTH + PARTS_OFFSET;
 			int type = UnityEngine.Random.Range(0, NUM_PARTS);
 
 			IslandPos pos = new IslandPos();

@@ -44,7 +44,7 @@ public class MobileGUIManager : MonoBehaviour
 		Touch[] touchesTranslated = new Touch[Input.touches.Length];
 		for (int i = 0; i < Input.touches.Length; i++)
 		{
-			touchesTranslated[i] = (Touch) Input.touches[i];
+			touchesTranslated[i] = Input.touches[i];
 		}
 		
 		// On desktop the mouse replaces any real touches; the pointer is kept alive one extra

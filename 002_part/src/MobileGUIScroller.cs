@@ -269,7 +269,7 @@ public class MobileGUIScroller : GUIScroller
 		Touch[] touchesTranslated = new Touch[Input.touches.Length];
 		for (int i = 0; i < Input.touches.Length; i++)
 		{
-			touchesTranslated[i] = (Touch) Input.touches[i];
+			touchesTranslated[i] = Input.touches[i];
 		}
 		
 		// On desktop the mouse acts as one touch and keeps going one frame after release to report

@@ -1181,7 +1181,7 @@ public class Utils
         int dotIdx = str.IndexOf(".");
         if (dotIdx == -1)
         {
-            return (int)Mathf.RoundToInt(num);
+            return Mathf.RoundToInt(num);
         }
         // The start is clamped to the last character, so a string with fewer decimals than
         // roundPosition is still read within bounds.
