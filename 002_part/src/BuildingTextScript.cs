@@ -8,8 +8,7 @@ public class BuildingTextScript : MonoBehaviour {
 		set {
 			tk2dTextMesh[] tkSprites = GetComponentsInChildren<tk2dTextMesh> ();
 			foreach (tk2dTextMesh tk2dButton in tkSprites) {
-				tk2dTextMesh tk = (tk2dTextMesh)tk2dButton as tk2dTextMesh;
-				tk.Text = value;
+				tk2dButton.Text = value;
 			}
 	} }
 }
