@@ -6,9 +6,9 @@ using UnityEngine;
 public class BuildingTextScript : MonoBehaviour {
 	public string Text { 
 		set {
-			tk2dTextMesh[] tkSprites = GetComponentsInChildren<tk2dTextMesh> ();
-			foreach (tk2dTextMesh tk2dButton in tkSprites) {
-				tk2dButton.Text = value;
+			tk2dTextMesh[] textMeshes = GetComponentsInChildren<tk2dTextMesh> ();
+			foreach (tk2dTextMesh textMesh in textMeshes) {
+				textMesh.Text = value;
 			}
 	} }
 }
