@@ -1258,8 +1258,7 @@ public class Agent : SafeDestroyScript, IEventListener
 					Destroy(gameObject,10);
 				}
 				
-				var mapEvt = new MapEvent("HatchDino", dino.id);
-				EventManager.instance.TriggerEvent(mapEvt);
+				EventManager.instance.TriggerEvent(new MapEvent("HatchDino", dino.id));
 			}
 		}
 		
@@ -3002,8 +3001,7 @@ public class Agent : SafeDestroyScript, IEventListener
 	
 	public Point GetCurrentMapPosition()
 	{
-		Point gPos = Utils.WorldToMapCoords(new Vector2(transform.localPosition.x,transform.localPosition.z));
-		return gPos;
+		return Utils.WorldToMapCoords(new Vector2(transform.localPosition.x,transform.localPosition.z));
 	}
 	
 	private Vector2 getCurrentMapPositionPrecise()

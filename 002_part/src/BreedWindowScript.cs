@@ -284,8 +284,7 @@ public class BreedWindowScript : MonoBehaviour {
 			rightDino = null;
 			QuestManager.Progress(QuestEventTypes.BreedWindowPartnerDeselected);
 		}
-		WindowEvent callEvent = new WindowEvent("Call", "BreedWindow");
-		EventManager.instance.QueueEvent(callEvent);
+		EventManager.instance.QueueEvent(new WindowEvent("Call", "BreedWindow"));
 	}
 
 	public void ButtonCallback(string param) {
@@ -313,8 +312,7 @@ public class BreedWindowScript : MonoBehaviour {
 		}
 		pos = pos % possibleDinos.Count;
 		rightDino = possibleDinos[pos];
-		WindowEvent callEvent = new WindowEvent("Call", "BreedWindow");
-		EventManager.instance.QueueEvent(callEvent);
+		EventManager.instance.QueueEvent(new WindowEvent("Call", "BreedWindow"));
 	}
 	
 	public void BreedButtonCallback(string param) {

@@ -42,8 +42,7 @@ public class CDinoInfo
 
 	public bool IsCannotBeBredEnabled()
 	{
-		CDino dino = Dinos.getDINOS()[id];
-		return GameUtils.IsCannotBeBredEnabled(dino);
+		return GameUtils.IsCannotBeBredEnabled(Dinos.getDINOS()[id]);
 	}
 	
 	public bool IsCannotBeBredUnlocked()

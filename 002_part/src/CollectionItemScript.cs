@@ -265,8 +265,7 @@ public class CollectionItemScript : SafeDestroyScript, IEventListener {
 				if (GameManager.Instance.Buy(cost, Constants.CURRENCY_COINS)) {
 					int mapDinoId = GameManager.Instance.AddMapDino(dino.dinoId, nestId, true);
 					
-					MapEvent evt = new MapEvent("AddDinoCollection", mapDinoId, cost, Constants.CURRENCY_COINS);
-					EventManager.instance.QueueEvent(evt);
+					EventManager.instance.QueueEvent(new MapEvent("AddDinoCollection", mapDinoId, cost, Constants.CURRENCY_COINS));
 					
 					ActionData data = new ActionData();
 					data.action = Constants.ACTION_GET_DINO_FROM_COLLECTION;
@@ -294,8 +293,7 @@ public class CollectionItemScript : SafeDestroyScript, IEventListener {
 					EventManager.instance.QueueEvent(new ValueUpdateEvent("AchievementsProgressCollected", dino.dinoId));
 					int mapDinoId = GameManager.Instance.AddMapDino(dino.dinoId, nestId, true);
 					
-					MapEvent evt = new MapEvent("AddDinoCollection", mapDinoId, cost, Constants.CURRENCY_GEMS);
-					EventManager.instance.QueueEvent(evt);
+					EventManager.instance.QueueEvent(new MapEvent("AddDinoCollection", mapDinoId, cost, Constants.CURRENCY_GEMS));
 					
 					ActionData data = new ActionData();
 					data.action = Constants.ACTION_UNLOCK_COLLECTION_DINO;

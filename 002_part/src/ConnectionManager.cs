@@ -105,8 +105,7 @@ public sealed class ConnectionManager : SafeDestroyScript
 
 	public void GetGameDataRegister(HttpManager.HttpRequestCallback callback)
 	{
-		List<WWWRequestParam> p = baseParams();
-		send("register", p, callback, TIMEOUT, TIMEOUT_RETRY);
+		send("register", baseParams(), callback, TIMEOUT, TIMEOUT_RETRY);
 	}
 
 	public void GetGameDataLogIn(HttpManager.HttpRequestCallback callback, int userId, string authHash, string fbToken)

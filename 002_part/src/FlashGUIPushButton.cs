@@ -36,8 +36,7 @@ public class FlashGUIPushButton : FlashGUIButton
 				}
 				// Assigned for every child, so only the last child's GUIIndentedText, or null, is
 				// kept.
-				GUIIndentedText it = t.GetComponent<GUIIndentedText>();
-				indentedText = it;
+				indentedText = t.GetComponent<GUIIndentedText>();
 			}
 			
 			normalName = sprite.GetSpriteNameById(sprite.spriteId);

@@ -48,13 +48,11 @@ public class GamblingWheelScript : MonoBehaviour {
         // Pooled slices and flares from an earlier Init are returned first, so re-initialising
         // does not stack objects.
         while (items.Count > 0) {
-            var bldgObj = items[0];
-            ObjectPool.Instance.Reclaim(bldgObj);
+            ObjectPool.Instance.Reclaim(items[0]);
             items.RemoveAt(0);
         }
         while (flares.Count > 0) {
-            var bldgObj = flares[0];
-            ObjectPool.Instance.Reclaim(bldgObj);
+            ObjectPool.Instance.Reclaim(flares[0]);
             flares.RemoveAt(0);
         }
         // Slice order is what the server's ending index refers to; reordering these calls changes
@@ -324,7 +322,6 @@ public class GamblingWheelScript : MonoBehaviour {
 
         // From a = v·t/2: t = 2·777.5/600 ≈ 2.59 s, so the rate of change ≈ -231.5 deg/s².
         float t = 2 * a / CONSTANT_VELOCITY;
-        float deltaV = -CONSTANT_VELOCITY / t;
-        return deltaV;
+        return -CONSTANT_VELOCITY / t;
     }
 }

@@ -98,8 +98,7 @@ public class LimitedDinoScript : MonoBehaviour
 				EventManager.instance.QueueEvent(new ValueUpdateEvent("AchievementsProgressCollected", _dinoId));
 				
 				int mapId = GameManager.Instance.AddMapDino(_dinoId, restingplace, true);
-				MapEvent evt = new MapEvent("AddDinoCollection", mapId, price, Constants.CURRENCY_GEMS);
-				EventManager.instance.QueueEvent(evt);
+				EventManager.instance.QueueEvent(new MapEvent("AddDinoCollection", mapId, price, Constants.CURRENCY_GEMS));
 				
 				ActionData action = new ActionData();
 				action.action = Constants.ACTION_UNLOCK_LIMITED_DINO_FINAL;

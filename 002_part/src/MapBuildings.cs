@@ -96,8 +96,7 @@ public class MapBuildings{
 		// on this at map edges.
 		if(x < sectorsMin.x || x > sectorsMax.x || y < sectorsMin.y || y > sectorsMax.y) return null;
 
-		int id = SectorInfo.GetSectorIdFromCoords(x,y);
-		return sectorData[id];
+		return sectorData[SectorInfo.GetSectorIdFromCoords(x,y)];
 	}
 
 	private Point lastMin = new Point(-1,-1);
@@ -277,8 +276,7 @@ public class MapBuildings{
 	}
 
 	bool instantiateBuildingFromSector(int x, int y, float startTime, float maxTime){
-		SectorInfo si = GetSectorByCoords(x,y);
-		return instantiateBuildingFromSector(si, startTime, maxTime);
+		return instantiateBuildingFromSector(GetSectorByCoords(x,y), startTime, maxTime);
 	}
 
 	public void InstantiateBuildings(){

@@ -255,8 +255,7 @@ public class MarketScript : MonoBehaviour
 			if (GameManager.Instance.Buy(_cost, _currency))
 			{
 				int mapDinoId = GameManager.Instance.AddMapDino(_id, _nestId, true);
-				MapEvent evt = new MapEvent("AddDinoCollection", mapDinoId, _cost, _currency);
-				EventManager.instance.QueueEvent(evt);
+				EventManager.instance.QueueEvent(new MapEvent("AddDinoCollection", mapDinoId, _cost, _currency));
 				ActionData action = new ActionData();
 				action.action = Constants.ACTION_BUY_DINO_STORE_DINO;
 				action.intParam1 = _id;

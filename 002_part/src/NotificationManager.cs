@@ -371,8 +371,7 @@ public sealed class NotificationManager : SafeDestroyScript
 				notificationTime = notificationTime.AddHours(2);
 			}
 			System.DateTime daytimeNotificationTime = new System.DateTime(notificationTime.Year, notificationTime.Month, notificationTime.Day, 9, 0, 0, notificationTime.Kind);
-			int notificationTime1 = (int) (daytimeNotificationTime - nowTime).TotalSeconds;
-			addNotification(notificationTime1, body, action, id);
+			addNotification((int) (daytimeNotificationTime - nowTime).TotalSeconds, body, action, id);
 		} else {
 			addNotification(time, body, action, id);
 		}

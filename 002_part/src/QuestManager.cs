@@ -948,8 +948,7 @@ public class QuestManager : IEventListener {
 				// While more clicks are still needed, the next allowed time is set to now plus
 				// paramx seconds. For example, at 1000 with paramx 600, it stores 1600.
 				if (!IsQuestDone(questId) && quest.GetProgress("progress", progressId) < quest.GetProgress("max", progressId)) {
-					int timeDelta = Utils.GetUnixTimestamp() + quest.GetProgress("paramx", progressId);
-					UpdateMisc(questId, timeDelta);
+					UpdateMisc(questId, Utils.GetUnixTimestamp() + quest.GetProgress("paramx", progressId));
 				}
 			}
 		}
@@ -959,8 +958,7 @@ public class QuestManager : IEventListener {
 				AddProgressNum(questId, progressId);
 				
 				if (!IsQuestDone(questId) && quest.GetProgress("progress", progressId) < quest.GetProgress("max", progressId)) {
-					int timeDelta = Utils.GetUnixTimestamp() + quest.GetProgress("paramx", progressId);
-					UpdateMisc(questId, timeDelta);
+					UpdateMisc(questId, Utils.GetUnixTimestamp() + quest.GetProgress("paramx", progressId));
 				}
 			}
 		}

@@ -82,8 +82,7 @@ public class QuestProgressItemScript : MonoBehaviour
             // check key value
             if (qi.miscParam < Constants.UNIX_TIMESTAMP_MIN)
             {
-                int _tm = Utils.GetUnixTimestamp() + paramx;
-                GameManager.Instance.GetQuestManager().UpdateMisc(qi.id, _tm);
+                GameManager.Instance.GetQuestManager().UpdateMisc(qi.id, Utils.GetUnixTimestamp() + paramx);
             }
             int timeLeft = qi.miscParam - Utils.GetUnixTimestamp();
             string timeText;

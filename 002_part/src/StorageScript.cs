@@ -138,8 +138,7 @@ public class StorageScript : MonoBehaviour
                     // Removes one unit of this dino; a reject removes the whole stack instead.
                     GameManager.Instance.RemoveFromStorage(Constants.OBJECT_DINO, id);
 
-                    MapEvent me = new MapEvent("AddDinoCollection", mapDinoId, 0);
-                    EventManager.instance.QueueEvent(me);
+                    EventManager.instance.QueueEvent(new MapEvent("AddDinoCollection", mapDinoId, 0));
                     
                     QuestManager.Progress(QuestEventTypes.StorageRetrieveDino, 1);
 

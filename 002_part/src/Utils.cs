@@ -276,8 +276,7 @@ public class Utils
         int left_mins = Mathf.FloorToInt(left/60f);
         left -= left_mins*60;
         int left_secs = left;
-        String speedUpText = Sprintf.s("%02d:%02d:%02d", left_hours, left_mins, left_secs);
-        return speedUpText;
+        return Sprintf.s("%02d:%02d:%02d", left_hours, left_mins, left_secs);
     }
 
     public static void DialogWindow(String title, String message, String yesBut, String noBut, int rewardType, int rewardParam, WindowCallback cb)
