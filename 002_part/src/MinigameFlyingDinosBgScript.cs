@@ -110,7 +110,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 			GameObject go = ObjectPool.Instance.GetObject("TreasureChest");
 			go.transform.localScale = new Vector3(1.3f, 1.3f, 1.3f);
 
-			startItem(go, 2);
+			startItem(go, MinigameFlyingDinosObjectScript.TYPE_TREASURE);
 			// Holds back the next batch item so it does not overlap the chest's launch.
 			nextUpdate += NEXT_UPDATE_TREASURE;
 		}
@@ -171,7 +171,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 			if (itemType == BATCH_ITEM_CRATE)
 			{
 				GameObject go = ObjectPool.Instance.GetObject("DexterityCrateFall");
-				startItem(go, 1);
+				startItem(go, MinigameFlyingDinosObjectScript.TYPE_DANGER);
 				go.transform.localScale = new Vector3(2f, 2f, 2f);
 			}
 			else if (itemType == BATCH_ITEM_DINO)
@@ -179,7 +179,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 				CDinoInfo dino = GameUtils.GetRandomCommonDino();
 				GameObject go = dino.GetPlainObject();
 				Utils.GetDinoAnimation(go).Play("Jump");
-				startItem(go, 0);
+				startItem(go, MinigameFlyingDinosObjectScript.TYPE_NORMAL);
 				go.transform.localScale = new Vector3(1.3f, 1.3f, 1.3f);
 			}
 			else if (itemType == BATCH_ITEM_FAST_DINO)
@@ -187,7 +187,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 				CDinoInfo dino = GameUtils.GetRandomCommonDino();
 				GameObject go = dino.GetPlainObject();
 				Utils.GetDinoAnimation(go).Play("Jump");
-				startItem(go, 4);
+				startItem(go, MinigameFlyingDinosObjectScript.TYPE_NORMAL_FAST);
 				go.transform.localScale = new Vector3(1.3f, 1.3f, 1.3f);
 			}
 			else if (itemType == BATCH_ITEM_DINO_SPECIAL)
@@ -195,7 +195,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 				CDinoInfo dino = GameUtils.GetRandomCommonDino();
 				GameObject go = dino.GetPlainObject();
 				Utils.GetDinoAnimation(go).Play("Jump");
-				startItem(go, 3);
+				startItem(go, MinigameFlyingDinosObjectScript.TYPE_SPECIAL);
 				go.transform.localScale = new Vector3(0.7f, 0.7f, 0.7f);
 			}
 
@@ -218,7 +218,7 @@ public class MinigameFlyingDinosBgScript : MinigameBase
 
 		int z;
 		// Crates sit at z = -1; other items cycle z from 0 to MAX_Z so their depths differ.
-		if (type == 1)
+		if (type == MinigameFlyingDinosObjectScript.TYPE_DANGER)
 		{
 			z = -1;
 		}
