@@ -446,7 +446,7 @@ public class IslandData : IEventListener {
 						bi.rotation = Constants.ROTATION_NONE;
 						// The ROTATION_NONE value above is always replaced by a random rotation
 						// 0-3.
-						bi.rotation = Random.Range(0, 4);
+						bi.rotation = Random.Range(0, Constants.NUM_ROTATIONS);
 						bi.hasTenant = true;
 						bi.alwaysShow = true;
 						

@@ -587,7 +587,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 					// of the four rotations at random.
 					Point nearestFreeSpace = mapBuildings.GetNearestFreeSpace(mapCoords.x, mapCoords.y, building.width, building.height, SectorInfo.SECTOR_WIDTH);
 					
-					selectedObject = mapBuildings.CreateBuilding(buildingId, (float)nearestFreeSpace.x, (float)nearestFreeSpace.y, UnityEngine.Random.Range(0, 4));
+					selectedObject = mapBuildings.CreateBuilding(buildingId, (float)nearestFreeSpace.x, (float)nearestFreeSpace.y, UnityEngine.Random.Range(0, Constants.NUM_ROTATIONS));
 					
 					BuildingScript script = selectedObject.GetComponent<BuildingScript>();
 					script.actionAdd = true;
@@ -876,7 +876,7 @@ public partial class MapScript : MonoBehaviour, IEventListener {
 				mode = MODE_ADD;
 				// The new road is confirmed at once through SelectedBuildingConfirm, with no
 				// preview step.
-				selectedObject = mapBuildings.CreateBuilding(0, selectedBuildingId, mapCoords.x, mapCoords.y, UnityEngine.Random.Range(0, 4));
+				selectedObject = mapBuildings.CreateBuilding(0, selectedBuildingId, mapCoords.x, mapCoords.y, UnityEngine.Random.Range(0, Constants.NUM_ROTATIONS));
 				
 				BuildingScript script = selectedObject.GetComponent<BuildingScript>();
 				script.actionAdd = true;
