@@ -76,7 +76,7 @@ public class LimitedDinoScript : MonoBehaviour
 				action.intParam2 = _dinoId;
 				ConnectionManager.Instance.QueueAction(action);
 				// Cleared after acknowledging so the notice does not show again.
-				GameManager.Instance.LimitedDinoId = 0;
+				GameManager.Instance.LimitedDinoId = Constants.DINO_NONE;
 			}
 			else if (!_isInitial && !GameManager.Instance.IsDinoInCollection(_dinoId))
 			{
@@ -110,7 +110,7 @@ public class LimitedDinoScript : MonoBehaviour
 				AnalyticsManager.Instance.EventGemsSpend(price, "unlock_limited_dino", GameManager.Instance.Level);
 				AnalyticsManager.Instance.EventBuyForGems("LimitedDinoWindow", price, 0, _dinoId.ToString(), GameManager.Instance.Level);
 				
-				GameManager.Instance.LimitedDinoIdFinal = 0;
+				GameManager.Instance.LimitedDinoIdFinal = Constants.DINO_NONE;
 			}
 			
 			SendMessage("CloseWindow");
@@ -125,7 +125,7 @@ public class LimitedDinoScript : MonoBehaviour
 				action.intParam1 = Constants.EVENT_LIMITED_DINO_FINAL;
 				action.intParam2 = _dinoId;
 				ConnectionManager.Instance.QueueAction(action);
-				GameManager.Instance.LimitedDinoIdFinal = 0;
+				GameManager.Instance.LimitedDinoIdFinal = Constants.DINO_NONE;
 			}
 				
 			SendMessage("CloseWindow");
