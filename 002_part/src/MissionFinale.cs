@@ -48,7 +48,7 @@ public class MissionFinale : MonoBehaviour
 		// reported as 2.
 		int missionDuration = Mathf.CeilToInt((info.validUntil - Utils.GetUnixTimestamp()) / 3600.0f);
 		AnalyticsManager.Instance.EventMissionDone(missionDuration, info.GetNumPremiumDinos(), GameManager.Instance.Level);
-		AnalyticsManager.Instance.EventMissionProgress(6, missionDuration, GameManager.Instance.Level);
+		AnalyticsManager.Instance.EventMissionProgress(Constants.NUM_MISSION_DINOS, missionDuration, GameManager.Instance.Level);
 		
 		GameObject finaleCont = null;
 		int s = 0;
