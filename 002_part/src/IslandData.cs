@@ -575,8 +575,8 @@ public class IslandData : IEventListener {
 		return true;
 	}
 
-	public bool IsBuildingInsideUnlocked(GameManager.BuildingInfo bs) {
-		foreach (Point p in bs.GetCorners()) {
+	public bool IsBuildingInsideUnlocked(GameManager.BuildingInfo bi) {
+		foreach (Point p in bi.GetCorners()) {
 			if (!IsOnIsland(p.x, p.y) || !IsUnlocked(p.x, p.y)) {
 				return false;
 			}
