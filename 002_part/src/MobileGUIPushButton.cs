@@ -34,9 +34,8 @@ public class MobileGUIPushButton : MobileGUIButton
 					textMesh = tm;
 				}
 				
-				GUIIndentedText gm = theChild.GetComponent<GUIIndentedText>();
 				// The last child checked wins, even when it has no GUIIndentedText.
-				indentedText = gm;
+				indentedText = theChild.GetComponent<GUIIndentedText>();
 			}
 			normalName = sprite.GetSpriteNameById(sprite.spriteId);
 			// Selected sprite is found by suffix, e.g. "play" gives "play_selected".
