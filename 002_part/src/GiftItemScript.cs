@@ -33,9 +33,9 @@ public class GiftItemScript : MonoBehaviour
 
     private void addDinoImage(CDinoInfo dino)
     {
-        var bldgObj = dino.GetObject();
-        bldgObj.transform.parent = gameObject.transform;
-        Utils.ScaleAndPositionDino(bldgObj, imageArea);
+        var dinoObj = dino.GetObject();
+        dinoObj.transform.parent = gameObject.transform;
+        Utils.ScaleAndPositionDino(dinoObj, imageArea);
     }
 
     private void ButtonCallback(string param)
