@@ -10,7 +10,7 @@ public partial class Achievements
 
             AddAchievementsPart10(dict);
             AddAchievements75To133(dict);
-            var12(dict);
+            AddAchievements134To201(dict);
 
             // Field is set only after all three fillers finish, so callers never see a half-filled
             // lookup.

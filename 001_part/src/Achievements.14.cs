@@ -10,7 +10,7 @@ public partial class Achievements
     /// is raised. Keep number ranges disjoint across batches. The key on the left must also equal
     /// the first constructor argument, because nothing here checks that the two agree.
     /// </summary>
-    private static void var12(Dictionary<int, CAchievement> builder)
+    private static void AddAchievements134To201(Dictionary<int, CAchievement> builder)
     {
 
         // Entries with third argument 1 list specific creature numbers, each paired with a leading
