@@ -13,7 +13,7 @@ public partial class Achievements
         {
             Dictionary<int, CAchievement> dict = new Dictionary<int, CAchievement>();
             AddAchievementDefinitions(dict);
-            var3(dict);
+            AddAchievements75To133ForVersion11(dict);
             AddAchievementSetSix(dict);
             // Assigned only after all three groups are added, so later calls never see a partly
             // filled table.

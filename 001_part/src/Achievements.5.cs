@@ -9,7 +9,7 @@ public partial class Achievements
     /// indexer overwrites any entry already held under the same key without throwing. If another
     /// part of the class also writes a number in 75 to 133, the part that runs last wins.
     /// </summary>
-    static void var3(Dictionary<int, CAchievement> builder)
+    static void AddAchievements75To133ForVersion11(Dictionary<int, CAchievement> builder)
     {
         // Every block points this variable at a new list before the first Add. If the code called
         // Clear() and reused one list instead, every constructor call would get the same list
