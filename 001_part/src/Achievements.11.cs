@@ -8,7 +8,7 @@ public partial class Achievements
         {
             System.Collections.Generic.Dictionary<int, CAchievement> dict = new System.Collections.Generic.Dictionary<int, CAchievement>();
 
-            AddAchievementsPart10(dict);
+            AddAchievements1To74(dict);
             AddAchievements75To133(dict);
             AddAchievements134To201(dict);
 

@@ -8,7 +8,7 @@ public partial class Achievements {
 	/// key always matches the first constructor argument; keep the two equal whenever an entry is
 	/// added or renumbered.
 	/// </summary>
-	private static void AddAchievementsPart10(System.Collections.Generic.Dictionary<int, CAchievement> builder) {
+	private static void AddAchievements1To74(System.Collections.Generic.Dictionary<int, CAchievement> builder) {
         // Set-style entry: category 1 with a requirement list of specific creature ids and a
         // target count of 0. The count-based entries below instead pair a single (1, 0)
         // requirement with a nonzero target. An entry that mixes the two forms would follow
