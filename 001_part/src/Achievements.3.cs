@@ -14,7 +14,7 @@ public partial class Achievements
             Dictionary<int, CAchievement> dict = new Dictionary<int, CAchievement>();
             AddAchievementDefinitions(dict);
             AddAchievements75To133ForVersion11(dict);
-            AddAchievementSetSix(dict);
+            AddAchievements134To197ForVersion11(dict);
             // Assigned only after all three groups are added, so later calls never see a partly
             // filled table.
             ACHIEVEMENTS11 = dict;

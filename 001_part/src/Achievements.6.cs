@@ -6,7 +6,7 @@ public partial class Achievements
 	/// and 186–189 are never written here. The indexer assigns, so calling this twice, or after
 	/// another set has used the same numbers, replaces those entries rather than throwing.
 	/// </summary>
-	private static void AddAchievementSetSix(Dictionary<int, CAchievement> builder)
+	private static void AddAchievements134To197ForVersion11(Dictionary<int, CAchievement> builder)
 	{
 		Dictionary<int, CAchievement> dictionary = builder;
 		int num = 134;
