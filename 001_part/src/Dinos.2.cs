@@ -608,14 +608,14 @@ builder.Add(5, new CRarity(5, 0.005f, 10f, 1.9f, 3f, "Legendary", 139, 7, "fd820
 
     /// <summary>
     /// Builds KINDS11 the same way as the rarity table: it fills a local dictionary once, then
-    /// publishes it. var4, var5 and var6 add to the same dictionary.
+    /// publishes it. AddTrexSection11, AddBrontoSection11 and AddTriceSection11 add to the same dictionary.
     /// </summary>
     private static void initKINDS11() {
 if (KINDS11 == null) {
 System.Collections.Generic.Dictionary<int, CKind> thing = new System.Collections.Generic.Dictionary<int, CKind>();
-var4(thing);
-var5(thing);
-var6(thing);
+AddTrexSection11(thing);
+AddBrontoSection11(thing);
+AddTriceSection11(thing);
 KINDS11 = thing;
 // This is a one-time copy of the values. It does not follow later changes to KINDS11.
 KINDS11List = new System.Collections.Generic.List<CKind>(KINDS11.Values);

@@ -11,7 +11,7 @@ public partial class Dinos {
   /// has used key 2, replaces that entry rather than failing. The CKind gets its own list
   /// instances, built fresh on every call, so two calls never share list objects.
   /// </summary>
-  private static void var5(Dictionary<int, CKind> builder) {
+  private static void AddBrontoSection11(Dictionary<int, CKind> builder) {
     // This alias is the same dictionary the caller passed in, not a copy. The write at the end is
     // therefore visible to the caller, and a null builder would only fail at that final write,
     // after all the lists have been built.

@@ -7,7 +7,7 @@ public partial class Dinos {
 	/// null, so a null argument fails at the final indexer assignment. At that point all lists have
 	/// already been built.
 	/// </summary>
-	static void var6 (Dictionary<int,CKind> builder) {
+	static void AddTriceSection11 (Dictionary<int,CKind> builder) {
 		// kinds is only a second name for the caller's dictionary. No copy is made, so the entry
 		// written below is visible to the caller.
 		Dictionary<int,CKind> kinds = builder;

@@ -9,7 +9,7 @@ public partial class Dinos
 	/// every creature of the kind, those that can't be bred, and the common ones. Its defaults are
 	/// the kind's first marking, skin colour and marking colour, and all its marking colours.
 	/// </summary>
-	private static void var4(Dictionary<int, CKind> builder)
+	private static void AddTrexSection11(Dictionary<int, CKind> builder)
 	{
 		int kindId = DINO_KIND_TREX;
 		List<CDino> dinos = getDINOS11List().Where(d => d.kind == kindId).OrderBy(d => d.id).ToList();
