@@ -1,12 +1,12 @@
 public partial class Dinos
 {
 	/// <summary>
-	/// Fills ids 963 through 1067, and AddDinos24 continues with 1068. Each entry's dictionary key
+	/// Fills ids 963 through 1067, and AddDinos1068To1171Section11 continues with 1068. Each entry's dictionary key
 	/// must equal the first constructor argument; a mismatch would file a creature under another
 	/// id. The indexer overwrites silently, so a duplicated id keeps only the last entry written,
 	/// with no error.
 	/// </summary>
-	private static void AddDinos23(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos963To1067Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// Argument order, as used here: id, strength, rarity tier, area, the two stage-placement
 		// values, grade, experience value, level cap, then a flag, two zeros and an empty string.
@@ -126,17 +126,17 @@ public partial class Dinos
 		builder[1065] = new CDino(1065, 317, 2, 11, 17, 15, 2, 35040, 9, false, 0, 0, string.Empty);
 		builder[1066] = new CDino(1066, 221, 2, 11, 17, 16, 1, 26580, 7, false, 0, 0, string.Empty);
 		// This method ends partway through area 11 placement row 17. The slots (17,18) onward
-		// continue at the top of AddDinos24, so both methods must run for the row to be complete.
+		// continue at the top of AddDinos1068To1171Section11, so both methods must run for the row to be complete.
 		builder[1067] = new CDino(1067, 271, 2, 11, 17, 17, 2, 30060, 9, false, 0, 0, string.Empty);
 	}
 
 	/// <summary>
-	/// Fills ids 1068 through 1171. It follows directly from AddDinos23 with no gap or overlap in
+	/// Fills ids 1068 through 1171. It follows directly from AddDinos963To1067Section11 with no gap or overlap in
 	/// ids, so the two ranges must stay disjoint.
 	/// </summary>
-	private static void AddDinos24(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos1068To1171Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
-		// This continues the (17,x) row of area 11 begun in AddDinos23.
+		// This continues the (17,x) row of area 11 begun in AddDinos963To1067Section11.
 		builder[1068] = new CDino(1068, 231, 2, 11, 17, 18, 1, 27660, 7, false, 0, 0, string.Empty);
 		builder[1069] = new CDino(1069, 295, 2, 11, 17, 19, 2, 32700, 9, false, 0, 0, string.Empty);
 		builder[1070] = new CDino(1070, 513, 2, 11, 17, 20, 3, 31980, 11, false, 0, 0, string.Empty);

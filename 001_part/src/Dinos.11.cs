@@ -7,7 +7,7 @@ public partial class Dinos
     /// grade 15 (from 1401). The first constructor argument always repeats the dictionary key, so a
     /// lookup by key and the stored number agree. Keep the two equal when adding or moving a row.
     /// </summary>
-    private static void AddDinos27(Dictionary<int, CDino> builder)
+    private static void AddDinos1380To1483Section11(Dictionary<int, CDino> builder)
     {
         // Argument order is number, attack, type, grade, element, grade share, costume star rate,
         // price, star cap, then the event settings (flag, two numbers, text). Every row in this
@@ -127,10 +127,10 @@ public partial class Dinos
     }
 
     /// <summary>
-    /// Continues directly from AddDinos27 with id 1484 (grade 15, element 19, share 14). The split
+    /// Continues directly from AddDinos1380To1483Section11 with id 1484 (grade 15, element 19, share 14). The split
     /// between the two methods follows no field boundary, so both must run to complete grade 15.
     /// </summary>
-    private static void AddDinos28(Dictionary<int, CDino> builder)
+    private static void AddDinos1484To1587Section11(Dictionary<int, CDino> builder)
     {
         builder[1484] = new CDino(1484, 197, 2, 15, 19, 14, 1, 31500, 7, false, 0, 0, string.Empty);
         builder[1485] = new CDino(1485, 201, 2, 15, 19, 15, 1, 32100, 7, false, 0, 0, string.Empty);

@@ -6,7 +6,7 @@ public partial class Dinos
     /// + (sixth - 11). For example, 1588 = 1001 + 500 + 80 + 7 for (16, 19, 18). Keep all three in
     /// step when editing a row, or lookups by key and by those arguments will disagree.
     /// </summary>
-    private static void FillDinos29(System.Collections.Generic.Dictionary<int, CDino> builder)
+    private static void AddDinos1588To1692Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
     {
         // The fifth and sixth arguments each run from 11 to 20. The sixth counts up fastest, then
         // the fifth, then the fourth, giving 100 keys per value of the fourth argument.
@@ -121,16 +121,16 @@ public partial class Dinos
         builder[1689] = new CDino(1689, 77, 2, 17, 19, 19, 1, 20880, 7, false, 0, 0, string.Empty);
         builder[1690] = new CDino(1690, 90, 2, 17, 19, 20, 1, 24300, 7, false, 0, 0, string.Empty);
         builder[1691] = new CDino(1691, 73, 2, 17, 20, 11, 1, 19860, 7, false, 0, 0, string.Empty);
-        // This run continues in FillDinos30 without a gap. 1692 is (17, 20, 12) and 1693 is (17,
+        // This run continues in AddDinos1693To1796Section11 without a gap. 1692 is (17, 20, 12) and 1693 is (17,
         // 20, 13). Both methods must run to fill every key from 1588 to 1796.
         builder[1692] = new CDino(1692, 79, 2, 17, 20, 12, 1, 21360, 7, false, 0, 0, string.Empty);
     }
 
     /// <summary>
-    /// This method continues the key sequence from FillDinos29. The two methods write disjoint
+    /// This method continues the key sequence from AddDinos1588To1692Section11. The two methods write disjoint
     /// keys, so the order in which they are called does not change the result.
     /// </summary>
-    private static void FillDinos30(System.Collections.Generic.Dictionary<int, CDino> builder)
+    private static void AddDinos1693To1796Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
     {
         builder[1693] = new CDino(1693, 72, 2, 17, 20, 13, 1, 19380, 7, false, 0, 0, string.Empty);
         builder[1694] = new CDino(1694, 72, 2, 17, 20, 14, 1, 19320, 7, false, 0, 0, string.Empty);

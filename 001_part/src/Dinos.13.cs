@@ -7,7 +7,7 @@ public partial class Dinos
 	/// number that is already present is overwritten rather than rejected. Whichever method runs
 	/// last wins for that number.
 	/// </summary>
-	static void var31(Dictionary<int, CDino> builder)
+	static void AddDinos1797To1900Section11(Dictionary<int, CDino> builder)
 	{
 		// The key repeats the first constructor argument, and every row keeps the two equal.
 		// Lookups by number rely on that match, so change both together.
@@ -131,7 +131,7 @@ public partial class Dinos
 	/// Fills rows 1901 to 2004 in the same way as the method above. It uses the indexer, so any row
 	/// already present for these numbers is replaced.
 	/// </summary>
-	static void var32(Dictionary<int, CDino> builder)
+	static void AddDinos1901To2004Section11(Dictionary<int, CDino> builder)
 	{
 		// The fourth argument is now 20 and the grid restarts: the number is 1901 + (fifth - 11) *
 		// 10 + (sixth - 11). For example, 17 and 14 give 1901 + 60 + 3 = 1964.

@@ -11,7 +11,7 @@ public partial class Dinos
 	/// ArgumentException. Running this step twice, or after another step that wrote the same
 	/// numbers, just leaves these values in place.
 	/// </summary>
-	private static void var33( Dictionary<int, CDino> builder ) {
+	private static void AddDinos2005To2108Section11( Dictionary<int, CDino> builder ) {
 		// The dictionary key and the first constructor argument are the same number on every line.
 		// A copied line that changes only one of them puts a creature under the wrong key without
 		// any error. The third argument is 3 throughout both steps, and the last four arguments
@@ -135,7 +135,7 @@ public partial class Dinos
 	/// ranges, so the order they run in does not change the result. The same null-builder and
 	/// overwrite rules apply as in the first step.
 	/// </summary>
-	private static void var34( Dictionary<int, CDino> builder ) {
+	private static void AddDinos2109To2212Section11( Dictionary<int, CDino> builder ) {
 		// This resumes the 22,21 run exactly where the first step stopped at 2108 with 22,21,28.
 		// Moving the split point between the two methods needs both ends changed so no number is
 		// lost or written twice.

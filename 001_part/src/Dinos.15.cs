@@ -7,10 +7,10 @@ public partial class Dinos
     /// <summary>
     /// Writes ids 2213 through 2316 into builder, one entry per id with no gaps. It uses the
     /// indexer rather than Add, so an id already present is silently replaced instead of throwing.
-    /// A null builder throws on the first write, before anything is stored. var35 and var36 share
+    /// A null builder throws on the first write, before anything is stored. AddDinos2213To2316Section11 and AddDinos2317To2420Section11 share
     /// no key, so calling them in either order gives the same contents.
     /// </summary>
-    private static void var35( Dictionary<Int32, CDino> builder)
+    private static void AddDinos2213To2316Section11( Dictionary<Int32, CDino> builder)
     {
         // Every row here keeps these column rules. The key equals the first argument. The id
         // equals 2201 + (a4 - 23) * 100 + (a5 - 21) * 10 + (a6 - 21), where a4, a5 and a6 are the
@@ -134,11 +134,11 @@ public partial class Dinos
     }
 
     /// <summary>
-    /// Continues at 2317, right after the last id var35 writes (2316), and runs through 2420 with
+    /// Continues at 2317, right after the last id AddDinos2213To2316Section11 writes (2316), and runs through 2420 with
     /// no gaps. It follows the same indexer rules: a repeated id replaces the earlier entry, and a
     /// null builder throws before any write.
     /// </summary>
-    private static void var36( Dictionary<Int32, CDino> builder)
+    private static void AddDinos2317To2420Section11( Dictionary<Int32, CDino> builder)
     {
         builder[2317] = new CDino(2317,145,3,24,22,27,1,24480,7,false,0,0,string.Empty);
         builder[2318] = new CDino(2318,180,3,24,22,28,1,30420,7,false,0,0,string.Empty);

@@ -8,7 +8,7 @@ public partial class Dinos
     /// existing key rather than throwing, so if an id was already filled, the value written here
     /// replaces it. Only the keys assigned here change; every other entry is left alone.
     /// </summary>
-    private static void FillDinos37(Dictionary<int, CDino> builder)
+    private static void AddDinos2421To2524Section11(Dictionary<int, CDino> builder)
     {
         // The ids follow a fixed grid order. Within each run of 100 ids, the fourth argument stays
         // the same. The fifth argument is 21 + ((id - 1) % 100) / 10, and the sixth is 21 + (id -
@@ -129,11 +129,11 @@ public partial class Dinos
     }
 
     /// <summary>
-    /// Continues FillDinos37 with ids 2525 to 2628, using the same argument layout and grid order.
+    /// Continues AddDinos2421To2524Section11 with ids 2525 to 2628, using the same argument layout and grid order.
     /// Between them, the two methods cover one unbroken id range. Id 2525 picks up exactly where id
     /// 2524 stopped, with grid (26, 23, 25) following (26, 23, 24).
     /// </summary>
-    private static void FillDinos38(Dictionary<int, CDino> builder)
+    private static void AddDinos2525To2628Section11(Dictionary<int, CDino> builder)
     {
         builder[2525] = new CDino(2525, 676, 3, 26, 23, 25, 3, 34920, 11, false, 0, 0, string.Empty);
         builder[2526] = new CDino(2526, 249, 3, 26, 23, 26, 1, 24720, 7, false, 0, 0, string.Empty);

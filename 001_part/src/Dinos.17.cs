@@ -3,14 +3,14 @@ using System.Collections.Generic;
 public partial class Dinos
 {
     /// <summary>
-    /// Fills numbers 2629 to 2732, and AddDinos40 fills 2733 to 2836, with 104 entries in each
+    /// Fills numbers 2629 to 2732, and AddDinos2733To2836Section11 fills 2733 to 2836, with 104 entries in each
     /// method. The indexer assignment replaces any entry already stored under the same key without
     /// throwing, whereas Dictionary.Add would throw on a repeated key. So if a number appears twice
     /// in the table, the later line wins silently. Each key must equal the first constructor
     /// argument, or the lookup will return a creature whose own number differs from the one it was
     /// found under.
     /// </summary>
-    static void AddDinos39(Dictionary<int, CDino> builder)
+    static void AddDinos2629To2732Section11(Dictionary<int, CDino> builder)
     {
         // The fourth, fifth and sixth arguments act like digits that count up with the creature
         // number. The sixth runs from 21 to 30, then the fifth goes up by one and the sixth starts
@@ -132,11 +132,11 @@ public partial class Dinos
         builder[2732] = new CDino(2732, 310, 3, 28, 24, 22, 1, 31920, 7, false, 0, 0, string.Empty);
     }
     /// <summary>
-    /// This carries on straight from AddDinos39: 2733 follows 2732, and the triplet moves on from
+    /// This carries on straight from AddDinos2629To2732Section11: 2733 follows 2732, and the triplet moves on from
     /// (28, 24, 22) to (28, 24, 23). The two methods write to the same dictionary with keys that do
     /// not overlap, so the order in which they are called does not change the result.
     /// </summary>
-    static void AddDinos40(Dictionary<int, CDino> builder)
+    static void AddDinos2733To2836Section11(Dictionary<int, CDino> builder)
     {
         builder[2733] = new CDino(2733, 358, 3, 28, 24, 23, 2, 33960, 9, false, 0, 0, string.Empty);
         builder[2734] = new CDino(2734, 301, 3, 28, 24, 24, 1, 30960, 7, false, 0, 0, string.Empty);

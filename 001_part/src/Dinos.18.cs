@@ -12,7 +12,7 @@ public partial class Dinos
 	/// Fills numbers 2837 to 2940. The key always equals the first constructor argument, so edit
 	/// both together or lookups will return an entry whose own number differs from its key.
 	/// </summary>
-	private static void var41(Dictionary<int, CDino> builder)
+	private static void AddDinos2837To2940Section11(Dictionary<int, CDino> builder)
 	{
 		// Entries here use 29 as the fourth argument, with the fifth and sixth each running from
 		// 21 to 30 and the sixth changing fastest. The number follows 2800 + (fifth - 21) * 10 +
@@ -134,7 +134,7 @@ public partial class Dinos
 	/// 3101. Numbers 3001 to 3100 are never written by these two methods, so a lookup for them
 	/// finds nothing here.
 	/// </summary>
-	private static void var42(Dictionary<int, CDino> builder)
+	private static void AddDinos2941To3145Section11(Dictionary<int, CDino> builder)
 	{
 		// 25 and 21 give 2900 + 40 + 1 = 2941, which picks up exactly where the previous method
 		// stopped at 2940.

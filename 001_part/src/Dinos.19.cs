@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public partial class Dinos {
-  private static void var43(Dictionary<int, CDino> builder){  
+  private static void AddDinos3146To3251Section11(Dictionary<int, CDino> builder){  
   //3146
   builder[3146] = new CDino(3146, 30, 1, 32, 5, 6, 2, 2460, 4, false, 0, 0, string.Empty);
 //3147
@@ -216,7 +216,7 @@ public partial class Dinos {
 //3251
   builder[3251] = new CDino(3251, 18, 2, 33, 16, 11, 1, 780, 3, false, 0, 0, string.Empty);
 }
-  private static void var44(Dictionary<int, CDino> builder){  
+  private static void AddDinos3252To3356Section11(Dictionary<int, CDino> builder){  
   //3252
   builder[3252] = new CDino(3252, 20, 2, 33, 16, 12, 1, 900, 3, false, 0, 0, string.Empty);
 //3253

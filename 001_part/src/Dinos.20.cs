@@ -10,7 +10,7 @@ public partial class Dinos
 	/// silently: a repeated id here or in another batch replaces the earlier entry, and whichever
 	/// batch runs last wins.
 	/// </summary>
-	private static void AddDinos45(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos3357To3561Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// Within one group, the fifth and sixth arguments step row by row across a ten by ten
 		// block. For group 34 that is rows 11 to 20 and columns 11 to 20, with the column
@@ -137,7 +137,7 @@ public partial class Dinos
 	/// This method continues the same catalogue as the batch above. It begins at id 3562, one past
 	/// the last id that batch adds, so the two batches never write the same key.
 	/// </summary>
-	private static void AddDinos46(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos3562To3666Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		builder[3562] = new CDino(3562, 29, 3, 36, 27, 22, 1, 3480, 7, false, 0, 0, String.Empty);
 		builder[3563] = new CDino(3563, 32, 3, 36, 27, 23, 1, 3840, 7, false, 0, 0, String.Empty);

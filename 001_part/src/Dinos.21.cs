@@ -8,7 +8,7 @@ public partial class Dinos
 	/// lookup by key and the entry's own id always agree. Keep the two equal when adding or editing
 	/// rows, or a creature will be found under one id but report another.
 	/// </summary>
-	private static void AddDinos47(Dictionary<int, CDino> builder)
+	private static void AddDinos3667To3771Section11(Dictionary<int, CDino> builder)
 	{
 		// The dictionary indexer overwrites an existing key instead of throwing. A repeated id
 		// here or in any other AddDinos method silently replaces the earlier entry, and whichever
@@ -127,15 +127,15 @@ public partial class Dinos
 		builder[3768] = new CDino(3768, 191, 1, 7, 31, 8, 1, 28980, 7, false, 0, 0, string.Empty);
 		builder[3769] = new CDino(3769, 208, 1, 7, 31, 9, 1, 31620, 7, false, 0, 0, string.Empty);
 		builder[3770] = new CDino(3770, 274, 1, 7, 31, 10, 2, 38400, 9, false, 0, 0, string.Empty);
-		// Group 8 starts here but continues in AddDinos48. The split only limits method size, and
+		// Group 8 starts here but continues in AddDinos3772To3886Section11. The split only limits method size, and
 		// the order of the two methods does not matter because no key repeats across them.
 		builder[3771] = new CDino(3771, 51, 1, 8, 31, 1, 1, 10980, 7, false, 0, 0, string.Empty);
 	}
 
 	/// <summary>
-	/// Continues the catalogue, with ids 3772 to 3886, into the same dictionary used by AddDinos47.
+	/// Continues the catalogue, with ids 3772 to 3886, into the same dictionary used by AddDinos3667To3771Section11.
 	/// </summary>
-	private static void AddDinos48(Dictionary<int, CDino> builder)
+	private static void AddDinos3772To3886Section11(Dictionary<int, CDino> builder)
 	{
 		builder[3772] = new CDino(3772, 54, 1, 8, 31, 2, 1, 11580, 7, false, 0, 0, string.Empty);
 		builder[3773] = new CDino(3773, 56, 1, 8, 31, 3, 2, 11220, 9, false, 0, 0, string.Empty);

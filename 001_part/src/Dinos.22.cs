@@ -9,7 +9,7 @@ public partial class Dinos
     /// earlier definition. No line reads another entry, so the order of lines and of these block
     /// methods does not change the result.
     /// </summary>
-    private static void var49(Dictionary<int, CDino> builder)
+    private static void AddDinos3887To3991Section11(Dictionary<int, CDino> builder)
     {
         // Rows come in runs of ten that share the third and fourth arguments while the sixth steps
         // from 11 to 20. Keep a new row inside its run's pattern so neighbouring ids stay grouped.
@@ -138,9 +138,9 @@ public partial class Dinos
 
     /// <summary>
     /// This is the second block of the same id-keyed table. It fills 3992 onward and continues the
-    /// runs started in var49.
+    /// runs started in AddDinos3887To3991Section11.
     /// </summary>
-    private static void var50(Dictionary<int, CDino> builder)
+    private static void AddDinos3992To4072Section11(Dictionary<int, CDino> builder)
     {
         builder[3992] = new CDino(3992, 78, 1, 5, 8, 31, 1, 19920, 7, false, 0, 0, string.Empty);
         builder[3993] = new CDino(3993, 71, 1, 5, 9, 31, 1, 18300, 7, false, 0, 0, string.Empty);

@@ -214,43 +214,43 @@ public partial class Dinos {
   private static void initDINOS11() {
     if (DINOS11 == null) {
       System.Collections.Generic.Dictionary<int,CDino> b = new System.Collections.Generic.Dictionary<int,CDino>();
-      fillDINOS11_1(b);
-      var15(b);
-      var16(b);
-      var17(b);
-      var18(b);
-      var19(b);
-      var20(b);
-      LoadBatch21(b);
-      LoadBatch22(b);
-      AddDinos23(b);
-      AddDinos24(b);
-      LoadDinos25(b);
-      LoadDinos26(b);
-      AddDinos27(b);
-      AddDinos28(b);
-      FillDinos29(b);
-      FillDinos30(b);
-      var31(b);
-      var32(b);
-      var33(b);
-      var34(b);
-      var35(b);
-      var36(b);
-      FillDinos37(b);
-      FillDinos38(b);
-      AddDinos39(b);
-      AddDinos40(b);
-      var41(b);
-      var42(b);
-      var43(b);
-      var44(b);
-      AddDinos45(b);
-      AddDinos46(b);
-      AddDinos47(b);
-      AddDinos48(b);
-      var49(b);
-      var50(b);
+      AddDinos1To108Section11(b);
+      AddDinos109To215Section11(b);
+      AddDinos216To322Section11(b);
+      AddDinos323To429Section11(b);
+      AddDinos430To536Section11(b);
+      AddDinos537To642Section11(b);
+      AddDinos643To749Section11(b);
+      AddDinos750To855Section11(b);
+      AddDinos856To962Section11(b);
+      AddDinos963To1067Section11(b);
+      AddDinos1068To1171Section11(b);
+      AddDinos1172To1275Section11(b);
+      AddDinos1276To1379Section11(b);
+      AddDinos1380To1483Section11(b);
+      AddDinos1484To1587Section11(b);
+      AddDinos1588To1692Section11(b);
+      AddDinos1693To1796Section11(b);
+      AddDinos1797To1900Section11(b);
+      AddDinos1901To2004Section11(b);
+      AddDinos2005To2108Section11(b);
+      AddDinos2109To2212Section11(b);
+      AddDinos2213To2316Section11(b);
+      AddDinos2317To2420Section11(b);
+      AddDinos2421To2524Section11(b);
+      AddDinos2525To2628Section11(b);
+      AddDinos2629To2732Section11(b);
+      AddDinos2733To2836Section11(b);
+      AddDinos2837To2940Section11(b);
+      AddDinos2941To3145Section11(b);
+      AddDinos3146To3251Section11(b);
+      AddDinos3252To3356Section11(b);
+      AddDinos3357To3561Section11(b);
+      AddDinos3562To3666Section11(b);
+      AddDinos3667To3771Section11(b);
+      AddDinos3772To3886Section11(b);
+      AddDinos3887To3991Section11(b);
+      AddDinos3992To4072Section11(b);
       // The field is set only after every fill part has run, so a caller that sees DINOS11
       // non-null never sees a half-filled map.
       DINOS11 = b;
@@ -274,7 +274,7 @@ public partial class Dinos {
   /// has 2, 2, 4, giving 49 + 7 + 4 = 60, and id 99 has 3, 1, 1, giving 98 + 1 = 99. An inserted or
   /// reordered row breaks that arithmetic for every row after it.
   /// </summary>
-  private static void fillDINOS11_1(System.Collections.Generic.Dictionary<int,CDino> builder) {
+  private static void AddDinos1To108Section11(System.Collections.Generic.Dictionary<int,CDino> builder) {
     // The key always repeats the first constructor argument. Keep the two equal, or a lookup by
     // key returns an object whose own id differs.
     builder[1] = new CDino(1, 20, 1, 1, 1, 1, 1, 900, 3, false, 0, 0, "");

@@ -7,7 +7,7 @@ public partial class Dinos
     /// Adds entries 109 to 215 to the caller's dictionary. A null dictionary throws on the first
     /// assignment, and nothing is added before that.
     /// </summary>
-    static void var15(Dictionary<int, CDino> builder) {
+    static void AddDinos109To215Section11(Dictionary<int, CDino> builder) {
         // The third argument is 1 and the last four are false, 0, 0 and string.Empty in every
         // entry of both methods.
         builder[109] = new CDino(109, 164, 1, 3, 2, 4, 1, 29520, 7, false, 0, 0, string.Empty);
@@ -129,7 +129,7 @@ public partial class Dinos
     /// Adds entries 216 to 322. These keys do not overlap the first method's keys, so the two
     /// methods can run in either order with the same result.
     /// </summary>
-    static void var16(Dictionary<int, CDino> builder) {
+    static void AddDinos216To322Section11(Dictionary<int, CDino> builder) {
         builder[216] = new CDino(216, 87, 1, 5, 3, 6, 2, 20700, 9, false, 0, 0, string.Empty);
         builder[217] = new CDino(217, 67, 1, 5, 3, 7, 1, 17100, 7, false, 0, 0, string.Empty);
         builder[218] = new CDino(218, 80, 1, 5, 4, 1, 1, 20580, 7, false, 0, 0, string.Empty);

@@ -9,7 +9,7 @@ public partial class Dinos
 	/// already stored under the same key instead of throwing, so calling this twice, or after
 	/// another filler that wrote one of these ids, leaves only the last value.
 	/// </summary>
-	private static void var17(Dictionary<int, CDino> builder)
+	private static void AddDinos323To429Section11(Dictionary<int, CDino> builder)
 	{
 		// Each key repeats the first constructor argument. Keep the two equal when editing a row:
 		// a mismatch would let a lookup by key return an entry whose own id differs, and nothing
@@ -92,7 +92,7 @@ public partial class Dinos
 		builder[391] = new CDino(391, 74, 1, 8, 7, 6, 2, 14820, 9, false, 0, 0, string.Empty);
 		builder[392] = new CDino(392, 53, 1, 8, 7, 7, 1, 11520, 7, false, 0, 0, string.Empty);
 		// The fourth argument is 9 for ids 393 to 441, again 49 rows, and the grid runs on
-		// unbroken into var18 at id 430 with the pair (6,3).
+		// unbroken into AddDinos430To536Section11 at id 430 with the pair (6,3).
 		builder[393] = new CDino(393, 39, 1, 9, 1, 1, 1, 7020, 7, false, 0, 0, string.Empty);
 		builder[394] = new CDino(394, 45, 1, 9, 1, 2, 1, 8040, 7, false, 0, 0, string.Empty);
 		builder[395] = new CDino(395, 36, 1, 9, 1, 3, 1, 6540, 7, false, 0, 0, string.Empty);
@@ -133,11 +133,11 @@ public partial class Dinos
 	}
 
 	/// <summary>
-	/// Continues the catalogue with ids 430 to 536, picking up where var17 stops at 429. It writes
-	/// through the indexer like var17, so the two can run in either order without a duplicate-key
+	/// Continues the catalogue with ids 430 to 536, picking up where AddDinos323To429Section11 stops at 429. It writes
+	/// through the indexer like AddDinos323To429Section11, so the two can run in either order without a duplicate-key
 	/// exception as long as their id ranges stay apart.
 	/// </summary>
-	private static void var18(Dictionary<int, CDino> builder)
+	private static void AddDinos430To536Section11(Dictionary<int, CDino> builder)
 	{
 		builder[430] = new CDino(430, 45, 1, 9, 6, 3, 1, 8100, 7, false, 0, 0, string.Empty);
 		builder[431] = new CDino(431, 43, 1, 9, 6, 4, 1, 7800, 7, false, 0, 0, string.Empty);

@@ -10,7 +10,7 @@ public partial class Dinos{
 	/// wins, so the order in which these fill methods run decides which definition survives a
 	/// duplicate.
 	/// </summary>
-	private static void var19(Dictionary<int, CDino> builder)
+	private static void AddDinos537To642Section11(Dictionary<int, CDino> builder)
 	{
 
 		// The dictionary key and the first constructor argument are the same number on every row.
@@ -134,10 +134,10 @@ public partial class Dinos{
 	}
 
 	/// <summary>
-	/// Continues the table with ids 643 to 749, directly after the range filled by var19. Keep the
+	/// Continues the table with ids 643 to 749, directly after the range filled by AddDinos537To642Section11. Keep the
 	/// two ranges disjoint so neither method overwrites the other's entries.
 	/// </summary>
-	private static void var20(Dictionary<int, CDino> builder)
+	private static void AddDinos643To749Section11(Dictionary<int, CDino> builder)
 	{
 
 		// This row closes the block whose fourth argument is 3, so that block spans both methods.

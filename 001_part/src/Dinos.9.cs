@@ -7,7 +7,7 @@ public partial class Dinos
 	/// is overwritten rather than rejected; the order of LoadBatch calls decides which entry wins
 	/// for a repeated id.
 	/// </summary>
-	private static void LoadBatch21(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos750To855Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// Each key matches the first constructor argument, and lookups by key depend on the two
 		// staying equal. A new entry that copies a line but changes only one of them gives a table
@@ -144,9 +144,9 @@ public partial class Dinos
 
 	/// <summary>
 	/// Continues the sequence with ids 856 to 962 into the same dictionary. No id here repeats one
-	/// from LoadBatch21, so the order between the two batches does not change the result.
+	/// from AddDinos750To855Section11, so the order between the two batches does not change the result.
 	/// </summary>
-	private static void LoadBatch22(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos856To962Section11(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		builder[856] = new CDino(856, 51, 1, 8, 3, 10, 1, 11040, 7, false, 0, 0, string.Empty);
 		builder[857] = new CDino(857, 53, 1, 8, 4, 8, 1, 11520, 7, false, 0, 0, string.Empty);

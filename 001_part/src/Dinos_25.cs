@@ -3,12 +3,12 @@ using UnityEngine;
 
 public partial class Dinos {
 	/// <summary>
-	/// Fills entries 1172 to 1275; LoadDinos26 continues from 1276, so the two methods together
+	/// Fills entries 1172 to 1275; AddDinos1276To1379Section11 continues from 1276, so the two methods together
 	/// cover 1172 to 1379 with no gap or overlap. Each entry is stored under a key equal to the
 	/// first constructor argument, so a lookup by key returns the creature with that number. Keep
 	/// the two equal when adding or editing a line.
 	/// </summary>
-	private static void LoadDinos25(Dictionary<int, CDino> builder) {
+	private static void AddDinos1172To1275Section11(Dictionary<int, CDino> builder) {
 		// The 4th, 5th and 6th arguments follow the creature number. With k = number - 1, the 4th
 		// is k / 100 + 1, the 5th is the tens digit of k plus 11, and the 6th is the units digit
 		// of k plus 11. For example, 1172 gives k = 1171, so the arguments are 12, 18 and 12. A
@@ -126,17 +126,17 @@ public partial class Dinos {
 		builder[1272] = new CDino(1272, 98, 2, 13, 18, 12, 1, 25620, 7, false, 0, 0, string.Empty);
 		builder[1273] = new CDino(1273, 129, 2, 13, 18, 13, 2, 31140, 9, false, 0, 0, string.Empty);
 		builder[1274] = new CDino(1274, 142, 2, 13, 18, 14, 2, 34320, 9, false, 0, 0, string.Empty);
-		// Last entry of this method. The next number is loaded by LoadDinos26, so both methods
+		// Last entry of this method. The next number is loaded by AddDinos1276To1379Section11, so both methods
 		// must run to give a complete range.
 		builder[1275] = new CDino(1275, 101, 2, 13, 18, 15, 1, 26340, 7, false, 0, 0, string.Empty);
 	}
 
 	/// <summary>
-	/// Fills entries 1276 to 1379, continuing directly from LoadDinos25 and using the same argument
+	/// Fills entries 1276 to 1379, continuing directly from AddDinos1172To1275Section11 and using the same argument
 	/// pattern. It writes into the same builder, so any key it shares with another LoadDinos method
 	/// replaces whichever entry was written earlier.
 	/// </summary>
-	private static void LoadDinos26(Dictionary<int, CDino> builder) {
+	private static void AddDinos1276To1379Section11(Dictionary<int, CDino> builder) {
 		builder[1276] = new CDino(1276, 123, 2, 13, 18, 16, 1, 32340, 7, false, 0, 0, string.Empty);
 		builder[1277] = new CDino(1277, 267, 2, 13, 18, 17, 3, 36300, 11, false, 0, 0, string.Empty);
 		builder[1278] = new CDino(1278, 152, 2, 13, 18, 18, 2, 36660, 9, false, 0, 0, string.Empty);
