@@ -5,7 +5,7 @@ public partial class Dinos
   /// so an id that is already present is overwritten silently instead of throwing. Whichever part
   /// runs last wins for that id.
   /// </summary>
-  private static void Part96(System.Collections.Generic.Dictionary<int, CDino> builder)
+  private static void AddDinos2837To2940Section12(System.Collections.Generic.Dictionary<int, CDino> builder)
   {
     // The key must equal the first constructor argument, or a lookup by id returns an entry whose
     // own id differs. Within this block the id also follows from the fourth, fifth and sixth
@@ -128,7 +128,7 @@ public partial class Dinos
   /// between parts only matters if two parts write the same id, because the later write replaces
   /// the earlier one.
   /// </summary>
-  private static void Part97(System.Collections.Generic.Dictionary<int, CDino> builder)
+  private static void AddDinos2941To3045Section12(System.Collections.Generic.Dictionary<int, CDino> builder)
   {
     // Still in the block whose fourth argument is 30: 2900 + (25 - 21) * 10 + (21 - 20) = 2941.
     builder[2941] = new CDino(2941, 242, 3, 30, 25, 21, 1, 31680, 7, false, 0, 0, string.Empty);

@@ -237,7 +237,7 @@ public partial class Dinos
 
     /// <summary>
     /// Builds the creature table on first use. It fills one builder in two steps: rows 1 to 108
-    /// here, then the var70 to var107 calls. The field is published only after both steps finish.
+    /// here, then the AddDinos109To215Section12 to AddDinos3992To4072Section12 calls. The field is published only after both steps finish.
     /// </summary>
     private static void initDINOS12()
     {
@@ -365,44 +365,44 @@ public partial class Dinos
             // These calls add the remaining rows to the same builder, so they must run before
             // DINOS12 is assigned. A key any of them repeats, whether from here or from another
             // call, throws from Add, and the table stays unpublished.
-            AddDinos109To215(builder);
-            AddDinos216To322(builder);
-            AddDinos72(builder);
-            AddDinos73(builder);
-            AddDinos74(builder);
-            AddDinos75(builder);
-            var76(builder);
-            var77(builder);
-            AddDinos78(builder);
-            AddDinos79(builder);
-            AddBlock80(builder);
-            AddBlock81(builder);
-            LoadDinoBatch82(builder);
-            LoadDinoBatch83(builder);
-            AddDinos84(builder);
-            AddDinos85(builder);
-            Populate86(builder);
-            Populate87(builder);
-            AddDinos88(builder);
-            AddDinos89(builder);
-            var90(builder);
-            var91(builder);
-            AddDinosFrom2421(builder);
-            AddDinosFrom2525(builder);
-            AddDinosBlock94(builder);
-            AddDinosBlock95(builder);
-            Part96(builder);
-            Part97(builder);
-            AddEntries98(builder);
-            AddEntries99(builder);
-            InitDinos100(builder);
-            InitDinos101(builder);
-            AddDinosPart102(builder);
-            AddDinosPart103(builder);
-            AddBatch104(builder);
-            AddBatch105(builder);
-            var106(builder);
-            var107(builder);
+            AddDinos109To215Section12(builder);
+            AddDinos216To322Section12(builder);
+            AddDinos323To429Section12(builder);
+            AddDinos430To536Section12(builder);
+            AddDinos537To642Section12(builder);
+            AddDinos643To749Section12(builder);
+            AddDinos750To855Section12(builder);
+            AddDinos856To962Section12(builder);
+            AddDinos963To1067Section12(builder);
+            AddDinos1068To1171Section12(builder);
+            AddDinos1172To1275Section12(builder);
+            AddDinos1276To1379Section12(builder);
+            AddDinos1380To1483Section12(builder);
+            AddDinos1484To1587Section12(builder);
+            AddDinos1588To1692Section12(builder);
+            AddDinos1693To1796Section12(builder);
+            AddDinos1797To1900Section12(builder);
+            AddDinos1901To2004Section12(builder);
+            AddDinos2005To2108Section12(builder);
+            AddDinos2109To2212Section12(builder);
+            AddDinos2213To2316Section12(builder);
+            AddDinos2317To2420Section12(builder);
+            AddDinos2421To2524Section12(builder);
+            AddDinos2525To2628Section12(builder);
+            AddDinos2629To2732Section12(builder);
+            AddDinos2733To2836Section12(builder);
+            AddDinos2837To2940Section12(builder);
+            AddDinos2941To3045Section12(builder);
+            AddDinos3046To3151Section12(builder);
+            AddDinos3152To3257Section12(builder);
+            AddDinos3258To3362Section12(builder);
+            AddDinos3363To3466Section12(builder);
+            AddDinos3467To3571Section12(builder);
+            AddDinos3572To3676Section12(builder);
+            AddDinos3677To3781Section12(builder);
+            AddDinos3782To3886Section12(builder);
+            AddDinos3887To3991Section12(builder);
+            AddDinos3992To4072Section12(builder);
             // Assigned only after every var call has returned, so callers never see a table that
             // is missing the later rows.
             DINOS12 = builder;

@@ -12,7 +12,7 @@ public partial class Dinos {
 	/// sixth each run 1 to 7 inside it, so id = 99 + 49 × (fourth − 3) + 7 × (fifth − 1) + (sixth −
 	/// 1). For example, id 109 is (3, 2, 4): 99 + 0 + 7 + 3 = 109.
 	/// </summary>
-	static void AddDinos109To215(Dictionary<int, CDino> builder) {
+	static void AddDinos109To215Section12(Dictionary<int, CDino> builder) {
 		// The seventh and ninth arguments always move together on these rows: 1 goes with 7, 2
 		// with 9, 3 with 11, 4 with 18 and 5 with 21. A row that changes one of them without the
 		// other breaks that pairing.
@@ -140,7 +140,7 @@ public partial class Dinos {
 	/// the seventh argument fixes the ninth (1→7, 2→9, 3→11, 4→18, 5→21). Writing through the
 	/// indexer overwrites any earlier entry with the same id.
 	/// </summary>
-	static void AddDinos216To322(Dictionary<int, CDino> builder) {
+	static void AddDinos216To322Section12(Dictionary<int, CDino> builder) {
 		builder[216] = new CDino(216, 87, 1, 5, 3, 6, 2, 20700, 9, false, 0, 0, string.Empty);
 		builder[217] = new CDino(217, 67, 1, 5, 3, 7, 1, 17100, 7, false, 0, 0, string.Empty);
 		builder[218] = new CDino(218, 80, 1, 5, 4, 1, 1, 20580, 7, false, 0, 0, string.Empty);

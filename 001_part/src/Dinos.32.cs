@@ -4,7 +4,7 @@ public partial class Dinos {
     /// so a lookup by id returns the entry carrying that same id. The indexer assigns rather than
     /// adds, so a repeated id quietly replaces the earlier entry instead of throwing.
     /// </summary>
-    private static void AddDinos72(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos323To429Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // Positional layout used by every row: id, value, a constant 1, tier, group row, group
         // column, rarity, time or price figure, level figure, a flag, two zeros and an empty text
         // field. The ninth argument follows the rarity in all rows shown: rarity 1 gives 7, 2
@@ -140,7 +140,7 @@ public partial class Dinos {
     /// Fills ids 430 to 536 using the same positional layout as the method above. Run after it, the
     /// two together cover 323 to 536 with no gaps.
     /// </summary>
-    private static void AddDinos73(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos430To536Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         builder[430] = new CDino(430, 45, 1, 9, 6, 3, 1, 8100, 7, false, 0, 0, string.Empty);
         builder[431] = new CDino(431, 43, 1, 9, 6, 4, 1, 7800, 7, false, 0, 0, string.Empty);
         builder[432] = new CDino(432, 52, 1, 9, 6, 5, 2, 8580, 9, false, 0, 0, string.Empty);

@@ -4,13 +4,13 @@ using P31RestKit;
 public partial class Dinos
 {
 	/// <summary>
-	/// Fills ids 750 to 855; var77 continues at 856, so the ids run on unbroken across both
+	/// Fills ids 750 to 855; AddDinos856To962Section12 continues at 856, so the ids run on unbroken across both
 	/// methods. Each entry goes in through the Dictionary indexer, which silently replaces any
 	/// entry already stored under that key. A repeated id here or in another part of Dinos throws
 	/// no error: whichever assignment runs last wins. Within these methods the ids are distinct, so
 	/// the order of the lines does not change the result.
 	/// </summary>
-	private static void var76( Dictionary<int, CDino> builder)
+	private static void AddDinos750To855Section12( Dictionary<int, CDino> builder)
 	{
 // The key in brackets and the first constructor argument are the same number on every line. Keep
 // them in step when adding or copying a row, or a lookup by id returns a CDino whose own id
@@ -138,7 +138,7 @@ builder[ 855 ] = new 		CDino(855 , 56 , 1 , 8 , 3 , 9 , 1 , 12060 , 7 , false , 
 	/// key equals the first argument, a duplicate key overwrites, and seventh 1..5 maps to ninth 7,
 	/// 9, 11, 18, 21.
 	/// </summary>
-	private static void var77( Dictionary<int, CDino> builder)
+	private static void AddDinos856To962Section12( Dictionary<int, CDino> builder)
 	{
 builder[ 856 ] = new 		CDino(856 , 51 , 1 , 8 , 3 , 10 , 1 , 11040 , 7 , false , 0 , 0 , string .Empty ); 		
 builder[ 857 ] = new 		CDino(857 , 53 , 1 , 8 , 4 , 8 , 1 , 11520 , 7 , false , 0 , 0 , string .Empty ); 		

@@ -7,7 +7,7 @@ public partial class Dinos {
 	/// earlier entry. Whichever method runs last wins for a repeated id. Keep each id unique across
 	/// all of these methods.
 	/// </summary>
-	private static void AddDinos78(Dictionary<int, CDino> builder) {
+	private static void AddDinos963To1067Section12(Dictionary<int, CDino> builder) {
 		// Ids up to 1000 use 1 for the third argument and 10 for the fourth. The fifth argument
 		// ends the 1 to 10 grid at 10 on id 1000.
 		builder[ 963] = new CDino( 963, 55, 1, 10, 5, 9 ,1 ,13140 ,7 ,false ,0 ,0, string.Empty);
@@ -123,7 +123,7 @@ public partial class Dinos {
 		builder[1064] = new CDino(1064, 1072, 2, 11, 17, 14 ,4 ,43740 ,18 ,false , 0, 0, string.Empty);
 		builder[1065] = new CDino(1065, 317, 2, 11, 17, 15 ,2 ,35040 ,9 ,false , 0, 0, string.Empty);
 		builder[1066] = new CDino(1066, 221, 2, 11, 17, 16 ,1 ,26580 ,7 ,false , 0, 0, string.Empty);
-		// Last entry in this method. The block for fifth argument 17 continues in AddDinos79 with
+		// Last entry in this method. The block for fifth argument 17 continues in AddDinos1068To1171Section12 with
 		// sixth arguments 18 to 20, so the two methods must both run to complete it.
 		builder[1067] = new CDino(1067, 271, 2, 11, 17, 17 ,2 ,30060 ,9 ,false , 0, 0, string.Empty);
 	}
@@ -131,7 +131,7 @@ public partial class Dinos {
 	/// Continues straight on from id 1068 with the same column layout. It fills ids 1068 through
 	/// 1171 and follows the same uniqueness rule, since a repeated key replaces the earlier value.
 	/// </summary>
-	private static void AddDinos79(Dictionary<int, CDino> builder) {
+	private static void AddDinos1068To1171Section12(Dictionary<int, CDino> builder) {
 		// Picks up the fifth argument 17 block at sixth argument 18. Id 1070 closes that block at
 		// 20.
 		builder[1068] = new CDino(1068, 231, 2, 11, 17, 18 ,1 ,27660 ,7 ,false , 0, 0, string.Empty);

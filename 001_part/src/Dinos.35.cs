@@ -11,7 +11,7 @@ public partial class Dinos
 	/// write. A null builder throws NullReferenceException on the first assignment. The method only
 	/// writes, so the caller owns the dictionary and decides when it is complete.
 	/// </summary>
-	private static void AddBlock80 (Dictionary<int, CDino> builder)
+	private static void AddDinos1172To1275Section12 (Dictionary<int, CDino> builder)
 	{
 		// In every row the key equals the first constructor argument. It follows from the fourth,
 		// fifth and sixth arguments as 1101 + (fourth - 12) * 100 + (fifth - 11) * 10 + (sixth -
@@ -136,18 +136,18 @@ public partial class Dinos
 		builder[1273] = new CDino (1273, 129, 2, 13, 18, 13, 2, 31140, 9, false, 0, 0, string.Empty);
 		builder[1274] = new CDino (1274, 142, 2, 13, 18, 14, 2, 34320, 9, false, 0, 0, string.Empty);
 		// The last row written here. Its group, fourth 13 and fifth 18 (keys 1271 to 1280),
-		// continues at the start of AddBlock81.
+		// continues at the start of AddDinos1276To1379Section12.
 		builder[1275] = new CDino (1275, 101, 2, 13, 18, 15, 1, 26340, 7, false, 0, 0, string.Empty);
 	}
 	#endregion
 	#region row12
 	/// <summary>
-	/// Writes 104 entries, keys 1276 to 1379, with the same indexer behaviour as AddBlock80. A key
+	/// Writes 104 entries, keys 1276 to 1379, with the same indexer behaviour as AddDinos1172To1275Section12. A key
 	/// written here replaces one already in the builder instead of throwing. Which method writes a
 	/// row does not affect lookup by key, so moving the split point between the two methods changes
 	/// no entry.
 	/// </summary>
-	private static void AddBlock81 (Dictionary<int, CDino> builder)
+	private static void AddDinos1276To1379Section12 (Dictionary<int, CDino> builder)
 	{
 		// Picks up the group begun at 1271 with the sixth value at 16, so 1101 + 100 + 70 + 5 =
 		// 1276.

@@ -5,7 +5,7 @@ public partial class Dinos {
     /// Whichever batch runs last therefore wins for a repeated id, so the call order of the batches
     /// matters if ids ever overlap.
     /// </summary>
-    private static void LoadDinoBatch82(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos1380To1483Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // Every key must equal the first constructor argument. Lookups go by the key, so a
         // mismatch would return an entry whose own id differs from the id that was asked for.
         builder[1380] = new CDino(1380, 454, 2, 14, 18, 20, 3, 32340, 11, false, 0, 0, string.Empty);
@@ -134,7 +134,7 @@ public partial class Dinos {
     /// that the earlier batch also filled. A separate dictionary would leave the table split in
     /// two.
     /// </summary>
-    private static void LoadDinoBatch83(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos1484To1587Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         builder[1484] = new CDino(1484, 197, 2, 15, 19, 14, 1, 31500, 7, false, 0, 0, string.Empty);
         builder[1485] = new CDino(1485, 201, 2, 15, 19, 15, 1, 32100, 7, false, 0, 0, string.Empty);
         builder[1486] = new CDino(1486, 460, 2, 15, 19, 16, 3, 38280, 11, false, 0, 0, string.Empty);

@@ -4,7 +4,7 @@ public partial class Dinos {
     /// A key that is already present is silently overwritten rather than throwing, so a later call
     /// that reuses one of these ids replaces the entry set here.
     /// </summary>
-    private static void AddDinos84(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos1588To1692Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // The dictionary key and the first constructor argument are always the same id. Keep them
         // in step when editing, or a lookup by key will return a definition that reports a
         // different id.
@@ -122,15 +122,15 @@ public partial class Dinos {
         builder[1690] = new CDino(1690, 90, 2, 17, 19, 20, 1, 24300, 7, false, 0, 0, string.Empty);
         builder[1691] = new CDino(1691, 73, 2, 17, 20, 11, 1, 19860, 7, false, 0, 0, string.Empty);
         // The 17 block is not finished here. Its last eight ids, 1693 to 1700, are added by
-        // AddDinos85, so both methods must run to get the full block.
+        // AddDinos1693To1796Section12, so both methods must run to get the full block.
         builder[1692] = new CDino(1692, 79, 2, 17, 20, 12, 1, 21360, 7, false, 0, 0, string.Empty);
     }
 
     /// <summary>
-    /// Continues directly from AddDinos84 at 1693 and adds ids up to 1796. The
+    /// Continues directly from AddDinos1588To1692Section12 at 1693 and adds ids up to 1796. The
     /// overwrite-on-duplicate behaviour of the indexer applies here as well.
     /// </summary>
-    private static void AddDinos85(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos1693To1796Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // These rows finish the 17 block, covering fifth argument 20 with sixth arguments 13 to
         // 20.
         builder[1693] = new CDino(1693, 72, 2, 17, 20, 13, 1, 19380, 7, false, 0, 0, string.Empty);

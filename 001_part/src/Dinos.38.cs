@@ -6,7 +6,7 @@ public partial class Dinos
 	/**
 	 * populates a range of entries into the specified map/dictionary
 	 */
-	private static void Populate86(Dictionary<int, CDino> builder)
+	private static void AddDinos1797To1900Section12(Dictionary<int, CDino> builder)
 	{
 		// Entries use the indexer rather than Add, so a repeated identifier overwrites the earlier
 		// entry silently instead of throwing. The key must match the constructor's first argument,
@@ -136,7 +136,7 @@ public partial class Dinos
 	/**
 	 * populates a range of entries into the specified map/dictionary
 	 */
-	private static void Populate87(Dictionary<int, CDino> builder)
+	private static void AddDinos1901To2004Section12(Dictionary<int, CDino> builder)
 	{
 		// This method covers identifiers 1901 to 2004, which is 104 entries. The fourth argument
 		// is 20 for every row up to 2000.

@@ -9,7 +9,7 @@ public partial class Dinos {
 	/// here. The key and the first argument are always the same number. If they ever differed, a
 	/// lookup by id would return an entry that reports a different id.
 	/// </summary>
-	private static void AddDinos88(System.Collections.Generic.Dictionary<int, CDino> builder) {
+	private static void AddDinos2005To2108Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
 	    // The indexer set overwrites an existing key instead of throwing. If another filler writes
 	    // 2005, whichever method runs last wins without any error. Any new block must therefore
 	    // keep its id range disjoint from the others.
@@ -145,7 +145,7 @@ public partial class Dinos {
 	/// rule for deriving trait codes. It writes into the same dictionary, so its ids must not
 	/// repeat any written elsewhere.
 	/// </summary>
-	private static void AddDinos89(System.Collections.Generic.Dictionary<int, CDino> builder) {
+	private static void AddDinos2109To2212Section12(System.Collections.Generic.Dictionary<int, CDino> builder) {
 	    // For 2109, n = 108, which gives codes 22, 21, 29. This matches the run that ended at 2108
 	    // with codes 22, 21, 28.
 	    builder[2109] = new CDino(2109, 245, 3, 22, 21, 29, 1, 30660, 7, false, 0, 0, string.Empty);

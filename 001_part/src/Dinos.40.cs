@@ -7,7 +7,7 @@ public partial class Dinos {
 	/// key returns a record whose own number matches. Keep the two equal when adding or editing a
 	/// row.
 	/// </summary>
-	private static void var90 (Dictionary< int, CDino > builder) {
+	private static void AddDinos2213To2316Section12 (Dictionary< int, CDino > builder) {
 		// In every row here, the seventh and ninth arguments move together: 1 goes with 7, 2 with
 		// 9, 3 with 11 and 4 with 18. A row that breaks this pairing would be the only one in this
 		// file to do so.
@@ -128,10 +128,10 @@ public partial class Dinos {
 	}
 	
 	/// <summary>
-	/// This method continues the numbering directly after var90, covering 2317 through 2420. The
+	/// This method continues the numbering directly after AddDinos2213To2316Section12, covering 2317 through 2420. The
 	/// fourth-argument group 24 spans both methods.
 	/// </summary>
-	private static void var91 (Dictionary< int, CDino > builder) {
+	private static void AddDinos2317To2420Section12 (Dictionary< int, CDino > builder) {
 		builder [2317] = (new CDino (2317, 145, 3, 24, 22, 27, 1, 24480, 7, false, 0, 0, string.Empty));
 		builder [2318] = (new CDino (2318, 180, 3, 24, 22, 28, 1, 30420, 7, false, 0, 0, string.Empty));
 		builder [2319] = (new CDino (2319, 164, 3, 24, 22, 29, 1, 27780, 7, false, 0, 0, string.Empty));

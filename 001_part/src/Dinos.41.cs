@@ -12,7 +12,7 @@ public partial class Dinos
 	/// another range keeps only the last value written. Changing a row here can also be undone by a
 	/// method that runs later and writes the same key.
 	/// </summary>
-	private static void AddDinosFrom2421(Dictionary<int, CDino> builder)
+	private static void AddDinos2421To2524Section12(Dictionary<int, CDino> builder)
 	{
 		// In every row the dictionary key equals the first constructor argument. Keep them equal
 		// when editing, or a lookup by key returns an entry that reports a different id.
@@ -134,7 +134,7 @@ public partial class Dinos
 	/// method above. It writes to the same dictionary, so any key it shares with another range
 	/// replaces the value already there.
 	/// </summary>
-	private static void AddDinosFrom2525(Dictionary<int, CDino> builder)
+	private static void AddDinos2525To2628Section12(Dictionary<int, CDino> builder)
 	{
 		builder[2525] = new CDino(2525, 676, 3, 26, 23, 25, 3, 34920, 11, false, 0, 0, string.Empty);
 		builder[2526] = new CDino(2526, 249, 3, 26, 23, 26, 1, 24720, 7, false, 0, 0, string.Empty);

@@ -8,7 +8,7 @@ public partial class Dinos
 	/// whichever value is written last. Calling order across blocks therefore matters only when ids
 	/// collide.
 	/// </summary>
-	private static void AddDinosBlock94(Dictionary<int, CDino> builder)
+	private static void AddDinos2629To2732Section12(Dictionary<int, CDino> builder)
 	{
 		// Every entry repeats its dictionary key as the first constructor argument. The two must
 		// stay equal when an entry is copied or edited, because lookups use the key while the
@@ -74,8 +74,8 @@ public partial class Dinos
 		builder[2676] = new CDino(2676, 534, 3, 27, 28, 26, 3, 32040, 11, false, 0, 0, string.Empty);
 		builder[2677] = new CDino(2677, 346, 3, 27, 28, 27, 2, 36720, 9, false, 0, 0, string.Empty);
 		builder[2678] = new CDino(2678, 257, 3, 27, 28, 28, 1, 29640, 7, false, 0, 0, string.Empty);
-		// This is the only grade 5 entry in AddDinosBlock94. The other grade 5 entry is id 2796 in
-		// AddDinosBlock95. Both carry level cap 21 and the highest value figures in the two
+		// This is the only grade 5 entry in AddDinos2629To2732Section12. The other grade 5 entry is id 2796 in
+		// AddDinos2733To2836Section12. Both carry level cap 21 and the highest value figures in the two
 		// blocks, 61320 and 58740.
 		builder[2679] = new CDino(2679, 2801, 3, 27, 28, 29, 5, 61320, 21, false, 0, 0, string.Empty);
 		builder[2680] = new CDino(2680, 272, 3, 27, 28, 30, 1, 31320, 7, false, 0, 0, string.Empty);
@@ -141,11 +141,11 @@ public partial class Dinos
 
 
 	/// <summary>
-	/// Continues the run with ids 2733 through 2836, starting one past where AddDinosBlock94 stops.
+	/// Continues the run with ids 2733 through 2836, starting one past where AddDinos2629To2732Section12 stops.
 	/// Splitting the table into blocks keeps each method small. Any new block must start its ids
 	/// after 2836, or it will replace entries set here.
 	/// </summary>
-	private static void AddDinosBlock95(Dictionary<int, CDino> builder)
+	private static void AddDinos2733To2836Section12(Dictionary<int, CDino> builder)
 	{
 		builder[2733] = new CDino(2733, 358, 3, 28, 24, 23, 2, 33960, 9, false, 0, 0, string.Empty);
 		builder[2734] = new CDino(2734, 301, 3, 28, 24, 24, 1, 30960, 7, false, 0, 0, string.Empty);
@@ -216,7 +216,7 @@ public partial class Dinos
 		builder[2799] = new CDino(2799, 382, 3, 28, 30, 29, 2, 36240, 9, false, 0, 0, string.Empty);
 		builder[2800] = new CDino(2800, 320, 3, 28, 30, 30, 1, 32880, 7, false, 0, 0, string.Empty);
 		// The first attribute code steps from 28 to 29 here, following the same 100-id pattern.
-		// This run is cut off at id 2836 where AddDinosBlock95 ends, so ids from 2837 on with code
+		// This run is cut off at id 2836 where AddDinos2733To2836Section12 ends, so ids from 2837 on with code
 		// 29 are not set by these two blocks.
 		builder[2801] = new CDino(2801, 800, 3, 29, 21, 21, 3, 39960, 11, false, 0, 0, string.Empty);
 		builder[2802] = new CDino(2802, 293, 3, 29, 21, 22, 1, 28080, 7, false, 0, 0, string.Empty);

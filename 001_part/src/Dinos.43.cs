@@ -6,7 +6,7 @@ public partial class Dinos {
     /// instead of throwing. The key must match the first constructor argument, or a lookup by id
     /// returns a record whose own id differs.
     /// </summary>
-    private static void AddEntries98(Dictionary<int, CDino> builder) {
+    private static void AddDinos3046To3151Section12(Dictionary<int, CDino> builder) {
         // In this block the fourth argument is 31, and the fifth and sixth arguments step through
         // a 10 by 10 grid, with the sixth changing fastest. The id follows from them as 3000 +
         // (fifth - 1) * 10 + sixth. For example, 3046 = 3000 + 4 * 10 + 6. Keep that relation when
@@ -121,17 +121,17 @@ public partial class Dinos {
         builder[3148] = new CDino(3148, 20, 1, 32, 5, 8, 1, 1740, 3, false, 0, 0, "");
         builder[3149] = new CDino(3149, 22, 1, 32, 5, 9, 1, 1980, 3, false, 0, 0, "");
         builder[3150] = new CDino(3150, 18, 1, 32, 5, 10, 1, 1620, 3, false, 0, 0, "");
-        // The grid position 6, 1 ends this method, and 6, 2 continues at the top of AddEntries99.
+        // The grid position 6, 1 ends this method, and 6, 2 continues at the top of AddDinos3152To3257Section12.
         // Ids run on without a gap across the split, so both methods must run for group 32 to be
         // complete.
         builder[3151] = new CDino(3151, 20, 1, 32, 6, 1, 1, 1800, 3, false, 0, 0, "");
     }
     /// <summary>
-    /// This method continues the id sequence from AddEntries98 at 3152. It writes into the same
+    /// This method continues the id sequence from AddDinos3046To3151Section12 at 3152. It writes into the same
     /// dictionary, so if the two methods ever overlap, the one that runs later decides the stored
     /// record.
     /// </summary>
-    private static void AddEntries99(Dictionary<int, CDino> builder) {
+    private static void AddDinos3152To3257Section12(Dictionary<int, CDino> builder) {
         builder[3152] = new CDino(3152, 18, 1, 32, 6, 2, 1, 1620, 3, false, 0, 0, "");
         builder[3153] = new CDino(3153, 18, 1, 32, 6, 3, 1, 1620, 3, false, 0, 0, "");
         builder[3154] = new CDino(3154, 20, 1, 32, 6, 4, 1, 1740, 3, false, 0, 0, "");

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 public partial class Dinos
 {
 	/// <summary>
-	/// Fills part of the lookup table keyed by id; InitDinos101 continues at the very next id,
+	/// Fills part of the lookup table keyed by id; AddDinos3363To3466Section12 continues at the very next id,
 	/// 3363, so the two methods must be kept contiguous. Each key must equal the first constructor
 	/// argument, or a lookup by key returns an entry carrying a different id. The indexer
 	/// assignment overwrites silently, so a repeated key drops the earlier entry without any error.
 	/// </summary>
-	private static void InitDinos100(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos3258To3362Section12(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// In this block the third argument is 2 and the fourth is 33. The fifth and sixth
 		// arguments walk a grid from 11 to 20, and each pair appears only once, so 16/18 here is
@@ -129,7 +129,7 @@ public partial class Dinos
 		builder[3361] = new CDino(3361,27,2,34,17,11,1,6480,7,false,0,0,string.Empty);
 		builder[3362] = new CDino(3362,43,2,34,17,12,2,9600,9,false,0,0,string.Empty);
 	}
-	private static void InitDinos101(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos3363To3466Section12(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// Continues group 34 at grid 17/13, right after 3362 at 17/12. The split into two methods
 		// does not reset the grid.

@@ -7,7 +7,7 @@ public partial class Dinos
     /// split into parts only keeps each method a manageable size. Every key is distinct, so the
     /// order of the parts and of the lines inside them does not matter.
     /// </summary>
-    private static void AddDinosPart102(Dictionary<int, CDino> builder)
+    private static void AddDinos3467To3571Section12(Dictionary<int, CDino> builder)
     {
         // Each key equals the first constructor argument. Keep the two equal when editing, or a
         // lookup by key returns an entry that reports a different id.
@@ -131,7 +131,7 @@ public partial class Dinos
     /// Together with the previous part, it must cover each id exactly once. A gap leaves that cell
     /// without an entry, and an overlap silently replaces an earlier value.
     /// </summary>
-    private static void AddDinosPart103(Dictionary<int, CDino> builder)
+    private static void AddDinos3572To3676Section12(Dictionary<int, CDino> builder)
     {
         // Continues row 28 of task 36 from the second column. The id formula gives 35 * 100 + 7 *
         // 10 + 1 + 1 = 3572.

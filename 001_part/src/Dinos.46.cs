@@ -10,7 +10,7 @@ public partial class Dinos
     /// entry's first constructor argument repeats its key; keep the two equal when editing, so a
     /// lookup by id returns a creature that reports the same id.
     /// </summary>
-    private static void AddBatch104(Dictionary<int, CDino> builder)
+    private static void AddDinos3677To3781Section12(Dictionary<int, CDino> builder)
     {
         // Regular entries end with false, 0, 0, string.Empty, meaning no time window and no
         // display name. Only the limited-time specials in this file set true, a start and end
@@ -136,16 +136,16 @@ public partial class Dinos
         builder[3779] = new CDino(3779, 44, 1, 8, 31, 9, 1, 9540, 7, false, 0, 0, string.Empty);
         builder[3780] = new CDino(3780, 45, 1, 8, 31, 10, 1, 9780, 7, false, 0, 0, string.Empty);
         // Group 9 begins here and continues in the next batch. Its remaining positions, 2 to 10,
-        // are added by AddBatch105, so both batches must run to complete the group.
+        // are added by AddDinos3782To3886Section12, so both batches must run to complete the group.
         builder[3781] = new CDino(3781, 40, 1, 9, 31, 1, 1, 7200, 7, false, 0, 0, string.Empty);
     }
 
     /// <summary>
     /// Adds ids 3782 to 3886. This continues the id run straight on from the last entry of
-    /// AddBatch104, with no gap. Re-adding an id already added elsewhere replaces the earlier entry
+    /// AddDinos3677To3781Section12, with no gap. Re-adding an id already added elsewhere replaces the earlier entry
     /// instead of failing.
     /// </summary>
-    private static void AddBatch105(Dictionary<int, CDino> builder)
+    private static void AddDinos3782To3886Section12(Dictionary<int, CDino> builder)
     {
         builder[3782] = new CDino(3782, 36, 1, 9, 31, 2, 1, 6540, 7, false, 0, 0, string.Empty);
         builder[3783] = new CDino(3783, 45, 1, 9, 31, 3, 1, 8040, 7, false, 0, 0, string.Empty);

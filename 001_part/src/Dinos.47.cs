@@ -9,7 +9,7 @@ public partial class Dinos
 	/// indexer overwrites silently, so a repeated key keeps the last entry written. Add would throw
 	/// on it instead.
 	/// </summary>
-	private static void var106 (Dictionary <int,CDino> builder){
+	private static void AddDinos3887To3991Section12 (Dictionary <int,CDino> builder){
 		builder[3887] = new CDino(3887, 69, 2, 17, 32, 17, 1, 18540, 7, false, 0, 0, string.Empty );
 		builder[3888] = new CDino(3888, 85, 2, 17, 32, 18, 1, 23040, 7, false, 0, 0, string.Empty );
 		builder[3889] = new CDino(3889, 82, 2, 17, 32, 19, 1, 22140, 7, false, 0, 0, string.Empty );
@@ -138,7 +138,7 @@ public partial class Dinos
 	/// Continues the same table in id order from 3992. The split between the two methods carries no
 	/// meaning for lookups, because both write into the same dictionary.
 	/// </summary>
-	private static void var107 (Dictionary <int,CDino> builder){
+	private static void AddDinos3992To4072Section12 (Dictionary <int,CDino> builder){
 		builder[3992] = new CDino(3992, 78, 1, 5, 8, 31, 1, 19920, 7, false, 0, 0, string.Empty );
 		builder[3993] = new CDino(3993, 71, 1, 5, 9, 31, 1, 18300, 7, false, 0, 0, string.Empty );
 		builder[3994] = new CDino(3994, 75, 1, 5, 10, 31, 1, 19380, 7, false, 0, 0, string.Empty );

@@ -7,7 +7,7 @@ public partial class Dinos
     /// It uses the indexer, not Add, so an id that is already present is overwritten without an
     /// exception. Whichever call writes an id last wins.
     /// </summary>
-    private static void AddDinos74(Dictionary<int, CDino> builder)
+    private static void AddDinos537To642Section12(Dictionary<int, CDino> builder)
     {
         // Each key repeats the first constructor argument. Keep the two equal when editing, or a
         // lookup by id returns an entry that reports a different id.
@@ -133,7 +133,7 @@ public partial class Dinos
     /// Overwriting by indexer means the split between the two methods has no effect on the result.
     /// Only the order in which they run decides which entry wins a repeated id.
     /// </summary>
-    private static void AddDinos75(Dictionary<int, CDino> builder)
+    private static void AddDinos643To749Section12(Dictionary<int, CDino> builder)
     {
         // This entry finishes the 4th-argument-3 grid at row 10, column 10, so the 3 group spans
         // both methods.
