@@ -226,46 +226,46 @@ public partial class Dinos {
             {
                 // Covers ids 1–108. The calls after it add to the same builder, so their ids must
                 // not overlap these unless the replacement is wanted.
-                fillDinos13First(builder);
-                AddDinos127(builder);
-                AddDinos128(builder);
-                AddDinos323To429(builder);
-                AddDinos430To536(builder);
-                var131(builder);
-                var132(builder);
-                AddDinoBatch133(builder);
-                AddDinoBatch134(builder);
-                AddDinos135(builder);
-                AddDinos136(builder);
-                InitDinos137(builder);
-                InitDinos138(builder);
-                LoadBlock139(builder);
-                LoadBlock140(builder);
-                var141(builder);
-                var142(builder);
-                AddDinos1797To1900(builder);
-                AddDinos1901To2004(builder);
-                FillDinos145(builder);
-                FillDinos146(builder);
-                Load147(builder);
-                Load148(builder);
-                AddDinosPart149(builder);
-                AddDinosPart150(builder);
-                LoadDinos151(builder);
-                LoadDinos152(builder);
-                AddDinos153(builder);
-                AddDinos154(builder);
-                FillDinos155(builder);
-                FillDinos156(builder);
-                AddDinos157(builder);
-                AddDinos158(builder);
-                var159(builder);
-                var160(builder);
-                AddDinos161(builder);
-                AddDinos162(builder);
-                AddBatch163(builder);
-                AddBatch164(builder);
-                var165(builder);
+                AddDinos1To108Section13(builder);
+                AddDinos109To215Section13(builder);
+                AddDinos216To322Section13(builder);
+                AddDinos323To429Section13(builder);
+                AddDinos430To536Section13(builder);
+                AddDinos537To642Section13(builder);
+                AddDinos643To749Section13(builder);
+                AddDinos750To855Section13(builder);
+                AddDinos856To962Section13(builder);
+                AddDinos963To1067Section13(builder);
+                AddDinos1068To1171Section13(builder);
+                AddDinos1172To1275Section13(builder);
+                AddDinos1276To1379Section13(builder);
+                AddDinos1380To1483Section13(builder);
+                AddDinos1484To1587Section13(builder);
+                AddDinos1588To1692Section13(builder);
+                AddDinos1693To1796Section13(builder);
+                AddDinos1797To1900Section13(builder);
+                AddDinos1901To2004Section13(builder);
+                AddDinos2005To2108Section13(builder);
+                AddDinos2109To2212Section13(builder);
+                AddDinos2213To2316Section13(builder);
+                AddDinos2317To2420Section13(builder);
+                AddDinos2421To2524Section13(builder);
+                AddDinos2525To2628Section13(builder);
+                AddDinos2629To2732Section13(builder);
+                AddDinos2733To2836Section13(builder);
+                AddDinos2837To2940Section13(builder);
+                AddDinos2941To3045Section13(builder);
+                AddDinos3046To3151Section13(builder);
+                AddDinos3152To3257Section13(builder);
+                AddDinos3258To3362Section13(builder);
+                AddDinos3363To3466Section13(builder);
+                AddDinos3467To3571Section13(builder);
+                AddDinos3572To3676Section13(builder);
+                AddDinos3677To3781Section13(builder);
+                AddDinos3782To3886Section13(builder);
+                AddDinos3887To3991Section13(builder);
+                AddDinos3992To4230Section13(builder);
+                AddDinos4231To4324Section13(builder);
             }
             // As with the other tables, the static fields are set only after every fill call has
             // returned.
@@ -286,7 +286,7 @@ public partial class Dinos {
     /// (a4 - 1) * 49 + (a5 - 1) * 7 + a6. The fifth and sixth each run 1–7. Example: id 108 has 3,
     /// 2, 3, giving 2*49 + 1*7 + 3 = 108.
     /// </summary>
-    private static void fillDinos13First(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos1To108Section13(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // Throughout this method, the seventh argument pairs with the ninth within each value of
         // the fourth argument. Where the fourth is 1, a seventh of 1, 2, 3 goes with a ninth of 3,
         // 4, 5. Where the fourth is 2, 1, 2, 3, 4 go with 7, 9, 11, 18.

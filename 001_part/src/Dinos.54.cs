@@ -7,7 +7,7 @@ public partial class Dinos
 	/// first argument. Keep the two equal when adding or renumbering, or a lookup by key returns a
 	/// creature carrying a different number.
 	/// </summary>
-	private static void AddDinos127(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos109To215Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// The arguments after the number follow a fixed pattern throughout this block. The third
 		// is always 1. The fourth marks a group (3 to 7 here). The fifth and sixth each run 1 to
@@ -132,14 +132,14 @@ public partial class Dinos
 		builder[215] = new CDino(215, 79, 1, 5, 3, 5, 2, 18720, 9, false, 0, 0, string.Empty);
 	}
 	/// <summary>
-	/// Continues the numbering at 216, directly after the last key of AddDinos127, and runs through
+	/// Continues the numbering at 216, directly after the last key of AddDinos109To215Section13, and runs through
 	/// 322. Keys must not overlap between the two methods. The indexer would let whichever call
 	/// runs later overwrite the earlier definition without any error.
 	/// </summary>
-	private static void AddDinos128(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos216To322Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// This is slot 3, 6 of group 5. Its first six entries, keys 210 to 215, are at the end of
-		// AddDinos127, so group 5 is split across both methods.
+		// AddDinos109To215Section13, so group 5 is split across both methods.
 		builder[216] = new CDino(216, 87, 1, 5, 3, 6, 2, 20700, 9, false, 0, 0, string.Empty);
 		builder[217] = new CDino(217, 67, 1, 5, 3, 7, 1, 17100, 7, false, 0, 0, string.Empty);
 		builder[218] = new CDino(218, 80, 1, 5, 4, 1, 1, 20580, 7, false, 0, 0, string.Empty);

@@ -9,7 +9,7 @@ public partial class Dinos
     /// having another range reuse an id, leaves the last entry written in place. The key must match
     /// the first constructor argument, because nothing here checks that they agree.
     /// </summary>
-    private static void AddDinos323To429(Dictionary<Int32, CDino> builder)
+    private static void AddDinos323To429Section13(Dictionary<Int32, CDino> builder)
     {
         // Stage 7, rows 5 to 7, finishing the 7 by 7 grid that earlier ids started. In the fourth
         // to sixth arguments, 7 is the stage, then the row and column, each 1 to 7. Rows run in
@@ -145,7 +145,7 @@ public partial class Dinos
     /// the id sequence; the keys do not overlap, so the order of the two calls does not change the
     /// result.
     /// </summary>
-    private static void AddDinos430To536(Dictionary<Int32, CDino> builder)
+    private static void AddDinos430To536Section13(Dictionary<Int32, CDino> builder)
     {
         // Continues stage 9, row 6, from column 3. This picks up exactly where the previous method
         // stopped.

@@ -6,7 +6,7 @@ public partial class Dinos {
 	/// Add, so an id that is already present is overwritten without an error. Whichever batch runs
 	/// last wins for a repeated id, so keep each id in exactly one batch.
 	/// </summary>
-	private static void AddDinoBatch133(Dictionary<int,CDino> builder) {
+	private static void AddDinos750To855Section13(Dictionary<int,CDino> builder) {
 		// The dictionary key must equal the first constructor argument. A lookup by key would
 		// otherwise return a creature that reports a different id. Rows are grouped by the fourth
 		// argument: 6 here, then 7 from id 797, 8 from 848, 9 from 899 and 10 from 950. Within a
@@ -134,7 +134,7 @@ public partial class Dinos {
 	/// Continues the catalogue with ids 856 to 962, under the same rules as the previous batch: key
 	/// equals id, and the indexer overwrites.
 	/// </summary>
-	private static void AddDinoBatch134(Dictionary<int,CDino> builder) {
+	private static void AddDinos856To962Section13(Dictionary<int,CDino> builder) {
 		builder[856] = new CDino(856,51,1,8,3,10,1,11040,7,false,0,0,string.Empty);
 		builder[857] = new CDino(857,53,1,8,4,8,1,11520,7,false,0,0,string.Empty);
 		builder[858] = new CDino(858,43,1,8,4,9,1,9300,7,false,0,0,string.Empty);

@@ -5,9 +5,9 @@ public partial class Dinos
 	/// <summary>
 	/// Fills ids 963 to 1067. Assignment through the indexer replaces an existing entry instead of
 	/// throwing, so a repeated id silently keeps whichever call runs last. Ids here never overlap
-	/// AddDinos136, so the order of the two calls does not matter.
+	/// AddDinos1068To1171Section13, so the order of the two calls does not matter.
 	/// </summary>
-	private static void AddDinos135(Dictionary<int, CDino> builder)
+	private static void AddDinos963To1067Section13(Dictionary<int, CDino> builder)
 	{
 		// The dictionary key must equal the first constructor argument. Any id that does not match
 		// leaves a lookup returning an entry that reports a different id.
@@ -124,7 +124,7 @@ public partial class Dinos
 		builder[1064] = new CDino(1064, 1072, 2, 11, 17, 14, 4, 43740, 18, _SporeReward: false, 0, 0, string.Empty);
 		builder[1065] = new CDino(1065, 317, 2, 11, 17, 15, 2, 35040, 9, _SporeReward: false, 0, 0, string.Empty);
 		builder[1066] = new CDino(1066, 221, 2, 11, 17, 16, 1, 26580, 7, _SporeReward: false, 0, 0, string.Empty);
-		// Last entry of AddDinos135. The next id, 1068, starts AddDinos136, so an id added between
+		// Last entry of AddDinos963To1067Section13. The next id, 1068, starts AddDinos1068To1171Section13, so an id added between
 		// the two must go at the end of this method or the start of the next.
 		builder[1067] = new CDino(1067, 271, 2, 11, 17, 17, 2, 30060, 9, _SporeReward: false, 0, 0, string.Empty);
 	}
@@ -133,9 +133,9 @@ public partial class Dinos
 	/// Fills ids 1068 to 1171 and continues the same grid without a break: 1068 carries on the
 	/// fourth argument 11 and fifth argument 17 sequence begun at 1061.
 	/// </summary>
-	private static void AddDinos136(Dictionary<int, CDino> builder)
+	private static void AddDinos1068To1171Section13(Dictionary<int, CDino> builder)
 	{
-		// Same layout as AddDinos135. The key equals the first argument, and a repeated key
+		// Same layout as AddDinos963To1067Section13. The key equals the first argument, and a repeated key
 		// overwrites the earlier entry.
 		builder[1068] = new CDino(1068, 231, 2, 11, 17, 18, 1, 27660, 7, _SporeReward: false, 0, 0, string.Empty);
 		builder[1069] = new CDino(1069, 295, 2, 11, 17, 19, 2, 32700, 9, _SporeReward: false, 0, 0, string.Empty);

@@ -4,10 +4,10 @@ public partial class Dinos
 {
 
 	/// <summary>
-	/// Fills entries 1172 to 1275; InitDinos138 continues at 1276, so the two methods together
+	/// Fills entries 1172 to 1275; AddDinos1276To1379Section13 continues at 1276, so the two methods together
 	/// cover 1172 to 1379 with no gaps or overlaps.
 	/// </summary>
-	static void InitDinos137 (Dictionary<int, CDino>  builder )
+	static void AddDinos1172To1275Section13 (Dictionary<int, CDino>  builder )
 	{
 		// Each key must equal the first constructor argument. A mismatch would file the entry
 		// under a number it does not report as its own.
@@ -126,10 +126,10 @@ public partial class Dinos
 	/// Continues from 1276 and stops at 1379. The last block, 1371 to 1379, has only nine rows, so
 	/// sixth-argument value 20 is not set for fifth-argument value 18 in either method.
 	/// </summary>
-	static void InitDinos138 (Dictionary<int, CDino>  builder )
+	static void AddDinos1276To1379Section13 (Dictionary<int, CDino>  builder )
 	{
 		// The extra spaces before the sixth argument change nothing. The argument order is the
-		// same as in InitDinos137.
+		// same as in AddDinos1172To1275Section13.
 		builder [1276] = new CDino(1276, 123, 2, 13, 18,  16, 1, 32340, 7, false, 0, 0, string.Empty);
 		builder [1277] = new CDino(1277, 267, 2, 13, 18,  17, 3, 36300, 11, false, 0, 0, string.Empty);
 		builder [1278] = new CDino(1278, 152, 2, 13, 18,  18, 2, 36660, 9, false, 0, 0, string.Empty);

@@ -7,7 +7,7 @@ public partial class Dinos {
     /// existing entry without error, so a duplicate id in another block would silently overwrite
     /// whichever entry was loaded first.
     /// </summary>
-    private static void LoadBlock139(Dictionary<int, CDino> builder) {
+    private static void AddDinos1380To1483Section13(Dictionary<int, CDino> builder) {
         // The dictionary key repeats the first constructor argument. Keep the two equal on every
         // row, or a lookup by key would return an entry that reports a different id.
         builder[1380] = new CDino(1380, 454, 2, 14, 18, 20, 3, 32340, 11, false, 0, 0, string.Empty);
@@ -131,7 +131,7 @@ public partial class Dinos {
     /// Picks up at 1484, straight after block 139 ends at 1483. It covers 104 ids, the same count
     /// as block 139, and stops at 1587 mid-grid (16, 19, 17).
     /// </summary>
-    private static void LoadBlock140(Dictionary<int, CDino> builder) {
+    private static void AddDinos1484To1587Section13(Dictionary<int, CDino> builder) {
         // Continues the 15, 19 run that block 139 left at sixth value 13.
         builder[1484] = new CDino(1484, 197, 2, 15, 19, 14, 1, 31500, 7, false, 0, 0, string.Empty);
         builder[1485] = new CDino(1485, 201, 2, 15, 19, 15, 1, 32100, 7, false, 0, 0, string.Empty);

@@ -2,12 +2,12 @@ using System.Collections.Generic;
 
 public partial class Dinos {
 	/// <summary>
-	/// Ids here run 1588 to 1692 with no gaps, and var142 picks up at 1693, so the two methods
+	/// Ids here run 1588 to 1692 with no gaps, and AddDinos1693To1796Section13 picks up at 1693, so the two methods
 	/// never write the same key and can run in either order. If ranges ever overlap, the indexer
 	/// keeps whichever write runs last and raises no error. A null builder throws
 	/// NullReferenceException on the first write.
 	/// </summary>
-	private static void var141(Dictionary<int, CDino> builder) {
+	private static void AddDinos1588To1692Section13(Dictionary<int, CDino> builder) {
 		// The key is always the same number as the first constructor argument. Keep them equal
 		// when adding rows, or a lookup by id returns an entry that reports a different id.
 		builder[1588] = new CDino(1588, 95, 2, 16, 19, 18, 1, 26520, 7, false, 0, 0, string.Empty);
@@ -79,7 +79,7 @@ public partial class Dinos {
 		builder[1650] = new CDino(1650, 76, 2, 17, 15, 20, 1, 20520, 7, false, 0, 0, string.Empty);
 		builder[1651] = new CDino(1651, 91, 2, 17, 16, 11, 1, 24660, 7, false, 0, 0, string.Empty);
 		// This is the only row with 5 in the seventh argument, so it is the only one with 21 in
-		// the ninth. It also has the largest second argument in var141, 747.
+		// the ninth. It also has the largest second argument in AddDinos1588To1692Section13, 747.
 		builder[1652] = new CDino(1652, 747, 2, 17, 16, 12, 5, 38340, 21, false, 0, 0, string.Empty);
 		builder[1653] = new CDino(1653, 78, 2, 17, 16, 13, 1, 21060, 7, false, 0, 0, string.Empty);
 		builder[1654] = new CDino(1654, 176, 2, 17, 16, 14, 3, 24780, 11, false, 0, 0, string.Empty);
@@ -119,17 +119,17 @@ public partial class Dinos {
 		builder[1688] = new CDino(1688, 85, 2, 17, 19, 18, 1, 22860, 7, false, 0, 0, string.Empty);
 		builder[1689] = new CDino(1689, 77, 2, 17, 19, 19, 1, 20880, 7, false, 0, 0, string.Empty);
 		builder[1690] = new CDino(1690, 90, 2, 17, 19, 20, 1, 24300, 7, false, 0, 0, string.Empty);
-		// This block ends at 1700 in var142. Moving any row across the method boundary is harmless
+		// This block ends at 1700 in AddDinos1693To1796Section13. Moving any row across the method boundary is harmless
 		// as long as each id is still written exactly once.
 		builder[1691] = new CDino(1691, 73, 2, 17, 20, 11, 1, 19860, 7, false, 0, 0, string.Empty);
 		builder[1692] = new CDino(1692, 79, 2, 17, 20, 12, 1, 21360, 7, false, 0, 0, string.Empty);
 	}
 
 	/// <summary>
-	/// This continues directly from var141 at 1693 and runs to 1796. It holds the tail of the 17
+	/// This continues directly from AddDinos1588To1692Section13 at 1693 and runs to 1796. It holds the tail of the 17
 	/// block and most of the 18 block, which starts at offset base 1701.
 	/// </summary>
-	private static void var142(Dictionary<int, CDino> builder) {
+	private static void AddDinos1693To1796Section13(Dictionary<int, CDino> builder) {
 		builder[1693] = new CDino(1693, 72, 2, 17, 20, 13, 1, 19380, 7, false, 0, 0, string.Empty);
 		builder[1694] = new CDino(1694, 72, 2, 17, 20, 14, 1, 19320, 7, false, 0, 0, string.Empty);
 		builder[1695] = new CDino(1695, 81, 2, 17, 20, 15, 1, 21900, 7, false, 0, 0, string.Empty);

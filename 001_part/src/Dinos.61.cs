@@ -8,7 +8,7 @@ public partial class Dinos
 	/// given id last wins. The two routines shown here cover disjoint id ranges, so their relative
 	/// order does not matter between them.
 	/// </summary>
-	static void AddDinos1797To1900(Dictionary<int, CDino> builder)
+	static void AddDinos1797To1900Section13(Dictionary<int, CDino> builder)
 	{
 		// Ids 1797 to 1800 close a block whose first two traits are 18 and 20. Only the third
 		// trait steps, from 17 to 20, one per id.
@@ -135,7 +135,7 @@ public partial class Dinos
 	/// The first 100 entries repeat the trait grid with the first trait fixed at 20. The last four
 	/// entries break that grid.
 	/// </summary>
-	static void AddDinos1901To2004(Dictionary<int, CDino> builder)
+	static void AddDinos1901To2004Section13(Dictionary<int, CDino> builder)
 	{
 		// The second trait is 11 + (id − 1901) / 10 and the third is 11 + (id − 1901) % 10. For
 		// example, 1990 gives 89, so the traits are 19 and 20, matching the entry below.

@@ -8,7 +8,7 @@ public partial class Dinos
     /// already stored under the same key instead of throwing, so a repeated id silently keeps
     /// whichever write runs last. Keep every id in exactly one batch.
     /// </summary>
-    private static void FillDinos145(Dictionary<int, CDino> builder)
+    private static void AddDinos2005To2108Section13(Dictionary<int, CDino> builder)
     {
         // In each entry the dictionary key equals the first constructor argument. A copied line
         // that updates only one of the two leaves a definition stored under a key that differs
@@ -132,10 +132,10 @@ public partial class Dinos
     }
 
     /// <summary>
-    /// Continues directly from id 2109 to 2212 with no gap after FillDinos145. Both methods write
+    /// Continues directly from id 2109 to 2212 with no gap after AddDinos2005To2108Section13. Both methods write
     /// into the same dictionary, so their id ranges must stay disjoint.
     /// </summary>
-    private static void FillDinos146(Dictionary<int, CDino> builder)
+    private static void AddDinos2109To2212Section13(Dictionary<int, CDino> builder)
     {
         // (22,21,29) matches 2000 + 100 + 0 + 8 + 1 = 2109, which is the next id after the last
         // entry of the previous batch.

@@ -9,7 +9,7 @@ public partial class Dinos
     /// already stored under the same key and does not throw as Add would. If a key is repeated here
     /// or in another loader, the entry written last wins with no warning.
     /// </summary>
-    private static void Load147(Dictionary<int, CDino> builder) {
+    private static void AddDinos2213To2316Section13(Dictionary<int, CDino> builder) {
 		// The arguments appear in the order the catalogue lists them: id, strength, tier, three
 		// stat values, rarity level, price, reward, then a flag, two zeros and an empty string.
 		// Every entry in both loaders uses tier 3, and every one ends with false, 0, 0,
@@ -136,7 +136,7 @@ public partial class Dinos
     /// Adds the catalogue entries with ids 2317 to 2420 in the same format. The same key-equals-id
     /// and last-write-wins rules apply as in the previous loader.
     /// </summary>
-    private static void Load148(Dictionary<int, CDino> builder) {
+    private static void AddDinos2317To2420Section13(Dictionary<int, CDino> builder) {
 		builder[2317] = new CDino(2317, 145, 3, 24, 22, 27, 1, 24480, 7, false, 0, 0, string.Empty);
 		builder[2318] = new CDino(2318, 180, 3, 24, 22, 28, 1, 30420, 7, false, 0, 0, string.Empty);
 		builder[2319] = new CDino(2319, 164, 3, 24, 22, 29, 1, 27780, 7, false, 0, 0, string.Empty);

@@ -6,7 +6,7 @@ public partial class Dinos
 	/// indexer overwrites rather than throws. If a number were listed twice here or in another
 	/// part, the later write would silently win.
 	/// </summary>
-	private static void AddDinosPart149(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos2421To2524Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		// In this run the fourth, fifth and sixth arguments encode the creature number. The rule
 		// is number = (fourth - 1) * 100 + (fifth - 21) * 10 + (sixth - 21) + 1. For 2421 that
@@ -132,7 +132,7 @@ public partial class Dinos
 	/// This method continues the numbering directly from the previous part. Together they must
 	/// cover each number once.
 	/// </summary>
-	private static void AddDinosPart150(System.Collections.Generic.Dictionary<int, CDino> builder)
+	private static void AddDinos2525To2628Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
 	{
 		builder[2525] = new CDino(2525, 676, 3, 26, 23, 25, 3, 34920, 11, false, 0, 0, string.Empty);
 		builder[2526] = new CDino(2526, 249, 3, 26, 23, 26, 1, 24720, 7, false, 0, 0, string.Empty);

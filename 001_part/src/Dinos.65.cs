@@ -6,7 +6,7 @@ public partial class Dinos {
     /// key rather than throwing, so if two loaders ever wrote the same number, the one that runs
     /// last would win silently.
     /// </summary>
-    private static void LoadDinos151(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos2629To2732Section13(System.Collections.Generic.Dictionary<int, CDino> builder) {
         // The fourth, fifth and sixth arguments follow the record number. Fourth = (n - 1) / 100 +
         // 1, fifth = ((n - 1) / 10) % 10 + 21, and sixth = (n - 1) % 10 + 21, all in integer
         // division. For 2629: 2628 / 100 = 26, plus 1 gives 27; (262 % 10) + 21 gives 23; (8) + 21
@@ -132,7 +132,7 @@ public partial class Dinos {
     /// run to fill the table with no gap between their ranges, and they can run in either order
     /// because their key ranges do not overlap.
     /// </summary>
-    private static void LoadDinos152(System.Collections.Generic.Dictionary<int, CDino> builder) {
+    private static void AddDinos2733To2836Section13(System.Collections.Generic.Dictionary<int, CDino> builder) {
         builder[2733] = new CDino(2733, 358, 3, 28, 24, 23, 2, 33960, 9, false, 0, 0, string.Empty);
         builder[2734] = new CDino(2734, 301, 3, 28, 24, 24, 1, 30960, 7, false, 0, 0, string.Empty);
         builder[2735] = new CDino(2735, 412, 3, 28, 24, 25, 2, 39120, 9, false, 0, 0, string.Empty);

@@ -6,7 +6,7 @@ public partial class Dinos {
 	/// constructor argument, because lookups go by that number. The indexer assignment overwrites
 	/// silently, so a repeated key keeps only the later entry and raises no error.
 	/// </summary>
-	private static void AddDinos153(Dictionary<int, CDino> builder) {
+	private static void AddDinos2837To2940Section13(Dictionary<int, CDino> builder) {
 		// The last four arguments are the same in every row here: false, 0, 0 and an empty string.
 		builder[2837] = new CDino(2837, 318, 3, 29, 24, 27, 1, 30480, 7, false, 0, 0, string.Empty);
 		builder[2838] = new CDino(2838, 775, 3, 29, 24, 28, 3, 38700, 11, false, 0, 0, string.Empty);
@@ -126,7 +126,7 @@ public partial class Dinos {
 	/// Adds catalogue entries 2941 to 3045. The key and id rules, and the pairing of the seventh
 	/// and ninth arguments, are the same as in the previous method.
 	/// </summary>
-	private static void AddDinos154(Dictionary<int, CDino> builder) {
+	private static void AddDinos2941To3045Section13(Dictionary<int, CDino> builder) {
 		builder[2941] = new CDino(2941, 242, 3, 30, 25, 21, 1, 31680, 7, false, 0, 0, string.Empty);
 		builder[2942] = new CDino(2942, 222, 3, 30, 25, 22, 1, 29040, 7, false, 0, 0, string.Empty);
 		builder[2943] = new CDino(2943, 596, 3, 30, 25, 23, 3, 40560, 11, false, 0, 0, string.Empty);

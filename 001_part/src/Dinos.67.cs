@@ -7,7 +7,7 @@ public partial class Dinos
 	/// lookup by id returns the record that carries that same id. The indexer overwrites silently
 	/// rather than throwing, so a repeated id would keep only the last record written.
 	/// </summary>
-	private static void FillDinos155(Dictionary<int, CDino> builder)
+	private static void AddDinos3046To3151Section13(Dictionary<int, CDino> builder)
 	{
 		// The fifth and sixth arguments step through a 10 by 10 grid inside each value of the
 		// fourth argument. Here the fourth is 31, with the fifth at 5 and the sixth at 6. In the
@@ -136,7 +136,7 @@ public partial class Dinos
 	/// Neither method touches the other's keys, so their order does not matter as long as the ids
 	/// stay unique.
 	/// </summary>
-	private static void FillDinos156(Dictionary<int, CDino> builder)
+	private static void AddDinos3152To3257Section13(Dictionary<int, CDino> builder)
 	{
 		builder[3152] = new CDino(3152, 18, 1, 32, 6, 2, 1, 1620, 3, false, 0, 0, string.Empty);
 		builder[3153] = new CDino(3153, 18, 1, 32, 6, 3, 1, 1620, 3, false, 0, 0, string.Empty);

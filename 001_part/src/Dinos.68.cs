@@ -7,7 +7,7 @@ public partial class Dinos
     /// entry already stored under the same key and never throws, so a repeated id here or in
     /// another AddDinos method silently keeps whichever call runs last.
     /// </summary>
-    private static void AddDinos157 ( Dictionary<int, CDino> builder )
+    private static void AddDinos3258To3362Section13 ( Dictionary<int, CDino> builder )
     {
         // The key and the first constructor argument are the same id on every line. Change both
         // together, or lookups by key will return an entry that reports a different id. The last
@@ -134,7 +134,7 @@ public partial class Dinos
         builder [ 3359 ] = new CDino ( 3359 , 27 , 2 , 34 , 16 , 19 , 1 , 6600 , 7 , false , 0 , 0 , string.Empty );
         builder [ 3360 ] = new CDino ( 3360 , 39 , 2 , 34 , 16 , 20 , 2 , 8700 , 9 , false , 0 , 0 , string.Empty );
         builder [ 3361 ] = new CDino ( 3361 , 27 , 2 , 34 , 17 , 11 , 1 , 6480 , 7 , false , 0 , 0 , string.Empty );
-        // Last line of this method. The next id, 3363, continues in AddDinos158 at the same group
+        // Last line of this method. The next id, 3363, continues in AddDinos3363To3466Section13 at the same group
         // and the next sixth value (17, 13). The split between methods is not a boundary in the
         // data.
         builder [ 3362 ] = new CDino ( 3362 , 43 , 2 , 34 , 17 , 12 , 2 , 9600 , 9 , false , 0 , 0 , string.Empty );
@@ -143,7 +143,7 @@ public partial class Dinos
     /// Writes ids 3363 to 3466. It finishes group 34 and begins group 35 with the same
     /// overwrite-on-duplicate behaviour as the previous method.
     /// </summary>
-    private static void AddDinos158 ( Dictionary<int, CDino> builder )
+    private static void AddDinos3363To3466Section13 ( Dictionary<int, CDino> builder )
     {
         builder [ 3363 ] = new CDino ( 3363 , 30 , 2 , 34 , 17 , 13 , 1 , 7080 , 7 , false , 0 , 0 , string.Empty );
         builder [ 3364 ] = new CDino ( 3364 , 81 , 2 , 34 , 17 , 14 , 3 , 10080 , 11 , false , 0 , 0 , string.Empty );

@@ -9,7 +9,7 @@ public partial class Dinos
 	/// therefore run in any order, as long as no two slices share an identifier. The caller must
 	/// pass a non-null dictionary, because the first indexer assignment would throw on null.
 	/// </summary>
-	private static void var159(Dictionary<int, CDino> builder)
+	private static void AddDinos3467To3571Section13(Dictionary<int, CDino> builder)
 	{
 		// Each row is stored with the indexer rather than Add, so a repeated key silently replaces
 		// the earlier creature instead of throwing. When adding rows, check that the identifier is
@@ -139,7 +139,7 @@ public partial class Dinos
 	/// first argument, and keep the ranges of the two slices disjoint. It requires a non-null
 	/// dictionary.
 	/// </summary>
-	private static void var160(Dictionary<int, CDino> builder)
+	private static void AddDinos3572To3676Section13(Dictionary<int, CDino> builder)
 	{
 		// This continues the 36 block from where the previous slice ended, at fifth = 28. The grid
 		// position follows on from 3571 without a gap.

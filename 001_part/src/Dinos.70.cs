@@ -8,7 +8,7 @@ public partial class Dinos
     /// present is overwritten silently instead of throwing as Add would. When two blocks share an
     /// id, the block that runs last decides the entry.
     /// </summary>
-    private static void AddDinos161(Dictionary<int, CDino> builder)
+    private static void AddDinos3677To3781Section13(Dictionary<int, CDino> builder)
     {
       // Every entry passes its key again as the first constructor argument. Keep the two equal
       // when editing, because nothing here checks that they match.
@@ -138,7 +138,7 @@ public partial class Dinos
     /// Second block of the catalogue, covering keys 3782 to 3886. It continues the run that 3781
     /// started, so the rows with the fourth argument equal to 9 are split across the two methods.
     /// </summary>
-    private static void AddDinos162(Dictionary<int, CDino> builder)
+    private static void AddDinos3782To3886Section13(Dictionary<int, CDino> builder)
     {
       builder[3782] = new CDino(3782, 36, 1, 9, 31, 2, 1, 6540, 7, false, 0, 0, string.Empty);
       builder[3783] = new CDino(3783, 45, 1, 9, 31, 3, 1, 8040, 7, false, 0, 0, string.Empty);

@@ -8,7 +8,7 @@ public partial class Dinos
     /// earlier definition, so the batch run last wins. The first constructor argument repeats the
     /// key and must be kept equal to it.
     /// </summary>
-    private static void AddBatch163(System.Collections.Generic.Dictionary<int, CDino> builder)
+    private static void AddDinos3887To3991Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
     {
         // In this run (3887-3940) the third argument is 2 and the fifth is 32. The fourth stays
         // fixed for ten entries while the sixth steps from 11 to 20, then the fourth advances.
@@ -1607,10 +1607,10 @@ public partial class Dinos
     }
 
     /// <summary>
-    /// This continues the layout from the end of AddBatch163 without a break (3992 follows 3991).
+    /// This continues the layout from the end of AddDinos3887To3991Section13 without a break (3992 follows 3991).
     /// Ids then jump from 4072 to 4205, so nothing in this file defines 4073-4204.
     /// </summary>
-    private static void AddBatch164(System.Collections.Generic.Dictionary<int, CDino> builder)
+    private static void AddDinos3992To4230Section13(System.Collections.Generic.Dictionary<int, CDino> builder)
     {
         builder[3992] = new CDino(
             3992,

@@ -10,7 +10,7 @@ public partial class Dinos
     /// always equals the ID passed as the first constructor argument. Gaps in the IDs, such as
     /// 4237, 4248 and 4259, fall between episodes and belong to no entry here.
     /// </summary>
-    private static void var165(Dictionary < int, CDino > builder){
+    private static void AddDinos4231To4324Section13(Dictionary < int, CDino > builder){
         // Every entry in this table uses position 2, is not elite, has no parent or elite link
         // (both 0) and an empty keyword; the stats that vary are level, stage, group, experience
         // and health.

@@ -5,7 +5,7 @@ public partial class Dinos {
     /// key, so a lookup by key and the id stored in the entry agree. Any new row must keep the two
     /// numbers identical.
     /// </summary>
-    static void var131(Dictionary<int, CDino> builder) {
+    static void AddDinos537To642Section13(Dictionary<int, CDino> builder) {
         // Writing through the indexer replaces an entry that is already there instead of throwing,
         // as Dictionary.Add would. A duplicated id here or in another part of Dinos therefore
         // keeps only the last write, and no error is raised.
@@ -131,7 +131,7 @@ public partial class Dinos {
     /// together cover 537 to 749. The split into two methods leaves the contents unchanged, but the
     /// same id in both would make the later write win.
     /// </summary>
-    static void var132(Dictionary<int, CDino> builder) {
+    static void AddDinos643To749Section13(Dictionary<int, CDino> builder) {
         builder[643] = new CDino(643, 188, 1, 3, 10, 10, 2, 31140, 9, false, 0, 0, string.Empty);
         // Rows whose fourth argument is 4 carry much smaller eighth arguments (3120 to 6240) than
         // the rows whose fourth argument is 2, 3 or 5 (15420 to 52980). The seventh and ninth
