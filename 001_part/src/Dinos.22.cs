@@ -234,12 +234,12 @@ public partial class Dinos
             // These run in order, and a name added twice keeps whichever block wrote it last if
             // the blocks use the indexer. If they use Add, a duplicate name throws here and leaves
             // the static field unset.
-            var52(lookup);
-            var53(lookup);
-            Init54(lookup);
-            AddLookups55(lookup);
-            AddDinoLookups56(lookup);
-            var57(lookup);
+            AddDinoLookups1To830Section11(lookup);
+            AddDinoLookups831To1564Section11(lookup);
+            AddDinoLookups1565To2278Section11(lookup);
+            AddDinoLookups2279To2992Section11(lookup);
+            AddDinoLookups2993To3929Section11(lookup);
+            AddDinoLookups3930To4072Section11(lookup);
             // The dictionary is assigned before the list. Between these two lines the dictionary
             // is already visible while the list is still null. There is no lock, so two threads
             // arriving together may each build their own table, and the last assignment wins.

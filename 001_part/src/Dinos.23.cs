@@ -9,7 +9,7 @@ public partial class Dinos
     /// builder throws on the first assignment. Entries are written in ascending id order, but the
     /// dictionary keeps no order, so nothing may rely on enumeration order to recover ids.
     /// </summary>
-    private static void var52(Dictionary<string, CDinoLookup> builder)
+    private static void AddDinoLookups1To830Section11(Dictionary<string, CDinoLookup> builder)
     {
         
 // First scheme: while every part is 1..7, id = (a-1)*49 + (b-1)*7 + c for code "axbxc". The third

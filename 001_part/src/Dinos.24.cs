@@ -10,7 +10,7 @@ public partial class Dinos
 	/// dictionary. Entries already there with other keys stay, and a null builder throws at the
 	/// first assignment.
 	/// </summary>
-	private static void var53(Dictionary<string, CDinoLookup> builder)
+	private static void AddDinoLookups831To1564Section11(Dictionary<string, CDinoLookup> builder)
 	{
 		// Every line uses the indexer rather than Add, so a key that is already present is
 		// overwritten and no exception is thrown. If another filler in this partial class writes

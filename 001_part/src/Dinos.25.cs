@@ -9,7 +9,7 @@ public partial class Dinos{
 	/// repeated as the first constructor argument. Editing one copy without the other leaves the
 	/// entry stored under a key that differs from its own code.
 	/// </summary>
-	static void Init54(Dictionary<string, CDinoLookup> builder) {
+	static void AddDinoLookups1565To2278Section11(Dictionary<string, CDinoLookup> builder) {
 		// The run starts mid-block because the earlier part of the "16x..." codes belongs to the
 		// preceding Init part. The numbering must continue without a gap from where that part
 		// stopped. In the 11–20 range, number = 1000 + 100*(A-11) + 10*(B-11) + (C-11) + 1. Here

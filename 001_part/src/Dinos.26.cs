@@ -8,7 +8,7 @@ public partial class Dinos {
     /// example, "24x25x26" gives 2001 + 300 + 40 + 5 = 2346. Any entry added or edited here must
     /// keep that formula, so ids stay unique and in step with their keys.
     /// </summary>
-    private static void AddLookups55 (Dictionary<string, CDinoLookup> builder)
+    private static void AddDinoLookups2279To2992Section11 (Dictionary<string, CDinoLookup> builder)
 	{
 		// The indexer is used instead of Add, so a key that is already in builder is overwritten
 		// rather than throwing. The dictionary key and the first constructor argument must be the

@@ -9,7 +9,7 @@ public partial class Dinos
 	/// lookup still succeeds but hands back an object with a different code. A null builder throws
 	/// on the first assignment.
 	/// </summary>
-	private static void AddDinoLookups56(Dictionary<string, CDinoLookup> builder)
+	private static void AddDinoLookups2993To3929Section11(Dictionary<string, CDinoLookup> builder)
 	{
 		// The indexer is used rather than Add, so a code that is already in the dictionary is
 		// replaced silently instead of throwing. Whichever assignment runs last for a code decides

@@ -8,7 +8,7 @@ public partial class Dinos {
     /// replaces any entry already stored under a key instead of throwing, so a key registered again
     /// later wins.
     /// </summary>
-    private static void var57(Dictionary<string, CDinoLookup> dict) {
+    private static void AddDinoLookups3930To4072Section11(Dictionary<string, CDinoLookup> dict) {
         // Identifiers mostly rise by one per line, for example "34x32x11" is 3931 and "34x32x12"
         // is 3932, but the key text does not determine the number.
         dict["33x32x20"] = new CDinoLookup("33x32x20", 3930);

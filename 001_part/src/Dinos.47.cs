@@ -247,12 +247,12 @@ public partial class Dinos
 			Dictionary<string, CDinoLookup> builder = new Dictionary<string, CDinoLookup>();
 			// The fill methods run in this order. If two of them wrote the same key, the later one
 			// would win. That makes the order significant whenever keys repeat.
-			AddDinoLookups109 (builder);
-			AddLookups831To1564 (builder);
-			AddLookups111 (builder);
-			AddLookups2279To2992 (builder);
-			var113 (builder);
-			var114 (builder);
+			AddDinoLookups1To830Section12 (builder);
+			AddDinoLookups831To1564Section12 (builder);
+			AddDinoLookups1565To2278Section12 (builder);
+			AddDinoLookups2279To2992Section12 (builder);
+			AddDinoLookups2993To3720Section12 (builder);
+			AddDinoLookups3721To4072Section12 (builder);
 			// The field is assigned before the list is built. If the list constructor failed, the
 			// dictionary would be set while the list stayed null, and later calls would skip
 			// rebuilding it.

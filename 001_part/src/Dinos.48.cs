@@ -4,7 +4,7 @@ public partial class Dinos {
     /// carries the same code and a numeric identifier. Identifiers are assigned in two regions and
     /// run without gaps from 1 to 830.
     /// </summary>
-    private static void AddDinoLookups109(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
+    private static void AddDinoLookups1To830Section12(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
         // First region, ids 1 to 490. It covers the first part from 1 to 10, with the second and
         // third parts each from 1 to 7, and the third part varies fastest.
         builder["1x1x1"] = new CDinoLookup("1x1x1", 1);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class Dinos
 {
-    private static void AddLookups831To1564(Dictionary<string, CDinoLookup> builder)
+    private static void AddDinoLookups831To1564Section12(Dictionary<string, CDinoLookup> builder)
     {
         int index = 831;
 

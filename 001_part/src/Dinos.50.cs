@@ -9,7 +9,7 @@ public partial class Dinos {
     /// builder fails with a NullReferenceException on the first assignment, before anything is
     /// added.
     /// </summary>
-    private static void AddLookups111(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
+    private static void AddDinoLookups1565To2278Section12(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
         // The numbers follow a fixed formula. For codes whose three parts each lie in 11 to 20,
         // the number is 1000 + (a-11)*100 + (b-11)*10 + (c-11) + 1. For 16x17x15 that gives 1000 +
         // 500 + 60 + 4 + 1 = 1565, which matches this line. Each code in this range therefore maps

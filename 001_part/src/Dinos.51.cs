@@ -11,7 +11,7 @@ public partial class Dinos
 	/// the numbering used elsewhere. The builder must not be null, because the first write would
 	/// throw a NullReferenceException.
 	/// </summary>
-	private static void AddLookups2279To2992 (Dictionary<string, CDinoLookup> builder)
+	private static void AddDinoLookups2279To2992Section12 (Dictionary<string, CDinoLookup> builder)
 	{
 		// This is the first entry in this range: 2001 + 200 + 70 + 8 = 2279. The entries are
 		// written with the indexer, not Add, so a code that is already present is silently

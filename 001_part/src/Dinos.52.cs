@@ -8,7 +8,7 @@ public partial class Dinos {
   /// first write. Entries go in through the indexer, not Add, so a key that is already present is
   /// silently overwritten instead of raising ArgumentException. The last write of a key wins.
   /// </summary>
-  static void var113 (Dictionary <string, CDinoLookup>builder) {
+  static void AddDinoLookups2993To3720Section12 (Dictionary <string, CDinoLookup>builder) {
     // The same key string appears twice on every line, as the dictionary key and as the first
     // constructor argument. The two must stay identical, or a lookup by key returns an entry
     // carrying a different key. This run finishes the 30x30 group: the third number goes from 23

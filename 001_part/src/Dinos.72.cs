@@ -14,7 +14,7 @@ public partial class Dinos {
   /// numbers, however, come from the order, so moving a line without renumbering breaks the pattern
   /// below.
   /// </summary>
-  private static void AddLookupBatch167(Dictionary<string, CDinoLookup> builder) {
+  private static void AddDinoLookups1To830Section13(Dictionary<string, CDinoLookup> builder) {
     // First block, numbers 1 to 490: A runs 1 to 10, and B and C each run 1 to 7, with C counting
     // fastest. The number is (A-1)*49 + (B-1)*7 + C. Example: "3x5x7" gives 2*49 + 4*7 + 7 = 133.
     // Each value of A takes 49 numbers, so A = 1 covers 1 to 49 and A = 10 covers 442 to 490.

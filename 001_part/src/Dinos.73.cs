@@ -10,7 +10,7 @@ public partial class Dinos
 	/// dictionary it is given and returns nothing. A null builder throws NullReferenceException on
 	/// the first assignment, before any entry is added.
 	/// </summary>
-	private static void AddLookups168( Dictionary<string,CDinoLookup> builder )
+	private static void AddDinoLookups831To1564Section13( Dictionary<string,CDinoLookup> builder )
 	{
 		// Each key is three whole numbers joined by a lowercase 'x', with no padding or leading
 		// zeros. The dictionary key and the constructor's first argument are the same literal.

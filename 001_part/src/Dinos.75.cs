@@ -11,7 +11,7 @@ public partial class Dinos
     /// distinct number and the order of the lines follows the number order. The builder must not be
     /// null, or the first assignment throws a NullReferenceException.
     /// </summary>
-    private static void AddLookups170(Dictionary<string, CDinoLookup> builder)
+    private static void AddDinoLookups2279To2992Section13(Dictionary<string, CDinoLookup> builder)
     {
         // Indexer assignment, not Add, so a code that is already present is overwritten with no
         // exception, and the last write wins. Calling this method twice leaves the same 714

@@ -10,7 +10,7 @@ public partial class Dinos {
   /// strings: lookups must use the same lowercase 'x' separator and no leading zeros or spaces, so
   /// "03x31x1" would not find the entry for "3x31x1".
   /// </summary>
-  private static void AddDinoLookups172(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
+  private static void AddDinoLookups3721To4324Section13(System.Collections.Generic.Dictionary<string, CDinoLookup> builder) {
     // The key is written twice, once as the dictionary key and once inside the entry, and both
     // copies must stay identical when editing. Here the middle number is 31 and the third runs 1
     // to 10. Each first number owns ten consecutive identifiers, so 3x31x1 is 3721 and 3x31x10 is

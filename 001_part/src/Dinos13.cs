@@ -1327,12 +1327,12 @@ public partial class Dinos
             // Each of these helpers fills the shared builder in turn; because entries are keyed by
             // string, a helper that writes a key an earlier one already wrote replaces that entry
             // rather than failing, so call order decides which value survives.
-            AddLookupBatch167(builder);
-            AddLookups168(builder);
-            var169(builder);
-            AddLookups170(builder);
-            AddLookups171(builder);
-            AddDinoLookups172(builder);
+            AddDinoLookups1To830Section13(builder);
+            AddDinoLookups831To1564Section13(builder);
+            AddDinoLookups1565To2278Section13(builder);
+            AddDinoLookups2279To2992Section13(builder);
+            AddDinoLookups2993To3720Section13(builder);
+            AddDinoLookups3721To4324Section13(builder);
 
             // The dictionary is published before the list is built, so another caller that sees a
             // non-null DINO_LOOKUP13 could briefly read a null DINO_LOOKUP13List if calls were

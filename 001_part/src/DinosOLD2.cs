@@ -15,7 +15,7 @@ public partial class Dinos
     /// repeated key silently replaces the earlier entry instead of throwing. Entries already in the
     /// map under other keys are left alone. The map must not be null.
     /// </summary>
-    private static void var114(Dictionary<string, CDinoLookup> builder)
+    private static void AddDinoLookups3721To4072Section12(Dictionary<string, CDinoLookup> builder)
     {
         // Each key is also passed as the first constructor argument, so the two strings must be
         // edited together. A mismatch would leave an entry reachable under a key that differs from

@@ -9,7 +9,7 @@ public partial class Dinos
 	/// written last wins. The item numbers here are one unbroken run that rises by one per line.
 	/// Editing one entry without the others breaks that run.
 	/// </summary>
-	private static void AddLookups171(Dictionary<string, CDinoLookup> builder)
+	private static void AddDinoLookups2993To3720Section13(Dictionary<string, CDinoLookup> builder)
 	{
 		// Finishes the 30x30 row: the last number 23 to 30 maps to 2993 to 3000. The other number
 		// runs end exactly on a multiple of 100, and this one does too, at 3000.

@@ -10,7 +10,7 @@ public partial class Dinos
 	/// edited. The builder argument must not be null, because the first indexer call would throw
 	/// before anything is stored.
 	/// </summary>
-	private static void var169(Dictionary<string, CDinoLookup> builder)
+	private static void AddDinoLookups1565To2278Section13(Dictionary<string, CDinoLookup> builder)
 	{
 		// Entries are written with the indexer, not Add. A key that is already present is silently
 		// replaced, and no exception is thrown, so a duplicate code here or in another filling
