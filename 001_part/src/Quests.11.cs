@@ -7,7 +7,7 @@ public partial class Quests
 	/// constructor argument. The indexer overwrites, so a key reused here or in another block
 	/// silently replaces the earlier entry instead of throwing.
 	/// </summary>
-	private static void var20(Dictionary<int, CQuest> builder)
+	private static void AddQuests32184To32245(Dictionary<int, CQuest> builder)
 	{
 		// The number after the reward text links this quest to the one before it: 32184 follows
 		// 32183. Every chain in this block counts up by one, so the id and its link must change
@@ -55,7 +55,7 @@ public partial class Quests
 	/// to the first argument, a link of 0 at each chain head, and one event number per chain. The
 	/// caller fills both blocks into one map, so ids must be unique across both.
 	/// </summary>
-	private static void var21(Dictionary<int, CQuest> builder)
+	private static void AddQuests32260To32320(Dictionary<int, CQuest> builder)
 	{
 		// This opens event 113 with a link of 0. Its text and goals repeat 32220, which shows that
 		// reused quest content is tied to an event only by its own id and the last argument.

@@ -8,7 +8,7 @@ public partial class Quests {
     /// editing both places. The indexer overwrites an existing entry with the same key rather than
     /// throwing, so a repeated id silently keeps only the later quest.
     /// </summary>
-    private static void var22(Dictionary<int, CQuest> builder) {
+    private static void AddQuests32321To32383(Dictionary<int, CQuest> builder) {
         // Its prerequisite, 32320, is not set in this method, so that entry has to come from
         // elsewhere before this chain can be reached. The last argument, 116, is shared by every
         // quest in this chain and differs between chains, so it should match the chain a quest is
@@ -259,10 +259,10 @@ public partial class Quests {
     }
     
     /// <summary>
-    /// Continues the catalogue. Its first entry, 32384, depends on 32383, which is set in var22, so
+    /// Continues the catalogue. Its first entry, 32384, depends on 32383, which is set in AddQuests32321To32383, so
     /// both methods must fill the same dictionary for that chain to connect.
     /// </summary>
-    private static void var23(Dictionary<int, CQuest> builder) {
+    private static void AddQuests32384To32444(Dictionary<int, CQuest> builder) {
         // The rows and hints are copied word for word at 32403, 32423 and 32442. Only the
         // prerequisite and the last argument change between them.
         builder[32384] = new CQuest(32384, 10, 5, 6, 14, 1,

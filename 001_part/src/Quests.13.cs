@@ -8,7 +8,7 @@ public partial class Quests
     /// a repeated id silently replaces the earlier entry instead of throwing, so the last group to
     /// write an id wins.
     /// </summary>
-    private static void var24( Dictionary<int, CQuest> builder )
+    private static void AddQuests32445To49740( Dictionary<int, CQuest> builder )
     {	 		builder[32445] = new CQuest( (int)32445, (int)10, (int)5, (int)6, (int)12, (int)1, "Expanding the Collection", "Everyone's crazy about the cool new dinos that have never been seen before!", "Add dinos to your Collection", (int)5, (int)14, (int)0, (int)19, (int)0, (int)0, (int)11, "", (int)0, (int)0, (int)0, (int)0, (int)0, (int)0, (int)0, "Hatch and tame dinos that aren't in your Collection yet.", "", "", "", "Fabulous job! The dino exhibit is ready in time, and only thanks to you!", (int)32444, (int)6, (int)0, (int)0, (bool)false, (bool)false, (int)122 );
 		// Quest 32460 carries 0 in the follow-up position while 32461 through 32465 each name the
 		// previous id there (32461 points to 32460, 32462 to 32461, and so on), so these six form

@@ -36,11 +36,11 @@ public partial class Quests
             AddQuestBatch17(builder);
             AddQuestBatch18(builder);
             AddQuestBatch19(builder);
-            var20(builder);
-            var21(builder);
-            var22(builder);
-            var23(builder);
-            var24(builder);
+            AddQuests32184To32245(builder);
+            AddQuests32260To32320(builder);
+            AddQuests32321To32383(builder);
+            AddQuests32384To32444(builder);
+            AddQuests32445To49740(builder);
 
             // QUESTS is published only after every part has run. The null check above therefore
             // never sees a half-filled table.
