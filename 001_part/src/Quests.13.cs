@@ -49,7 +49,7 @@ public partial class Quests
 						
 			// QUEST_IMAGES is assigned before the list is built. The list is built from this same
 			// dictionary's values, so both views hold the same objects.
-			var26( builder );						QUEST_IMAGES = builder;
+			AddQuestImages0To25( builder );						QUEST_IMAGES = builder;
 			// The list copies the dictionary's values at this moment; entries added to the
 			// dictionary later do not show up here. Its order follows the dictionary's enumeration
 			// order, which is not guaranteed to be key order.
@@ -84,7 +84,7 @@ public partial class Quests
 	/// example 23 T-Rex, 24 Bronto, 11 Collection, 9 Train), so renumbering an entry changes the
 	/// icon every quest that uses it shows.
 	/// </summary>
-	private static void var26( Dictionary<int, CQuestImage> builder ) {
+	private static void AddQuestImages0To25( Dictionary<int, CQuestImage> builder ) {
 
 		// Generic and XP (0 and 7) share the "xp" image name, so they look the same; only the key
 		// tells them apart.
@@ -130,8 +130,8 @@ public partial class Quests
 			Dictionary<int, CQuestChain> builder = new Dictionary<int, CQuestChain>();
 						
 			// Both groups write into one dictionary in this order, so if the two groups share a
-			// chain id, the entry from var29 replaces the one from var28.
-			var28(builder);
+			// chain id, the entry from var29 replaces the one from AddQuestChains58To977.
+			AddQuestChains58To977(builder);
 			AddQuestChainsPart29(builder);
 			QUEST_CHAINS = builder;
 			// The snapshot is taken after both groups have run, so it holds every chain that ended

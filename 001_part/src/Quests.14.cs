@@ -14,7 +14,7 @@ public partial class Quests
     /// constructor argument. Keep the two equal when adding or copying rows, or lookups by number
     /// will return a chain whose own number differs.
     /// </summary>
-    private static void var28(System.Collections.Generic.Dictionary<int, CQuestChain> builder ) {
+    private static void AddQuestChains58To977(System.Collections.Generic.Dictionary<int, CQuestChain> builder ) {
       // The two large numbers are Unix seconds, giving a start and an inclusive end. A weekly
       // window is end = start + 604799. For example, 1407110400 + 604799 = 1407715199, which is 7
       // × 86400 seconds minus one. The next chain starts at end + 1 (1407715200), so the windows
