@@ -130,9 +130,9 @@ public partial class Quests
 			Dictionary<int, CQuestChain> builder = new Dictionary<int, CQuestChain>();
 						
 			// Both groups write into one dictionary in this order, so if the two groups share a
-			// chain id, the entry from var29 replaces the one from AddQuestChains58To977.
+			// chain id, the entry from AddQuestChains978To987 replaces the one from AddQuestChains58To977.
 			AddQuestChains58To977(builder);
-			AddQuestChainsPart29(builder);
+			AddQuestChains978To987(builder);
 			QUEST_CHAINS = builder;
 			// The snapshot is taken after both groups have run, so it holds every chain that ended
 			// up in the dictionary.

@@ -7,7 +7,7 @@ public partial class Quests {
 	/// between chains with no gap and no overlap. Keep that pattern when adding or shifting a
 	/// chain.
 	/// </summary>
-	private static void AddQuestChainsPart29(Dictionary<int, CQuestChain> builder) {
+	private static void AddQuestChains978To987(Dictionary<int, CQuestChain> builder) {
 		// The indexer assignment replaces any chain already stored under the same key, where Add
 		// would throw. A repeated id therefore keeps only the last entry.
 		builder[978] = new CQuestChain(978, "Diabolic Damien", "Diabolic Damien", 2, 1433116800, 1435708799, 7, 20, 0, new List<int> {
