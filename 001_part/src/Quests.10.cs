@@ -9,7 +9,7 @@ public partial class Quests
     /// would throw. A duplicated id in this or any other batch therefore keeps whichever batch runs
     /// last, with no error.
     /// </summary>
-    private static void AddQuestBatch18(Dictionary<int, CQuest> builder)
+    private static void AddQuests32062To32122(Dictionary<int, CQuest> builder)
     {
         // The argument after the completion message is the id of the quest this one follows, and
         // the last argument is the event. Here 32061 comes before 32062 in event 103. Renumbering
@@ -46,7 +46,7 @@ public partial class Quests
         builder[32104] = new CQuest(32104, 10, 5, 6, 18, 1, "Keeping them Company", "Because of a glitch in our supplier's GPS system, a small shipment will land in your dino park in a couple of minutes. Will you get it for us?", "Collect a %s that will arrive in: %s", 8, 9, 0, 8, 87, 300, 14, string.Empty, 0, 0, 0, 0, 0, 0, 0, "Wait for the item to arrive somewhere in your dino park and then collect it.", string.Empty, string.Empty, string.Empty, "Well done! We're sending someone to get the shipment!", 32103, 6, 0, 0, false, false, 105);
         builder[32105] = new CQuest(32105, 10, 5, 6, 17, 1, "Out of Stock", "We need a couple of items to finish the decorations, but they're out of stock. Maybe your friends have some?", "Collect %s on friends' dino parks", 12, 9, 0, 5, 49, 0, 14, "Collect %s on friends' dino parks", 12, 9, 0, 5, 87, 0, 14, "Visit friends and click on items to collect them.", "Visit friends and click on items to collect them.", "Visit friends and tap on items to collect them.", "Visit friends and tap on items to collect them.", "Fabulous job! The opening ceremony was a blast!", 32104, 6, 0, 0, false, false, 105);
         // This quest opens event 106. The chain for event 106 continues past the end of this
-        // method into AddQuestBatch19, starting at 32123. Both methods must have run before the
+        // method into AddQuests32123To32183, starting at 32123. Both methods must have run before the
         // event's chain is complete.
         builder[32120] = new CQuest(32120, 10, 5, 6, 12, 1, "Repopulation", "Have you heard of the new play, Trice and T-Rex? It's gonna be a blast, but we're a little bit behind schedule. Can we count on your help?", "Train %d dinos", 12, 9, 0, 3, 0, 0, 9, "Release %d dinos", 12, 9, 0, 18, 0, 0, 12, "Click on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Click on a dino you want to release, then select the \"Release\" icon.", "Tap on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Tap on a dino you want to release, then select the \"Release\" icon.", "Well done! Here's something to help you out.", 0, 6, 0, 0, false, false, 106);
         builder[32121] = new CQuest(32121, 10, 5, 6, 18, 1, "The Wishing Well", "I've heard rumors that dinos who drink from the Wishing Well will grow up to be extra cute and cuddly! You should give it a try!", "Collect %s on friends' dino parks", 25, 9, 0, 5, 95, 0, 14, "Feed your dinos", 1, 1, 0, 14, 0, 0, 3, "Visit friends and click on items to collect them.", "Click on the Market icon in the bottom right, buy \"Dino Food\" and place it near the dinos.", "Visit friends and tap on items to collect them.", "Tap on the Market icon in the bottom right, buy \"Dino Food\" and place it near the dinos.", "All of your dinos are so cute and cuddly that I can't tell the difference.", 32120, 6, 0, 0, false, false, 106);
@@ -55,9 +55,9 @@ public partial class Quests
 
     /// <summary>
     /// Adds the rest of event 106 and all of events 107 to 109. Its entries depend on ids added by
-    /// AddQuestBatch18: 32123 follows 32122.
+    /// AddQuests32062To32122: 32123 follows 32122.
     /// </summary>
-    private static void AddQuestBatch19(Dictionary<int, CQuest> builder)
+    private static void AddQuests32123To32183(Dictionary<int, CQuest> builder)
     {
         // This entry continues event 106 across the batch boundary. It uses the same objective
         // values as the other "Smarten Up" entries, with only the id, predecessor and event

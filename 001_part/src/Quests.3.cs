@@ -18,24 +18,24 @@ public partial class Quests
             // Parts write by key through the indexer, so a key written twice does not throw. The
             // later part's entry replaces the earlier one, which makes the call order decide the
             // winner.
-            addQuestsPart1(builder);
-            addQuestsPart2(builder);
-            AddQuestsBatch4(builder);
-            AddQuestsBatch5(builder);
-            AddQuests6(builder);
-            AddQuests7(builder);
-            AddQuestBatch8(builder);
-            AddQuestBatch9(builder);
-            AddQuestsBatch10(builder);
-            AddQuestsBatch11(builder);
-            AddQuestsBatch12(builder);
-            AddQuestsBatch13(builder);
-            AddQuests14(builder);
-            AddQuests15(builder);
-            AddQuestBatch16(builder);
-            AddQuestBatch17(builder);
-            AddQuestBatch18(builder);
-            AddQuestBatch19(builder);
+            AddQuests1To23(builder);
+            AddQuests24To8751(builder);
+            AddQuests8752To31201(builder);
+            AddQuests31202To31262(builder);
+            AddQuests31263To31323(builder);
+            AddQuests31340To31400(builder);
+            AddQuests31401To31463(builder);
+            AddQuests31464To31524(builder);
+            AddQuests31525To31585(builder);
+            AddQuests31600To31662(builder);
+            AddQuests31663To31723(builder);
+            AddQuests31740To31800(builder);
+            AddQuests31801To31860(builder);
+            AddQuests31861To31921(builder);
+            AddQuests31922To31984(builder);
+            AddQuests31985To32061(builder);
+            AddQuests32062To32122(builder);
+            AddQuests32123To32183(builder);
             AddQuests32184To32245(builder);
             AddQuests32260To32320(builder);
             AddQuests32321To32383(builder);
@@ -79,7 +79,7 @@ public partial class Quests
     /// First block of quests, keyed 1 to 23 with gaps. Each key must equal the first argument of
     /// its CQuest, or a lookup by key returns a quest carrying a different number.
     /// </summary>
-    private static void addQuestsPart1(Dictionary<int, CQuest> builder)
+    private static void AddQuests1To23(Dictionary<int, CQuest> builder)
     {
         // Every constructor call here passes 36 positional arguments in the same layout. Inserting
         // or dropping one shifts every later value into the wrong slot without a compile error
@@ -115,7 +115,7 @@ public partial class Quests
     /// Second block of quests: 24 to 31, the 7500 series and the 8750 series. It runs after part 1,
     /// so any key repeated from part 1 would replace that entry.
     /// </summary>
-    private static void addQuestsPart2(Dictionary<int, CQuest> builder)
+    private static void AddQuests24To8751(Dictionary<int, CQuest> builder)
     {
         builder[24] = new CQuest(24, 10, 10, 0, 17, 0, "Visit a Friend", "Pssst... I've heard that you can find lost treasure chests on your neighbors' dino parks!", "Open 5 Treasure Chests in Kaylee's dino park", 5, 0, 0, 0, 0, 0, 17, string.Empty, 0, 0, 0, 0, 0, 0, 0, "Click on the \"Visit\" button under my portrait, find treasure chests and click on them", string.Empty, "Tap on the \"Friends\" icon, select the \"Visit\" button under my portrait, find treasure chests and click on them", string.Empty, "Excellent! Don't forget to return again tomorrow for more treasures!", 30, 0, 4, 2, false, false, 0);
         // Key 25 is never written, so 24 is followed directly by 26.

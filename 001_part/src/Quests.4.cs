@@ -6,7 +6,7 @@ public partial class Quests {
     /// would. The first constructor argument repeats the key and must stay equal to it, or lookups
     /// by key and by the quest's own id will disagree.
     /// </summary>
-    private  static void AddQuestsBatch4(System.Collections.Generic.Dictionary<int, CQuest> builder){
+    private  static void AddQuests8752To31201(System.Collections.Generic.Dictionary<int, CQuest> builder){
 			// The argument after the completion message names the quest that must come before this
 			// one: 8752 follows 8751, and 8753 and 8754 chain on in turn. Renumbering a quest
 			// means updating every entry that points at it.
@@ -59,7 +59,7 @@ public partial class Quests {
     /// order, since the ids in the two batches do not overlap. 31202 points back to 31201, which is
     /// defined in batch 4, so the chain for event 60 spans both methods.
     /// </summary>
-    private  static void AddQuestsBatch5(System.Collections.Generic.Dictionary<int, CQuest> builder){
+    private  static void AddQuests31202To31262(System.Collections.Generic.Dictionary<int, CQuest> builder){
 			builder[31202] = new CQuest(31202, 10, 5, 6, 19, 1, "Funky Mushrooms", "It appears that for some reason feeding your dinos Funky Big Mushrooms makes them do the weirdest things! We should investigate this strange phenomenon!", "Collect %s on friends' dino parks", 25, 9, 0, 5, 94, 0, 14, "Feed your dinos", 1, 1, 0, 14, 0, 0, 3, "Visit friends and click on items to collect them.", "Click on the Market icon in the bottom right, buy \"Dino Food\" and place it near the dinos.", "Visit friends and tap on items to collect them.", "Tap on the Market icon in the bottom right, buy \"Dino Food\" and place it near the dinos.", "You say the dinos ate the 'shrooms and went to sleep? Sounds perfectly normal to me.", 31201, 6, 0, 0, false, false, 60);
 			builder[31203] = new CQuest(31203, 10, 5, 6, 14, 1, "Smarten Up", "I'd love to use photos of your dino park for promotion, but it's not quite there yet. You should place some more plants and decorations!", "Place %d %s items", 3, 9, 0, 13, 2, 0, 19, "Place %d %s items", 3, 9, 0, 13, 3, 0, 18, "Select items from the Market and place them.", "Select items from the Market and place them.", string.Empty, string.Empty, "Fabulous! Let me get my camera!", 31202, 6, 0, 0, false, false, 60);
 			// This shipment goal uses type 8 with item 87 and a wait of 300. That matches the

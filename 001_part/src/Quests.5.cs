@@ -10,7 +10,7 @@ public partial class Quests
 	/// that is already present overwrites the earlier quest without an error. A copy-paste mistake
 	/// in the id silently replaces another quest.
 	/// </summary>
-	private static void AddQuests6(System.Collections.Generic.Dictionary<int, CQuest> builder)
+	private static void AddQuests31263To31323(System.Collections.Generic.Dictionary<int, CQuest> builder)
 	{
 		// The argument before the event group (31262 here) is the predecessor quest, so this entry
 		// continues a chain whose earlier step is registered elsewhere under that id. If that id
@@ -62,11 +62,11 @@ public partial class Quests
 	}
 
 	/// <summary>
-	/// This continues the table with groups 67 to 70, using the same argument layout as AddQuests6.
+	/// This continues the table with groups 67 to 70, using the same argument layout as AddQuests31263To31323.
 	/// The same overwrite rule for repeated ids applies across both methods, because they write
 	/// into the same dictionary.
 	/// </summary>
-	private static void AddQuests7(System.Collections.Generic.Dictionary<int, CQuest> builder)
+	private static void AddQuests31340To31400(System.Collections.Generic.Dictionary<int, CQuest> builder)
 	{
 		// Group 67 starts here (predecessor 0) and runs through 31345. It is a third copy of the
 		// "Repopulation" objectives with its own story text. Editing the shared wording means

@@ -4,7 +4,7 @@ public partial class Quests {
     /// the two equal when copying a line. The indexer assignment silently replaces any earlier
     /// entry with the same key, so a duplicated id keeps only the last definition.
     /// </summary>
-    private static void AddQuestBatch8(System.Collections.Generic.Dictionary<int, CQuest> builder) {
+    private static void AddQuests31401To31463(System.Collections.Generic.Dictionary<int, CQuest> builder) {
         // Every goal is a format string followed by seven integers, and every quest has two goal
         // slots. The hint strings come in the order mouse first goal, mouse second goal, touch
         // first goal, touch second goal.
@@ -56,7 +56,7 @@ public partial class Quests {
         builder[31463] = new CQuest(31463, 10, 5, 6, 13, 1, "Rescuing the Lost Dinos", "A bunch of dinos got lost and scattered all along the neighborhood. Maybe you could look around and try to find them?", "Collect %s on friends' dino parks", 20, 9, 0, 21, 1474, 0, 17, string.Empty, 0, 0, 0, 0, 0, 0, 0, "Visit friends and click on dinos to collect them.", string.Empty, "Visit friends and tap on dinos to collect them.", string.Empty, "Great job! We're sending someone to get them!", 31462, 6, 0, 0, false, false, 73);
     }
 
-    private static void AddQuestBatch9(System.Collections.Generic.Dictionary<int, CQuest> builder) {
+    private static void AddQuests31464To31524(System.Collections.Generic.Dictionary<int, CQuest> builder) {
         // This continues group 73 from 31463 in the previous batch. The chain crosses the method
         // boundary, so both methods must run before the chain is complete.
         builder[31464] = new CQuest(31464, 10, 5, 6, 12, 1, "Freedom", "A friend of mine at the Dino Conservation Fund is concerned with the state of the wild dino population. Breed and release some dinos into the wild!", "Breed %d dinos", 12, 9, 0, 1, 0, 0, 15, "Release %d dinos", 12, 9, 0, 18, 0, 0, 12, "Click on a dino you want to breed, click on the heart icon, and then select which dino you want them to breed with.", "Click on a dino you want to release, then select the \"Release\" icon.", "Tap on a dino you want to breed, tap on the heart icon, and then select which dino you want them to breed with.", "Tap on a dino you want to release, then select the \"Release\" icon.", "Great job! You've saved the day!", 31463, 6, 0, 0, false, false, 73);

@@ -9,7 +9,7 @@ public partial class Quests
     /// argument after the completion message names the quest that precedes it. The first quest of a
     /// run passes 0 there, and each later one names the quest just above it.
     /// </summary>
-    private static void AddQuestsBatch10(Dictionary<int, CQuest> builder)
+    private static void AddQuests31525To31585(Dictionary<int, CQuest> builder)
     {
         // This is the only entry here whose predecessor, 31524, is not set by either method shown.
         // The chain only resolves if that key is registered elsewhere. It is also the only quest
@@ -190,7 +190,7 @@ public partial class Quests
     /// This is the second block, events 80 through 83, each starting from a quest whose predecessor
     /// is 0.
     /// </summary>
-    private static void AddQuestsBatch11(Dictionary<int, CQuest> builder)
+    private static void AddQuests31600To31662(Dictionary<int, CQuest> builder)
     {
         // The title repeats 31563 while the story text is new. Titles are not unique and must not
         // be used as keys.

@@ -7,7 +7,7 @@ public partial class Quests {
 	/// every key unique across all batches, and keep it equal to the first constructor argument so
 	/// a lookup returns the quest with the same id.
 	/// </summary>
-	private static void AddQuestsBatch12(Dictionary<int, CQuest> builder) {
+	private static void AddQuests31663To31723(Dictionary<int, CQuest> builder) {
 		// Argument order, as the rows bear out: id, then six fields the same on every row here
 		// (10, 5, 6, a per-quest number, 1), title and story. Then each goal's format text,
 		// followed by seven integers that hold its count and target. After both goals come four
@@ -70,7 +70,7 @@ public partial class Quests {
 	/// Second batch. It relies on the same constructor argument order and the same rule of unique
 	/// keys across batches.
 	/// </summary>
-	private static void AddQuestsBatch13(Dictionary<int, CQuest> builder) {
+	private static void AddQuests31740To31800(Dictionary<int, CQuest> builder) {
 		// Group 87 opens with previous id 0. Its goals and help repeat those of 31681, while the
 		// story is specific to this event.
 		builder[31740] = new CQuest(31740, 10, 5, 6, 12, 1, "Repopulation", "The city of Callovian is celebrating its foundation day with a dino-themed fireworks show, and they're looking for some volunteers to help with the preparations!", "Train %d dinos", 12, 9, 0, 3, 0, 0, 9, "Release %d dinos", 12, 9, 0, 18, 0, 0, 12, "Click on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Click on a dino you want to release, then select the \"Release\" icon.", "Tap on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Tap on a dino you want to release, then select the \"Release\" icon.", "Well done! Here's something to help you out.", 0, 6, 0, 0, false, false, 87);

@@ -12,7 +12,7 @@ public partial class Quests
 	/// ID, the one that runs later wins. Each key must match the first constructor argument, or a
 	/// lookup by ID returns a quest that reports a different ID.
 	/// </summary>
-	private static void AddQuestBatch16(Dictionary<int, CQuest> builder)
+	private static void AddQuests31922To31984(Dictionary<int, CQuest> builder)
 	{
 		// The argument after the completion message links a quest to the one before it in the same
 		// chain: 31923 names 31922, and 31922 names 31921. Chains start where this value is 0
@@ -63,16 +63,16 @@ public partial class Quests
 		builder[31981] = new CQuest(31981, 10, 5, 6, 12, 1, "Repopulation", "One of our clients needs to repopulate one of her islands with dinos. Train and release some dinos to help her out!", "Train %d dinos", 12, 9, 0, 3, 0, 0, 9, "Release %d dinos", 12, 9, 0, 18, 0, 0, 12, "Click on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Click on a dino you want to release, then select the \"Release\" icon.", "Tap on a dino you want to train, then select the \"Train\" icon and choose one of the games.", "Tap on a dino you want to release, then select the \"Release\" icon.", "Well done! Here's something to help you out.", 31980, 6, 0, 0, false, false, 99);
 		builder[31982] = new CQuest(31982, 10, 5, 6, 17, 1, "The Mix Up", "There was a mix up at the shipping company and they sent us two tons of pencils! Can you help us track our missing shipments?", "Collect %s on friends' dino parks", 12, 9, 0, 5, 85, 0, 14, "Collect %s on friends' dino parks", 12, 9, 0, 5, 89, 0, 14, "Visit friends and click on items to collect them.", "Visit friends and click on items to collect them.", "Visit friends and tap on items to collect them.", "Visit friends and tap on items to collect them.", "Great job, you've saved the day!", 31981, 6, 0, 0, false, false, 99);
 		builder[31983] = new CQuest(31983, 10, 5, 6, 14, 1, "Smarten Up", "I'd love to use photos of your dino park for promotion, but it's not quite there yet. You should place some more plants and decorations!", "Place %d %s items", 3, 9, 0, 13, 2, 0, 19, "Place %d %s items", 3, 9, 0, 13, 3, 0, 18, "Select items from the Market and place them.", "Select items from the Market and place them.", string.Empty, string.Empty, "Fabulous! Let me get my camera!", 31982, 6, 0, 0, false, false, 99);
-		// The last quest in this batch. 31985 in AddQuestBatch17 links back to it, so this chain
+		// The last quest in this batch. 31985 in AddQuests31985To32061 links back to it, so this chain
 		// spans both methods.
 		builder[31984] = new CQuest(31984, 10, 5, 6, 18, 1, "Keeping them Company", "Because of a glitch in our supplier's GPS system, a small shipment will land in your dino park in a couple of minutes. Will you get it for us?", "Collect a %s that will arrive in: %s", 8, 9, 0, 8, 87, 300, 14, string.Empty, 0, 0, 0, 0, 0, 0, 0, "Wait for the item to arrive somewhere in your dino park and then collect it.", string.Empty, string.Empty, string.Empty, "Well done! We're sending someone to get the shipment!", 31983, 6, 0, 0, false, false, 99);
 	}
 
 	/// <summary>
 	/// Writes quests 31985 to 32061. The same overwrite-on-duplicate and key-equals-first-argument
-	/// rules apply as in AddQuestBatch16.
+	/// rules apply as in AddQuests31922To31984.
 	/// </summary>
-	private static void AddQuestBatch17(Dictionary<int, CQuest> builder)
+	private static void AddQuests31985To32061(Dictionary<int, CQuest> builder)
 	{
 		// This quest continues the group 99 chain started in the previous batch. Its link value
 		// 31984 points across the method boundary.

@@ -7,7 +7,7 @@ public partial class Quests
 	/// assignment overwrites any entry already stored under the same id instead of throwing, so a
 	/// repeated id silently replaces the earlier quest.
 	/// </summary>
-	private static void AddQuests14(Dictionary<int, CQuest> builder)
+	private static void AddQuests31801To31860(Dictionary<int, CQuest> builder)
 	{
 		// The dictionary key and the first constructor argument are the same id; keep them equal
 		// when copying a row. This row follows quest 31800, which is not defined in this method,
@@ -58,7 +58,7 @@ public partial class Quests
 	/// across methods does not affect lookup, because every entry goes into the same dictionary by
 	/// id.
 	/// </summary>
-	private static void AddQuests15(Dictionary<int, CQuest> builder)
+	private static void AddQuests31861To31921(Dictionary<int, CQuest> builder)
 	{
 		// Links back to 31860 from the previous method, so both methods must run before the chain
 		// is complete.
