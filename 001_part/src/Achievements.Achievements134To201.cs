@@ -16,8 +16,8 @@ public partial class Achievements
         // Entries with third argument 1 list specific creature numbers, each paired with a leading
         // 1. In this batch that leading value is never anything but 1. The sixth argument is 0 on
         // every such entry, and the seventh is 8, whereas collector entries use 4 for the seventh.
-        // The eighth argument follows list length here: six items go with 10, and eight items go
-        // with 7.
+        // The eighth argument mostly follows list length here: six items go with 10, and eight items
+        // go with 7. 136 and 137 are the other way round, as in the other content versions.
         builder[134] =
             new CAchievement(134, "Brontos are Red", 1, 1,
                 new List<CAchievement0parameters> {

@@ -44,8 +44,8 @@ public class IslandUnlockItemScript : MonoBehaviour
 			return;
 		}
 		
-		// Reads unlocks[unlock + 1]; when unlock is maxUnlocks - 1 this indexes past the list and
-		// throws.
+		// Reads unlocks[unlock + 1], the next expansion: the unlocks are keyed from 1, so this stays
+		// inside the table.
 		CIsland0unlocks thisUnlock = island.unlocks[unlock + 1];
 		nextUnlockText.Text = Sprintf.s(T._("Expansion %d of %d"), thisUnlock.id, maxUnlocks);
 		
