@@ -5,13 +5,13 @@ public partial class Dinos{
 	/// Adds one block of entries to the shared dictionary: "16x17x15" through "23x28x28", numbered
 	/// 1565 through 2278 in an unbroken run of 714. The dictionary indexer is used rather than Add,
 	/// so a key already present is silently replaced and no exception is thrown. That matters if
-	/// two Init parts ever cover the same code: whichever runs later wins. Each key string is
+	/// two lookup fillers ever cover the same code: whichever runs later wins. Each key string is
 	/// repeated as the first constructor argument. Editing one copy without the other leaves the
 	/// entry stored under a key that differs from its own code.
 	/// </summary>
 	static void AddDinoLookups1565To2278Section11(Dictionary<string, CDinoLookup> builder) {
 		// The run starts mid-block because the earlier part of the "16x..." codes belongs to the
-		// preceding Init part. The numbering must continue without a gap from where that part
+		// preceding lookup filler. The numbering must continue without a gap from where that part
 		// stopped. In the 11–20 range, number = 1000 + 100*(A-11) + 10*(B-11) + (C-11) + 1. Here
 		// A=16, B=17, C=15 gives 1000 + 500 + 60 + 4 + 1 = 1565.
 		builder[ "16x17x15" ] = new CDinoLookup( "16x17x15", 1565 );
@@ -746,7 +746,7 @@ public partial class Dinos{
 		builder[ "23x28x25" ] = new CDinoLookup( "23x28x25", 2275 );
 		builder[ "23x28x26" ] = new CDinoLookup( "23x28x26", 2276 );
 		builder[ "23x28x27" ] = new CDinoLookup( "23x28x27", 2277 );
-		// The block stops mid-run at 23x28x28 = 2000 + 200 + 70 + 7 + 1 = 2278. The next Init part
+		// The block stops mid-run at 23x28x28 = 2000 + 200 + 70 + 7 + 1 = 2278. The next lookup filler
 		// has to pick up at 23x28x29 with 2279 to keep both the key sequence and the numbering
 		// gap-free.
 		builder[ "23x28x28" ] = new CDinoLookup( "23x28x28", 2278 );

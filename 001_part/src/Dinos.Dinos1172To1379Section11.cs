@@ -133,7 +133,7 @@ public partial class Dinos {
 
 	/// <summary>
 	/// Fills entries 1276 to 1379, continuing directly from AddDinos1172To1275Section11 and using the same argument
-	/// pattern. It writes into the same builder, so any key it shares with another LoadDinos method
+	/// pattern. It writes into the same builder, so any key it shares with another AddDinos filler
 	/// replaces whichever entry was written earlier.
 	/// </summary>
 	private static void AddDinos1276To1379Section11(Dictionary<int, CDino> builder) {

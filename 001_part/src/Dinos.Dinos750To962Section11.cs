@@ -4,7 +4,7 @@ public partial class Dinos
 {
 	/// <summary>
 	/// Fills ids 750 to 855 into the shared table by indexer assignment, so an id already present
-	/// is overwritten rather than rejected; the order of LoadBatch calls decides which entry wins
+	/// is overwritten rather than rejected; the order of the filler calls decides which entry wins
 	/// for a repeated id.
 	/// </summary>
 	private static void AddDinos750To855Section11(System.Collections.Generic.Dictionary<int, CDino> builder)

@@ -403,11 +403,11 @@ public partial class Dinos
             AddDinos3782To3886Section12(builder);
             AddDinos3887To3991Section12(builder);
             AddDinos3992To4072Section12(builder);
-            // Assigned only after every var call has returned, so callers never see a table that
+            // Assigned only after every filler call has returned, so callers never see a table that
             // is missing the later rows.
             DINOS12 = builder;
             // The list is filled from the finished dictionary, so it holds the rows added by the
-            // var calls too.
+            // filler calls too.
             DINOS12List = new List<CDino>(builder.Values);
         }
     }
