@@ -9,7 +9,7 @@ public partial class GameManager {
 	 * one JSON object; Json.Deserialize gives Dictionary<string, object>, List<object>, long, double,
 	 * string and bool. Every key is optional: a missing key reads as 0, false, "" or an empty list, except
 	 * where a default is named. Times are unix timestamps in seconds (server clock). Ids are the
-	 * catalogue ids of 001_part (Buildings, Dinos, Map, Quests, Achievements, Deals, Bundles, Gifts).
+	 * catalogue ids (Buildings, Dinos, Map, Quests, Achievements, Deals, Bundles, Gifts).
 	 *
 	 * key                  type     meaning
 	 * valid                bool     true when the object holds a player's state; false makes the start
