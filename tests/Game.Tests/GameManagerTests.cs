@@ -97,6 +97,10 @@ public class GameManagerTests : IDisposable
 		Assert.Equal(2, gm.Xp);
 		Assert.Equal(100 + GameUtils.GetLevel(2).coins, gm.Coins);
 		Assert.Equal(3 + GameUtils.GetLevelEnergy(2), gm.Energy);
+		// Past level 127 a level takes some thirty thousand xp, in content version 11 as in the others.
+		gm = Start(new Dictionary<string, object> { { "level", 128L } });
+		gm.AddXp(40000);
+		Assert.Equal(129, gm.Level);
 	}
 
 	[Fact]
