@@ -48,15 +48,16 @@ public class TreasureScript : MonoBehaviour
 	
 	void setAnimationComplete() {
 		// The reward comes from the first stored friend treasure, not from this chest. If there is
-		// none, nothing follows: no action, no reward, no quest progress, no arrow refresh.
+		// none, the collect action still goes, so the list is refilled, but nothing else follows:
+		// no reward, no quest progress, no arrow refresh.
 		GameManager.FriendTreasureInfo ftInfo = GameManager.Instance.GetFirstFriendTreasure();
-		if (ftInfo == null) return;
 		
 		ActionData actionData = new ActionData();
 		actionData.action = Constants.ACTION_FRIEND_COLLECT;
 		actionData.intParam1 = GameManager.Friend.UserId;
 		// addTreasureInfo appends the treasure from the response to FriendTreasures.
 		ConnectionManager.Instance.QueueAction(actionData, addTreasureInfo);
+		if (ftInfo == null) return;
 		
 		Vector2 screenCoords = Utils.WorldToScreenCoords(transform.position);
 		

@@ -321,6 +321,13 @@ public class JobsSocialAndCurrencyTests
 			Assert.Equal(string.Join(",", GM.FriendTreasures.Select(t => t.type + ":" + t.param)), string.Join(",", ((JsonArray)stored["friendTreasures"]).Select(t => t["type"] + ":" + t["param"])));
 			Assert.Equal(Constants.MAX_FRIEND_ENERGY - 2, GM.GetFriendById(Constants.FRIEND_HELPER).energy);
 			Assert.Equal(GM.GetFriendById(Constants.FRIEND_HELPER).energy, (int)((JsonArray)stored["friends"]).First(f => (int)f["id"] == Constants.FRIEND_HELPER)["energy"]);
+			// A chest opened with no treasure known still tells the server, which draws the next one.
+			GM.FriendTreasures.Clear();
+			chests[2].Collect();
+			GameWorld.Frames(70);
+			ServerActions(world);
+			Assert.Single(GM.FriendTreasures);
+			Assert.Equal(GM.GetFriendById(Constants.FRIEND_HELPER).energy, (int)((JsonArray)stored["friends"]).First(f => (int)f["id"] == Constants.FRIEND_HELPER)["energy"]);
 
 			// A second look at the helper's island shuffles its 18 creatures, seeded as here, without
 			// a throw.
